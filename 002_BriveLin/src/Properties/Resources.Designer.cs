@@ -1,0 +1,40 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Globalization;
+using System.Resources;
+using System.Runtime.CompilerServices;
+
+namespace BriveLin.Properties {
+    [DebuggerNonUserCode]
+    [CompilerGenerated]
+    [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
+    internal class Resources {
+        private static ResourceManager resourceMan;
+
+        private static CultureInfo resourceCulture;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal Resources() {
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static ResourceManager ResourceManager {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return null;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static CultureInfo Culture {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace NorsaLin.Entities.Base.Dto
+{
+    /// <summary>
+    /// 获取部门的输入实体
+    /// </summary>
+    public class GetDepartmentInput
+    {
+        #region 属性
+
+        /// <summary>
+        /// 账户ID
+        /// </summary>
+        public int? AccountId { get; set; }
+
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public string Name { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using NorsaLin.Entities.CommonTransaction;
+using NorsaLin.Entities.CommonTransaction.AccountPeriods;
+namespace NorsaLin.IBLL.CommonTransaction
+{
+    public interface IAccountPeriodMgBLL
+    {
+        /// <summary>
+        /// Given period numbers, returns the ones reported as ended, as ints.
+        /// </summary>
+        List<int> GetEndedPeriods(List<int> periods);
+    }
+}

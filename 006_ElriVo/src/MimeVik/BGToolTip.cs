@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ElriVo.MimeVik
+{
+	public class BGToolTip
+	{
+	}
+}

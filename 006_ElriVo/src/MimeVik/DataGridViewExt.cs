@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+
+namespace ElriVo.MimeVik
+{
+	#region Some special controls
+	#region DataGridViewExt
+	public class DataGridViewExt : System.Windows.Forms.DataGridView
+	{
+		#region Constructors
+
+		public DataGridViewExt()
+		{
+		}
+
+		/// <summary>
+		/// Returning true tells Windows Forms every command key was handled, so none reach the base
+		/// grid's own key processing.
+		/// </summary>
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			return true;
+		}
+
+		#endregion
+	}
+	#endregion
+
+	#endregion
+}

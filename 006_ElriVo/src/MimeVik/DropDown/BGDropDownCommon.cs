@@ -1,0 +1,10 @@
+namespace ElriVo.MimeVik.DropDown
+{
+    /// <summary>
+    /// 下拉菜单公共类
+    /// </summary>
+    public class BGDropDownCommon
+    {
+
+    }
+}

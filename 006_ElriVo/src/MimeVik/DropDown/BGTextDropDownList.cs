@@ -1,0 +1,586 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Design;
+using System.Linq;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+using ElriVo.Properties;
+using ElriVo.MimeVik.ScrollContainer;
+
+namespace ElriVo.MimeVik.DropDown
+{
+    /// <summary>
+    /// 文本框控件
+    /// </summary>
+    public class BGTextDropDownList : BGTextBox
+    {
+        public event BGDropDown.DropDownEventHander OnSelectedValueChanged;
+        public event BGDropDown.DropDownEventHander OnSelectedIndexChanged;
+
+        /// <summary>
+        /// 下拉框隐藏时的可见文字内容
+        /// </summary>
+        readonly StringFormat stringFormat = new StringFormat { LineAlignment = StringAlignment.Center };
+
+        /// <summary>
+        /// 当搜索时是否显示下拉框
+        /// </summary>
+        [Category("自定义-个性")]
+        [Description("当搜索时是否显示下拉框")]
+        public bool ShowDropDownWhenSearch
+        {
+            get { return true; }
+            set { }
+        }
+
+        /// <summary>
+        /// 是否允许特殊按钮进行搜索，如果为真，则按钮会根据搜索文字进行操作
+        /// 如果为假，则一直显示
+        /// </summary>
+        [Category("自定义-数据")]
+        [Description("特殊按钮是否参与搜索，false则一直显示，true则跟随文字进行搜索显示")]
+        public bool AllowSearchSpecialButtons
+        {
+            get { return true; }
+            set { }
+        }
+
+        /// <summary>
+        /// DataGridViewMaxRowsCountPerPage * ItemHeight = 92;
+        /// </summary>
+        private int _DataGridViewMaxHeight = 92;
+        /// <summary>
+        /// 下拉主窗口
+        /// </summary>
+        BGPanel panel;
+        BGScrollPanel plScroll;
+        /// <summary>
+        /// 下拉数据表,需滚动显示
+        /// </summary>
+        DataGridViewExt dataGridView;
+
+        /// <summary>
+        /// 在当前页可现实的行数
+        /// </summary>
+        List<int> visibleRowIndexList = new List<int>();
+
+        readonly DataGridViewTextBoxColumn bgddl;
+
+        private ElriVo.MimeVik.Date.DateTimePickerExt.FrmAnchor m_frmAnchor;
+
+        private KeyValuePair<string, string>[] _DataSource;
+        [Description("数据源")]
+        [Category("自定义-数据")]
+        public KeyValuePair<string, string>[] DataSource
+        {
+            get { return _DataSource; }
+            set
+            {
+                _DataSource = value;
+
+                if (value != null)
+                {
+                    foreach (KeyValuePair<string, string> item in value)
+                    {
+                        // The text follows the value already selected, so a value set before the
+                        // data source still shows its key once the data arrives.
+                        if (item.Value == this._SelectedValue)
+                        {
+                            this.Text = item.Key;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 现在显示的值的下标
+        /// </summary>
+        private int _SelectedIndex;
+        /// <summary>
+        /// 获得或设置选中位置,设置则根据下标选择列并设置选中值
+        /// </summary>
+        [Description("选中坐标")]
+        [Category("自定义-数据")]
+        public int SelectedIndex
+        {
+            get
+            {
+                return _SelectedIndex;
+            }
+            set
+            {
+                // Indices outside the data, and any index while DataSource is null, are ignored
+                // without error.
+                if (DataSource != null && value >= 0 && value < DataSource.Count())
+                {
+                    _SelectedIndex = value;
+                    if (dataGridView != null)
+                    {
+                        dataGridView.Rows[value].Selected = true;
+                    }
+                    SelectedValue = DataSource[value].Value;
+                }
+            }
+        }
+
+
+        string _SelectedValue;
+        /// <summary>
+        /// 获得或设置选中文本,设置则根据文本选择列并设置下标，
+        /// 如果设置的值改变时，会触发OnSelectedIndexChanged
+        /// </summary>
+        [Description("选中值")]
+        [Category("自定义-数据")]
+        public string SelectedValue
+        {
+            get { return _SelectedValue; }
+            set
+            {
+                // Setting the same value again does nothing, so the change events are raised only
+                // on a real change.
+                if (value != _SelectedValue)
+                {
+                    _SelectedValue = value;
+                    if (DataSource != null)
+                    {
+                        // Before the grid exists only the text is updated and no events are
+                        // raised; at run time the text is cleared and not refilled here.
+                        if (dataGridView == null)
+                        {
+                            this.Text = "";
+                            foreach (KeyValuePair<string, string> item in DataSource)
+                            {
+                                if (item.Value != value)
+                                    continue;
+
+                                if (DesignMode)
+                                    this.Text = item.Key;
+                                else
+                                    this.__isActiveTextChangedEvent = false;
+                                break;
+                            }
+                            return;
+                        }
+
+                        for (int i = 0; i < DataSource.Length; i++)
+                        {
+                            if (DataSource[i].Value == value)
+                            {
+                                this.Text = DataSource[i].Key;
+
+                                // The current cell, index and text are updated before the events
+                                // fire, so handlers read the new state.
+                                dataGridView.CurrentCell = dataGridView[0, i];
+                                _SelectedIndex = i;
+
+                                if (OnSelectedValueChanged != null)
+                                    OnSelectedValueChanged(this);
+
+                                if (OnSelectedIndexChanged != null)
+                                    OnSelectedIndexChanged(this);
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 文本框当前值
+        /// </summary>
+        [Category("自定义-数据")]
+        [Description("选中文本")]
+        public string SelectedText { get; private set; }
+
+        /// <summary>
+        /// 下拉框中行的选中色
+        /// </summary>
+        [Description("选项背景色")]
+        [Category("自定义-外观")]
+        public Color ItemBackColor { get; set; }
+        /// <summary>
+        /// 下拉框中行的选中字体色
+        /// </summary>
+        [Description("选项字体颜色")]
+        [Category("自定义-外观")]
+        public Color ItemForeColor { get; set; }
+        /// <summary>
+        /// 下拉框中行的选中字体
+        /// </summary>
+        [Category("自定义-外观")]
+        [Description("选项字体")]
+        public Font ItemFont { get; set; }
+
+        /// <summary>
+        /// 父窗口与下拉选项之间的间距
+        /// </summary>
+        [Description("主窗口与选项之间的间距")]
+        [Category("自定义-外观")]
+        public int PaddingTop
+        {
+            get { return panel.PaddingTop; }
+            set { panel.PaddingTop = value; }
+        }
+
+        /// <summary>
+        /// 下拉框中行的圆角
+        /// </summary>
+        [Category("自定义-外观")]
+        [Description("下拉选项的圆角")]
+        public int ItemRadius
+        {
+            get { return panel.Radius; }
+            set { panel.Radius = value; }
+        }
+
+        private int _ItemPaddingLeft;
+        /// <summary>
+        /// 下拉框中行的文字的位置偏移量
+        /// </summary>
+        [Category("自定义-外观")]
+        [Description("下拉选项的文字的位置偏移量")]
+        public int ItemPaddingLeft
+        {
+            get { return _ItemPaddingLeft; }
+            set
+            {
+                _ItemPaddingLeft = value;
+                if (bgddl != null)
+                {
+                    bgddl.DefaultCellStyle.Padding = new Padding(_ItemPaddingLeft, 0, 0, 0);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 主窗口文字右方位置
+        /// </summary>
+        [Description("主窗口下拉图标的右方位置偏移量")]
+        [Category("自定义-外观")]
+        public int PaddingRight { get; set; }
+        /// <summary>
+        /// 下拉框中行的宽度
+        /// </summary>
+        [Description("选项宽度")]
+        [Category("自定义-外观")]
+        public int ItemWidth { get; set; }
+        /// <summary>
+        /// 下拉框中行的高度
+        /// 触发具体设置是DataGridViewMaxRowsCountPerPage * ItemHeight
+        /// </summary>
+        [Category("自定义-外观")]
+        [Description("选项高度")]
+        public int ItemHeight { get; set; }
+        /// <summary>
+        /// 下拉框中行的进入背景颜色
+        /// </summary>
+        [Description("选项悬浮背景色")]
+        [Category("自定义-外观")]
+        public Color ItemEnterBackColor { get; set; }
+        /// <summary>
+        /// 下拉框中行的进入字体颜色
+        /// </summary>
+        [Description("选项悬浮字体颜色")]
+        [Category("自定义-外观")]
+        public Color ItemEnterForeColor { get; set; }
+
+        /// <summary>
+        /// 边框颜色
+        /// </summary>
+        [Category("自定义-外观")]
+        [Description("选项边框颜色")]
+        public Color ItemBorderColor { get; set; }
+        /// <summary>
+        /// 显示边框
+        /// </summary>
+        [Category("自定义-外观")]
+        [Description("显示边框")]
+        public bool ItemBorderShow { get; set; }
+
+        /// <summary>
+        /// 特殊按钮点击绑定方法
+        /// </summary>
+        [Browsable(false)]
+        [Description("特殊按钮点击绑定方法")]
+        public BGDropDownCommon.SpecialButtonClickHandle SpecialButtonClick { get; set; }
+
+        /// <summary>
+        /// 特殊的按钮样式
+        /// </summary>
+        [Category("自定义-数据")]
+        [Description("获得或设置下拉选项中特殊的按钮样式")]
+        public BGDropButtonStyle[] SpecialButtonStyles
+        {
+            get { return _SpecialButtonStyles; }
+            set
+            {
+                _SpecialButtonStyles = value;
+
+                if (dataGridView != null)
+                {
+                    // Button values are cached so the bound rows can exclude any entry whose key
+                    // equals a button value; the buttons are then appended as unbound rows after
+                    // the data.
+                    _SpecialBtnValues = _SpecialButtonStyles.Select(s => s.Value).ToList();
+
+                    // 计算面板大小
+                    _DataGridViewMaxHeight = dataGridView.Height - 2 - dataGridView.ColumnHeadersHeight - panel.Radius * 2 - ItemHeight * _SpecialBtnValues.Count;
+                    foreach (DataGridViewRow item in dataGridView.Rows)
+                    {
+                        dataGridView.Rows.Remove(item);
+                    }
+                    // Rebinding here requires DataSource to be set first; a null DataSource throws
+                    // on Where.
+                    dataGridView.DataSource = _DataSource.Where(d => _SpecialBtnValues.Find(bsv => bsv == d.Key) == null).ToArray();
+                    foreach (BGDropButtonStyle item in value)
+                    {
+                        this.dataGridView.Rows.Add(item.Value);
+                    }
+                }
+            }
+        }
+        private List<string> _SpecialBtnValues;
+        private BGDropButtonStyle[] _SpecialButtonStyles;
+
+        /// <summary>
+        /// 显示下拉列表
+        /// </summary>
+        private void showDropDownList()
+        {
+            //显示位置
+            int dataGridTop = panel.PaddingTop + panel.Radius;
+            // The starting height comes from the SpecialButtonStyles setter, which subtracts the
+            // grid header, two border pixels, twice the panel radius and one ItemHeight per
+            // special button from the grid height; before that setter runs it stays 92.
+            int dataGridheight = _DataGridViewMaxHeight;
+
+            if (_SpecialButtonStyles != null && SpecialButtonStyles.Length > 0)
+            {
+                _SpecialBtnValues = _SpecialButtonStyles.Select(s => s.Value).ToList();
+            }
+
+            //计算数据列表中的行数
+            int rowCount = dataGridView.RowCount;
+            if (rowCount < 0)
+                rowCount = 0;
+            //计算行高
+            int rowHeight = dataGridView.RowTemplate.Height;
+
+            // Integer division, so a partial row is dropped: with 92 pixels and 23-pixel rows this
+            // gives 4 rows, with 20-pixel rows also 4. A row template height of zero would throw
+            // here.
+            int minRowCount = dataGridheight / rowHeight;
+
+            BGDropButtonStyle specialButtonStyle = null;
+            //如果行数大于可显示行数，则个性化
+            if (rowCount > minRowCount)
+            {
+                rowCount = minRowCount;
+                BGScrollPanel.CountPanelHigth = rowHeight * minRowCount + 2;
+                BGScrollPanel.CountSliderHeight = dataGridheight;
+                BGScrollPanel.InitButtonLocation(plScroll, plScroll.Height, BGScrollPanel.CountSliderHeight);
+            }
+            else
+            {
+                // Example: 3 rows of 23 pixels give a list 69 pixels high, so the drop-down never
+                // shows empty space below the last row.
+                dataGridheight = rowCount * rowHeight;
+                plScroll.Height = dataGridheight;
+
+                List<DataGridViewRow> rows;
+                DataGridViewRow row;
+                for (int i = 0; _SpecialBtnValues != null && i < _SpecialBtnValues.Count; i++)
+                {
+                    specialButtonStyle = _SpecialButtonStyles[i];
+                    // A special button row is looked up by the text in the first cell; a matching
+                    // row is restyled, a missing one is created and appended.
+                    rows = dataGridView.Rows.OfType<DataGridViewRow>().Where(row1 => (string)row1.Cells[0].Value == specialButtonStyle.Value).ToList();
+                    if (rows.Count() > 0)
+                        row = rows.First();
+                    else
+                    {
+                        row = new DataGridViewRow();
+
+                        DataGridViewTextBoxCell t1 = new DataGridViewTextBoxCell();
+                        row.Cells.Add(t1);
+                    }
+                    row.Cells[0].Value = specialButtonStyle.Value;
+
+                    row.DefaultCellStyle.ForeColor = specialButtonStyle.ForeColor;
+                    row.DefaultCellStyle.BackColor = specialButtonStyle.BackColor;
+
+                    row.DefaultCellStyle.SelectionForeColor = specialButtonStyle.ForeColor;
+                    row.DefaultCellStyle.SelectionBackColor = specialButtonStyle.BackColor;
+                    row.Cells[0].Style.Font = new Font("宋体", 11, FontStyle.Underline);
+                    // A row taken from the grid already belongs to it, so only newly built rows
+                    // are added, which keeps a button from appearing twice.
+                    if (row.DataGridView == null)
+                        dataGridView.Rows.Add(row);
+                }
+
+                this.plScroll.MaximumSize = new Size(ItemWidth, dataGridheight);
+            }
+
+            // specialButtonStyle holds the last style handled in the loop above, so only that one
+            // button row is restyled here, and none when the list needed scrolling.
+            foreach (DataGridViewRow item in dataGridView.Rows)
+            {
+                if (specialButtonStyle == null || specialButtonStyle.Value != (string)item.Cells[0].Value)
+                    continue;
+
+                item.DefaultCellStyle.ForeColor = specialButtonStyle.ForeColor;
+                item.DefaultCellStyle.BackColor = specialButtonStyle.BackColor;
+
+                item.DefaultCellStyle.SelectionForeColor = specialButtonStyle.ForeColor;
+                item.DefaultCellStyle.SelectionBackColor = specialButtonStyle.BackColor;
+                item.Cells[0].Style.Font = new Font("宋体", 11, FontStyle.Underline);
+                break;
+            }
+
+            base.plDropDown.MaximumSize = new Size(ItemWidth, dataGridheight);
+
+            //计算下拉显示框的高度
+            int panelHeight = dataGridTop + dataGridheight + panel.Radius;
+            //计算下拉显示框的宽
+            int panelWidth = ItemWidth;
+
+            //计算下拉显示框的位置
+            Point p = this.PointToScreen(new Point(0, this.Height));
+            // PaddingTop is subtracted so the drop-down panel overlaps the bottom of the text box
+            // by that many pixels.
+            p.Y -= PaddingTop;
+
+            Form parent = this.FindForm();
+            if (parent != null)
+            {
+                //计算主窗体右边离下拉显示框右边的距离
+                int rightWidth = parent.Location.X + parent.Width - (p.X + panelWidth);
+                // The panel is widened to reach the right edge of the owning form; when it would
+                // already extend past that edge it keeps ItemWidth and is not narrowed.
+                if (rightWidth > 0)
+                {
+                    panelWidth = panelWidth + rightWidth;
+                }
+            }
+
+            this.dataGridView.Size = new Size(panelWidth, dataGridheight);
+            this.panel.Size = new Size(panelWidth, panelHeight);
+
+            // With no rows the drop-down is hidden and nothing further is positioned or selected.
+            if (dataGridView.Rows.Count <= 0)
+            {
+                this.plScroll.Visible = false;
+                this.panel.Visible = false;
+                return;
+            }
+            else
+            {
+                this.plScroll.Visible = true;
+                this.panel.Visible = true;
+            }
+
+            this.panel.Location = p;
+
+            base.plDropDown.Size = panel.Size;
+            base.plDropDown.Location = p;
+            base.plDropDown.Visible = true;
+            this.visibleRowIndexList.Clear();
+
+            int m = 0;
+            if (DataSource != null)
+            {
+                foreach (KeyValuePair<string, string> item in DataSource)
+                {
+                    // Rows are matched by key in DataSource order and at most one page of them is
+                    // recorded, both minRowCount and rowCount capping the count.
+                    if (minRowCount == m)
+                        break;
+                    if (m == rowCount)
+                        break;
+
+                    // The grid row index is found by the key text, so it can differ from the
+                    // DataSource index once rows are filtered or special rows are appended.
+                    int n = this.dataGridView.Rows.OfType<DataGridViewRow>().ToList().FindIndex(row1 => (string)row1.Cells[0].Value == item.Key);
+                    if (n < 0) continue;
+
+                    dataGridView.CurrentCell = dataGridView.Rows[n].Cells["bgddl"];
+                    // The value column is refilled from DataSource so each visible row carries the
+                    // value belonging to its key.
+                    dataGridView.Rows[n].Cells["bgddlValue"].Value = item.Value;
+
+                    visibleRowIndexList.Add(n);
+
+                    if (item.Value == this._SelectedValue)
+                    {
+                        dataGridView.CurrentCell = dataGridView.Rows[n].Cells["bgddl"];
+                    }
+
+                    m++;
+                }
+            }
+            if (visibleRowIndexList.Count == 0)
+                return;
+
+            // When the list needs scrolling, the grid is scrolled to the last recorded row if its
+            // index is zero or at least the page size.
+            if (rowCount >= minRowCount)
+            {
+                if (minRowCount < visibleRowIndexList.LastOrDefault())
+                    dataGridView.FirstDisplayedCell = dataGridView.Rows[visibleRowIndexList.LastOrDefault()].Cells["bgddl"];
+                if (minRowCount == visibleRowIndexList.LastOrDefault())
+                    dataGridView.FirstDisplayedCell = dataGridView.Rows[visibleRowIndexList.LastOrDefault()].Cells["bgddl"];
+                if (0 == visibleRowIndexList.LastOrDefault())
+                    dataGridView.FirstDisplayedCell = dataGridView.Rows[visibleRowIndexList.LastOrDefault()].Cells["bgddl"];
+            }
+
+            int[] intArray2 = visibleRowIndexList.ToArray();
+            Array.Sort(intArray2);
+
+            // _SelectedIndex indexes DataSource directly, so it has to be inside the array here;
+            // an empty DataSource with rows still in the grid would throw.
+            string currentValue = DataSource[_SelectedIndex].Value;
+            foreach (int item in intArray2)
+            {
+                // The recorded grid indices are used to index DataSource as well, which only lines
+                // up while grid rows follow DataSource order.
+                if (_DataSource[item].Value == currentValue)
+                {
+                    this.dataGridView.CurrentCell = dataGridView.Rows[item].Cells["bgddl"];
+                }
+            }
+
+            // This final assignment overrides the current cell chosen in the loops above, so the
+            // selected index always ends up as the current row.
+            dataGridView.CurrentCell = dataGridView[0, _SelectedIndex];
+
+            //调试比较
+            if (dataGridView.SelectedRows.Count > 0)
+            {
+                // Only the selected row gets ItemEnterBackColor; every other row, special button
+                // rows included, is reset to white.
+                foreach (DataGridViewRow item in dataGridView.Rows)
+                {
+                    if (item.Selected)
+                    {
+                        if (item.DefaultCellStyle.BackColor != ItemEnterBackColor)
+                        {
+                            item.DefaultCellStyle.BackColor = ItemEnterBackColor;
+                        }
+                    }
+                    else
+                    {
+                        if (item.DefaultCellStyle.BackColor != Color.White)
+                        {
+                            item.DefaultCellStyle.BackColor = Color.White;
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using BriveLin.Entities.Finance.Ledger;
+
+namespace BriveLin.Entities.DetailsList.Dto
+{
+    /// <summary>
+    /// Extends Subject only to add its category letter: B, S, E or C.
+    /// </summary>
+    public class SubjectDerive : Subject
+    {
+        /// <summary>
+        /// 科目类别（B\S\E\C）
+        /// </summary>
+        public string subjectType { get; set; }
+    }
+}

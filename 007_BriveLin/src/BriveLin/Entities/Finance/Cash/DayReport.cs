@@ -1,0 +1,1 @@
+namespace BriveLin.Entities.Finance.Cash{public class DayReport:NorsaLin.Entities.EntityBase.AccountEntity<long>{public string Name{get;set;}public string Brief{get;set;}public double Yesterday{get;set;}public double Debit{get;set;}public double Credit{get;set;}public double Today{get;set;}}}

@@ -1,0 +1,22 @@
+using System;
+
+namespace BriveLin.Entities.Finance.Ledger
+{
+ /// <summary>
+ /// Maps one ledger subject in the source account set to one subject in the target account set.
+ /// </summary>
+ public class SubjectMap
+ {
+  public int Id { get; set; }
+  public int FromAccountId { get; set; }
+  public Int64 FromSubjectId { get; set; }
+  public int ToAccountId { get; set; }
+  public Int64 ToSubjectId { get; set; }
+
+  /// <summary>
+  /// Navigation properties, declared virtual so they can be loaded on demand.
+  /// </summary>
+  public virtual Entities.Global.GL.Subject FromSubject { get; set; }
+  public virtual Entities.Global.GL.Subject ToSubject { get; set; } 
+ }
+}

@@ -1,0 +1,34 @@
+namespace Finance.Entities.Finance.Ledger
+{
+    /// <summary>
+    /// Quantity, price and unit for one voucher line; any of them may be left unset.
+    /// </summary>
+    public class VoucherDetailQuantity
+    {
+        /// <summary>
+        /// Null means no quantity was given, which is distinct from zero.
+        /// </summary>
+        public decimal? Quantity
+        {
+            get;
+            set;
+        }
+
+        public decimal? Price
+        {
+            get;
+            set;
+        }
+
+        public string Unit
+        {
+            get;
+            set;
+        }
+
+        public bool IsAllEmptyOrZero()
+        {
+            return true;
+        }
+    }
+}

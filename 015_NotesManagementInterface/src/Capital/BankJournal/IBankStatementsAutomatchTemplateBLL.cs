@@ -1,0 +1,33 @@
+using NotesManagement.Entities.Capital.BankJournal;
+using System.Collections.Generic;
+using System.Collections.Generic;
+
+namespace NotesManagement.Interface.Capital.BankJournal
+{
+    /// <summary>
+    /// Templates for auto-matching bank statements; keyword defaults to empty and onlyAccount
+    /// defaults to true.
+    /// </summary>
+    public interface IBankStatementsAutomatchTemplateBLL
+    {
+        List<BankStatementsAutomatchTemplate> GetBankStatementsAutomatchTemplateList(string keyword="", bool onlyAccount = true);
+
+        /// <summary>
+        /// 删除模板
+        /// </summary>
+        /// <param name="tempId">模板ID</param>
+        void DeleteBankStatementsAutoMatchTemplate(long tempId);
+
+        /// <summary>
+        /// Templates are fetched and deleted by id.
+        /// </summary>
+        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(long tempId);
+
+        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate temp);
+
+        /// <summary>
+        /// Checks by name, so it can be called before Add to keep template names unique.
+        /// </summary>
+        bool CheckTemplateExists(string name);
+    }
+}

@@ -1,0 +1,13 @@
+using NotesManagement.Entities.FeeBill;
+using NotesManagement.Entities.FeeBill.Dto;
+
+namespace NotesManagement.Interface.FeeBill
+{
+    /// <summary>
+    /// Remembered subject choices for expense invoices, looked up by a query DTO.
+    /// </summary>
+    public interface IFeeBillFeeInvoiceMemoryBLL
+    {
+        FeeBillFeeInvoiceMemory GetFeeBillFeeInvoiceMemory(FeeBillFeeInvoiceMemoryQueryDto input);
+    }
+}

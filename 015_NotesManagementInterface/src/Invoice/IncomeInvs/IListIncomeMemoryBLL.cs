@@ -1,0 +1,14 @@
+using NotesManagement.Entities.Invoice.IncomeInvs;
+
+namespace NotesManagement.Interface.Invoice.IncomeInvs
+{
+    /// <summary>
+    /// Remembered choices per account and seller.
+    /// </summary>
+    public interface IListIncomeMemoryBLL
+    {
+                ListIncomeMemory GetListIncomeMemory(int accountid, string saler);
+        void AddListIncomeMemory(ListIncomeMemory memory);
+        void UpdateListIncomeMemory(ListIncomeMemory memory);
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+using NotesManagement.Entities.Invoice.IncomeInvs;
+
+namespace NotesManagement.Interface.Invoice.IncomeInvs
+{
+    /// <summary>
+    /// Returns every out-type record, with no filter.
+    /// </summary>
+    public interface IListIncomeOutTypeBLL
+    {
+        List<ListIncomeOutType> GetALL();
+    }
+}

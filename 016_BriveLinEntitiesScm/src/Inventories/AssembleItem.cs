@@ -1,0 +1,40 @@
+namespace BriveLin.Entities.Scm.Inventories
+{
+    /// <summary>
+    /// A line of an assembly; OrderId links it to its parent, and LineNo sets its order within that
+    /// parent.
+    /// </summary>
+    public class AssembleItem : OrderEntityBase.OrderItemBase 
+    {
+        #region The primitive properties
+
+        /// <summary>
+        /// 组装多订单Id
+        /// </summary>
+        public long OrderId
+        { get; set; }
+        /// <summary>
+        /// 是否赠送
+        /// </summary>
+        public bool IsGift
+        { get; set; }
+        /// <summary>
+        /// 单价
+        /// </summary>
+        public double CostPrice
+        { get; set; }
+        
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string Memo
+        { get; set; }
+        
+        /// <summary>
+        /// 行号
+        /// </summary>
+        public int LineNo
+        { get; set; }
+        #endregion
+    }
+}

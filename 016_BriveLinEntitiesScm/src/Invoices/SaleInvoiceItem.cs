@@ -1,0 +1,82 @@
+using BriveLin.Entities.Scm.OrderEntityBase;
+
+namespace BriveLin.Entities.Scm.Invoices
+{
+    /// <summary>
+    /// 销售明细
+    /// </summary>
+    public class SaleInvoiceItem : PureItemBase
+    {
+        /// <summary>
+        /// 单据Id
+        /// </summary>
+        public long OrderId { get; set; }
+
+        /// <summary>
+        /// 数量
+        /// </summary>
+        public double Quantity { get; set; }
+
+        /// <summary>
+        /// 单价
+        /// </summary>
+        public double Price { get; set; }
+
+        /// <summary>
+        /// 金额
+        /// </summary>
+        public decimal Amount { get; set; }
+
+        /// <summary>
+        /// 折扣
+        /// </summary>
+        public double DiscountRate { get; set; }
+
+        /// <summary>
+        /// 折扣额
+        /// </summary>
+        public decimal Discount { get; set; }
+
+        /// <summary>
+        /// 未结金额
+        /// </summary>
+        public decimal Remain
+        {
+            // This getter always yields 0, whatever Amount, Discount, Tax or TaxTotal hold on the
+            // line. It has no setter, so callers cannot assign an open balance here. Any sum of
+            // Remain across sales lines comes out as 0 regardless of how many lines there are. It
+            // is a read-only computed value rather than data carried by the item.
+            get { return 0; }
+        }
+
+        /// <summary>
+        /// 税率
+        /// </summary>
+        public double TaxRate { get; set; }
+
+        /// <summary>
+        /// 税额
+        /// </summary>
+        public decimal Tax { get; set; }
+
+        /// <summary>
+        /// 税单价
+        /// </summary>
+        public double TaxPrice { get; set; }
+
+        /// <summary>
+        /// 价税合计
+        /// </summary>
+        public decimal TaxTotal { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string Memo { get; set; }
+
+        /// <summary>
+        /// 行次
+        /// </summary>
+        public int LineNo { get; set; }
+    }
+}

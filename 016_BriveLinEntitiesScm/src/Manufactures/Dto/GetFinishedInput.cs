@@ -1,0 +1,30 @@
+using System;
+
+namespace BriveLin.Entities.Scm.Manufactures.Dto
+{
+    /// <summary>
+    /// Search filter for finished-goods receipts; each nullable member is left null when that
+    /// criterion is not wanted.
+    /// </summary>
+    public class GetFinishedInput
+    {
+        /// <summary>
+        /// 账套 id
+        /// </summary>
+        public int? AccountId { get; set; }
+        
+        public DateTime Start { get; set; }
+        
+        public DateTime End { get; set; }
+        
+        public bool? IsAudited { get; set; }
+        
+        public long? DepartmentId { get; set; }
+        
+        public long? ClerkId { get; set; }
+        
+        public bool? IsToVoucher { get; set; }
+        
+        public long? VoucherId { get; set; }
+    }
+}

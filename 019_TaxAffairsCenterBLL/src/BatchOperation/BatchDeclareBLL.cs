@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using TaxAffairsCenter.Interface.BatchOperation;
+using Entities = BriveLin.Entities.BatchOperation;
+using BriveLin.Entities.TaxAffairsCenter;
+using TaxAffairsCenter.DAL.BatchOperation;
+using TaxAffairsCenter.IDAL.BatchOperation;
+
+namespace TaxAffairsCenter.BLL.BatchOperation
+{
+    public class BatchDeclareBLL : IBatchDeclareBLL
+    {
+        private IBatchDeclareDAL dal;
+
+        public List<Entities.DeclareStatusDataDto> GetDeclareStatusData(int period, int? accountid = null)
+        {
+            return null;
+        }
+
+        public List<TTaxcentreCategory> GetPeriodCategories(int period, int accountid)
+        {
+            return null;
+        }
+    }
+}

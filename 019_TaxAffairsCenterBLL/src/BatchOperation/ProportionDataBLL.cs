@@ -1,0 +1,29 @@
+using BriveLin.Entities.BatchOperation;
+using System.Collections.Generic;
+using TaxAffairsCenter.DAL.BatchOperation;
+using TaxAffairsCenter.IDAL.BatchOperation;
+using TaxAffairsCenter.Interface.BatchOperation;
+using Entities = BriveLin.Entities.BatchOperation;
+
+namespace TaxAffairsCenter.BLL.BatchOperation
+{
+    public class ProportionDataBLL : IProportionDataBLL
+    {
+        private IProportionDataDAL dal;
+
+        public List<Entities.ProportionDataDto> GetChargeUpData(int period)
+        {
+            return null;
+        }
+
+        public List<ProportionDataDto> GetCusComposeData()
+        {
+            return null;
+        }
+
+        public List<ProportionDataDto> GetDeclareStateData(int period)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Web.Script.Serialization;
+using DRALEMEX.Controls;
+
+namespace Tax.Declaration
+{
+   /// <summary>
+   /// This holds request data that names the activity and the report to fetch.
+   /// </summary>
+   public class AttMateriaOneGetUrlData : BaseModel
+    {
+
+        public string activity
+        {
+            get;
+            set;
+        }
+
+        public string reportname
+        {
+            get;
+            set;
+
+        }
+    }
+}
