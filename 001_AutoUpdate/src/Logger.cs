@@ -45,6 +45,9 @@ namespace AutoUpdate
             // The writer loop never returns, so LongRunning gives it its own thread instead of
             // tying up a pool thread.
             Task.Factory.StartNew(() => Initialize(), TaskCreationOptions.LongRunning);
+            // The writer runs on a background thread that dies with the process, so what is still
+            // queued at exit is written here.
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => Write();
         }
 
         #endregion

@@ -8,11 +8,8 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using AutoUpdate;
-using BriveLin.Helpers;
 using BriveLin.Properties;
-using BriveLin.Universal.Kits;
 using ElriVo.Dialogs;
-using ElriVo.ECOControls.Common;
 
 namespace BriveLin {
     internal static class Program {
