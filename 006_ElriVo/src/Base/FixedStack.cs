@@ -10,6 +10,13 @@ namespace ElriVo.Base
     {
         LinkedList<T> lst;
         int maxLength;
+        /// <summary>
+        /// Keeps at most ten items.
+        /// </summary>
+        public FixedStack() : this(10)
+        {
+        }
+
         public FixedStack(int maxLength)
         {
             // The limit is stored without checks; zero or negative values are accepted.

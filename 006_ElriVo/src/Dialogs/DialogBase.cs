@@ -11,10 +11,9 @@ namespace ElriVo.Dialogs
         public const int HTCAPTION = 0x0002;
 
         /// <summary>
-        /// Text is redeclared as a plain auto-property, so setting it stores the value without
-        /// going through the base Form property.
+        /// The title is shown in lbTitle; ShadowForm sets Text before lbTitle exists.
         /// </summary>
-        public override string Text { get; set; }
+        public override string Text { get { return base.Text; } set { base.Text = value; if (this.lbTitle != null) this.lbTitle.Text = value; } }
 
 
         /// <summary>

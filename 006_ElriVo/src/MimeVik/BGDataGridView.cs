@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using ElriVo.Util;
 using System.Reflection;
 using System.Text;
 using System.Linq;
@@ -60,7 +59,7 @@ namespace ElriVo.MimeVik
         {
             get
             {
-                return headerCheckBox != null && headerCheckBox.IsChecked;
+                return headerCheckBox != null && headerCheckBox.Checked;
             }
             set
             {
@@ -190,7 +189,7 @@ namespace ElriVo.MimeVik
         public void RefreshFullSelectHeader(bool isChecked = false)
         {
             if (headerCheckBox != null)
-                headerCheckBox.IsChecked = isChecked;
+                headerCheckBox.Checked = isChecked;
         }
         #endregion
         #region 添加与更新表头合并属性
@@ -209,12 +208,12 @@ namespace ElriVo.MimeVik
 
             _TopHeaders.Add(new MergeHeaderSetting()
             {
-                startColumnIndex = index,
-                span = span,
+                Index = index,
+                Span = span,
                 Text = text,
-                TopHeaderHeight = topAreaHeight == -1 ? _TopMoneyHeaderTitleHeight : topAreaHeight,
-                TopHeaderTextFont = topTextFont == null ? _TopMoneyHeaderTitleFont : topTextFont,
-                BottomHeaderTextFont = bottomTextFont == null ? _BottomMoneyHeaderTitleFont : bottomTextFont
+                TopAreaHeight = topAreaHeight == -1 ? _TopMoneyHeaderTitleHeight : topAreaHeight,
+                TopTextFont = topTextFont == null ? _TopMoneyHeaderTitleFont : topTextFont,
+                BottomTextFont = bottomTextFont == null ? _BottomMoneyHeaderTitleFont : bottomTextFont
             });
         }
         public void MergeHeader(DataGridViewColumn startColumn, int span, string text, int topAreaHeight = -1, Font topTextFont = null, Font bottomTextFont = null)
@@ -223,12 +222,12 @@ namespace ElriVo.MimeVik
                 _TopHeaders = new List<MergeHeaderSetting>();
             _TopHeaders.Add(new MergeHeaderSetting()
             {
-                startColumnIndex = startColumn.Index,
-                span = span,
+                Index = startColumn.Index,
+                Span = span,
                 Text = text,
-                TopHeaderHeight = topAreaHeight == -1 ? _TopMoneyHeaderTitleHeight : topAreaHeight,
-                TopHeaderTextFont = topTextFont == null ? _TopMoneyHeaderTitleFont : topTextFont,
-                BottomHeaderTextFont = bottomTextFont == null ? _BottomMoneyHeaderTitleFont : bottomTextFont
+                TopAreaHeight = topAreaHeight == -1 ? _TopMoneyHeaderTitleHeight : topAreaHeight,
+                TopTextFont = topTextFont == null ? _TopMoneyHeaderTitleFont : topTextFont,
+                BottomTextFont = bottomTextFont == null ? _BottomMoneyHeaderTitleFont : bottomTextFont
             });
         }
         #endregion
@@ -246,14 +245,14 @@ namespace ElriVo.MimeVik
                 _MergeCols = new List<MergeContentSetting>();
 
             // Each call appends. Repeated calls for the same cells keep every entry.
-            _MergeCols.Add(new MergeContentSetting { rowOrColIndex = rowIndex, startIndex = startColIndex, span = mergeSpan, mergeText = mergeText });
+            _MergeCols.Add(new MergeContentSetting { RowIndex = rowIndex, ColIndex = startColIndex, Span = mergeSpan, MergeText = mergeText });
         }
         public void MergeRow(int colIndex, int startRowIndex, int mergeSpan, string mergeText)
         {
             if (_MergeRows == null)
                 _MergeRows = new List<MergeContentSetting>();
 
-            _MergeRows.Add(new MergeContentSetting { rowOrColIndex = colIndex, startIndex = startRowIndex, span = mergeSpan, mergeText = mergeText });
+            _MergeRows.Add(new MergeContentSetting { ColIndex = colIndex, RowIndex = startRowIndex, Span = mergeSpan, MergeText = mergeText });
         }
         #endregion
 
@@ -775,7 +774,7 @@ namespace ElriVo.MimeVik
                 // Only the first column of a merged group has a setting, so the top band is drawn
                 // once from that cell across its span. _TopHeaders is never null here because
                 // every setter replaces null with an empty list.
-                var topHeader = _TopHeaders.Find(h => h.startColumnIndex == e.ColumnIndex);
+                var topHeader = _TopHeaders.Find(h => h.Index == e.ColumnIndex);
                 // With row numbers shown, the header of column 0 is painted white with the text
                 // "ID". When merged headers exist, this happens only if column 0 is not itself the
                 // start of a merge.
@@ -788,7 +787,7 @@ namespace ElriVo.MimeVik
                         {
                             //绘制线条
                             e.Graphics.FillRectangle(whiteBrush, e.CellBounds);
-                            e.Graphics.DrawString("ID", this.ColumnHeadersDefaultCellStyle.Font, sbrushHeaderFont, e.CellBounds, StringFormat.GenericTopLeft);
+                            e.Graphics.DrawString("ID", this.ColumnHeadersDefaultCellStyle.Font, sbrushHeaderFont, e.CellBounds, StringFormat.GenericDefault);
                             e.Handled = true;
                         }
                     }
@@ -803,7 +802,7 @@ namespace ElriVo.MimeVik
                 if (topHeader != null)
                 {
                     // The header cell is split into two bands. With a cell height of 60 and
-                    // TopHeaderHeight 30, the merged title gets the top 30 pixels and the column's
+                    // TopAreaHeight 30, the merged title gets the top 30 pixels and the column's
                     // own header the bottom 30.
                     int layerColHeaderHeight = e.CellBounds.Height;
 
@@ -811,8 +810,8 @@ namespace ElriVo.MimeVik
                     int mergedSpanWidth = 0;
                     // Sums the widths of the spanned columns, so the top band covers them all.
                     // Spanning columns 2 to 4 with widths 80, 80 and 100 gives 260.
-                    // startColumnIndex + span must not exceed Columns.Count.
-                    for (int i = topHeader.startColumnIndex; i < topHeader.startColumnIndex + topHeader.span; i++)
+                    // Index + Span must not exceed Columns.Count.
+                    for (int i = topHeader.Index; i < topHeader.Index + topHeader.Span; i++)
                     {
                         mergedSpanWidth += Columns[i].Width;
                     }
@@ -820,13 +819,13 @@ namespace ElriVo.MimeVik
                     //垂直合并的RectangleF
                     RectangleF topRectangle = new RectangleF(
                         new PointF(e.CellBounds.X, e.CellBounds.Y),
-                        new SizeF(mergedSpanWidth, topHeader.TopHeaderHeight));
+                        new SizeF(mergedSpanWidth, topHeader.TopAreaHeight));
 
                     Rectangle bottomRectangle = new Rectangle(
                         e.CellBounds.X,
-                        e.CellBounds.Y + topHeader.TopHeaderHeight,
+                        e.CellBounds.Y + topHeader.TopAreaHeight,
                         mergedSpanWidth,
-                        layerColHeaderHeight - topHeader.TopHeaderHeight);
+                        layerColHeaderHeight - topHeader.TopAreaHeight);
 
                     //顶层方格的字符串中心格式
                     StringFormat strFormat = new StringFormat();
@@ -839,7 +838,7 @@ namespace ElriVo.MimeVik
                     //合并部分标题填充背景、矩形框和标题文字
                     e.Graphics.FillRectangle(sbrushTopColHeaderBack, topRectangle);
                     e.Graphics.DrawRectangle(System.Drawing.Pens.Gray, topRectangle.X, topRectangle.Y, topRectangle.Width, topRectangle.Height);
-                    e.Graphics.DrawString(topHeader.Text, topHeader.TopHeaderTextFont, sbrushHeaderFont, topRectangle, strFormat);
+                    e.Graphics.DrawString(topHeader.Text, topHeader.TopTextFont, sbrushHeaderFont, topRectangle, strFormat);
 
                     //底部列头填充背景、矩形框和标题文字
                     e.Graphics.FillRectangle(sbrushTopColHeaderBack, bottomRectangle);
@@ -849,9 +848,9 @@ namespace ElriVo.MimeVik
                     e.Graphics.DrawRectangle(System.Drawing.Pens.Gray, bottomRectangle);
                     e.Graphics.DrawLine(new Pen(gridBrush),
                         e.CellBounds.Left,
-                        e.CellBounds.Top + topHeader.TopHeaderHeight,
+                        e.CellBounds.Top + topHeader.TopAreaHeight,
                         e.CellBounds.Right,
-                        e.CellBounds.Top + topHeader.TopHeaderHeight);
+                        e.CellBounds.Top + topHeader.TopAreaHeight);
                     e.Graphics.DrawLine(new Pen(gridBrush),
                         e.CellBounds.Left,
                         e.CellBounds.Bottom - 1,
@@ -859,9 +858,9 @@ namespace ElriVo.MimeVik
                         e.CellBounds.Bottom - 1);
                     e.Graphics.DrawLine(new Pen(gridBrush),
                         e.CellBounds.Left,
-                        e.CellBounds.Top + topHeader.TopHeaderHeight - 1,
+                        e.CellBounds.Top + topHeader.TopAreaHeight - 1,
                         e.CellBounds.Right,
-                        e.CellBounds.Top + topHeader.TopHeaderHeight - 1);
+                        e.CellBounds.Top + topHeader.TopAreaHeight - 1);
                     e.Graphics.DrawLine(new Pen(gridBrush),
                         e.CellBounds.Left,
                         e.CellBounds.Top,
@@ -1255,13 +1254,13 @@ namespace ElriVo.MimeVik
                         }
                         // Re-applies the header checkbox state to all rows whenever Enter is
                         // pressed during an edit.
-                        if (headerCheckBox.IsChecked == false)
+                        if (headerCheckBox.Checked == false)
                         {
-                            StructHelper.SelectAllCheckBox(this, false);
+                            this.HeaderCheckBoxState = false;
                         }
                         else
                         {
-                            StructHelper.SelectAllCheckBox(this, true);
+                            this.HeaderCheckBoxState = true;
                         }
                         break;
                     }
@@ -1354,7 +1353,7 @@ namespace ElriVo.MimeVik
             {
                 // Writes 1 or 0 into the column at CheckBoxColumnIndex. RefreshEdit then redraws
                 // an open editor with the new value.
-                row.Cells[CheckBoxColumnIndex].Value = e.Checked ? 1 : 0;
+                row.Cells[CheckBoxColumnIndex].Value = e.CheckedState ? 1 : 0;
             }
             this.RefreshEdit();
         }

@@ -52,6 +52,23 @@ namespace ElriVo.MimeVik
 			set { _HeaderGridColor = value; }
 		}
 
+		/// <summary>
+		/// 表头单元格的大小，由表格绘制勾选框时取用
+		/// </summary>
+		public Size CellSize
+		{
+			get { return this.Size; }
+		}
+
+		/// <summary>
+		/// 勾选框在表格中的位置
+		/// </summary>
+		public Point Location
+		{
+			get { return checkBoxLocation; }
+			set { checkBoxLocation = value; }
+		}
+
 		#endregion
 
 		#region Event
@@ -69,6 +86,13 @@ namespace ElriVo.MimeVik
 		}
 
 		protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// 由表格在Location处绘制勾选框
+		/// </summary>
+		public void Paint(Graphics graphics, Size cellSize, Size checkBoxSize, bool beautify)
 		{
 		}
 		#endregion

@@ -304,5 +304,10 @@ namespace ElriVo.MimeVik
             [MethodImpl(MethodImplOptions.NoInlining)]
             set;
         }
+
+        /// <summary>
+        /// 使用此下拉列表的行
+        /// </summary>
+        public IEnumerable<int> SpecialDropDownListCells { get; set; }
     }
 }

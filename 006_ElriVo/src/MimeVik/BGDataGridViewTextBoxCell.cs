@@ -27,10 +27,10 @@ namespace ElriVo.MimeVik
             BGDataGridViewTextBoxCell cell = (BGDataGridViewTextBoxCell)this.DataGridView.Rows[rowIndex].Cells[ColumnIndex];
             // The control may not be the custom editor, so the limit is applied only when the cast
             // succeeds.
-            BGDataGridViewTextBoxEditControl ctl = this.DataGridView.EditingControl as BGDataGridViewTextBoxEditControl;
+            BGDataGridViewTextBoxControl ctl = this.DataGridView.EditingControl as BGDataGridViewTextBoxControl;
             if (ctl != null)
             {
-                ctl.TextBox.MaxLength = ((BGDataGridViewTextBoxColumn)cell.OwningColumn).MaxLength;
+                ctl.InnerTextBox.MaxLength = ((BGDataGridViewTextBoxColumn)cell.OwningColumn).MaxLength;
             }
         }
 
@@ -62,7 +62,7 @@ namespace ElriVo.MimeVik
         {
             get
             {
-                return typeof(BGDataGridViewTextBoxEditControl);
+                return typeof(BGDataGridViewTextBoxControl);
             }
         }
 

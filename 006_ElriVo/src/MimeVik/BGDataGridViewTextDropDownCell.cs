@@ -34,17 +34,17 @@ namespace ElriVo.MimeVik
             // The column must be a BGDataGridViewTextDropDownColumn; under any other column the
             // cast gives null and the style copying throws.
             var column = DataGridView.Columns[ColumnIndex] as BGDataGridViewTextDropDownColumn;
-            ctl.DropDownItemBackColor = column.DropDownItemBackColor;
-            ctl.DropDownItemForeColor = column.DropDownItemForeColor;
-            ctl.DropDownItemFont = column.DropDownItemFont;
-            ctl.DropDownPaddingTop = column.DropDownPaddingTop;
-            ctl.DropDownItemRadius = column.DropDownItemRadius;
-            ctl.DropDownItemPaddingLeft = column.DropDownItemPaddingLeft;
-            ctl.DropDownItemWidth = column.DropDownItemWidth;
-            ctl.DropDownItemHeight = column.DropDownItemHeight;
-            ctl.DropDownItemEnterBackColor = column.DropDownItemEnterBackColor;
-            ctl.DropDownItemEnterForeColor = column.DropDownItemEnterForeColor;
-            ctl.DropDownItemBorderColor = column.DropDownItemBorderColor;
+            ctl.ItemBackColor = column.DropDownItemBackColor;
+            ctl.ItemForeColor = column.DropDownItemForeColor;
+            ctl.ItemFont = column.DropDownItemFont;
+            ctl.PaddingTop = column.DropDownPaddingTop;
+            ctl.ItemRadius = column.DropDownItemRadius;
+            ctl.ItemPaddingLeft = column.DropDownItemPaddingLeft;
+            ctl.ItemWidth = column.DropDownItemWidth;
+            ctl.ItemHeight = column.DropDownItemHeight;
+            ctl.ItemEnterBackColor = column.DropDownItemEnterBackColor;
+            ctl.ItemEnterForeColor = column.DropDownItemEnterForeColor;
+            ctl.ItemBorderColor = column.DropDownItemBorderColor;
             ctl.ShowDropDownWhenSearch = column.ShowDropDownWhenSearch;
             ctl.SpecialDropDownList = column.SpecialDropDownList;
 
@@ -54,11 +54,11 @@ namespace ElriVo.MimeVik
             {
                 // The row test is repeated here so that only a matching entry can be selected;
                 // First cannot fail because the check above found a match.
-                ctl.DropDownList = ctl.SpecialDropDownList.Where(s => s.SpecialDropDownListCells != null && s.SpecialDropDownListCells.Any(f => f == rowIndex)).First().DropDownList;
+                ctl.DataSource = ctl.SpecialDropDownList.Where(s => s.SpecialDropDownListCells != null && s.SpecialDropDownListCells.Any(f => f == rowIndex)).First().DropDownList;
             }
             else
             {
-                ctl.DropDownList = column.DropDownList;
+                ctl.DataSource = column.DropDownList;
             }
 
             // The arrays are assigned by reference, so the control shares the column's choice and

@@ -33,6 +33,16 @@ namespace ElriVo.MimeVik
             set;
         }
 
+        /// <summary>
+        /// 上内边距
+        /// </summary>
+        [Category("自定义-外观"), Description("上内边距")]
+        public int PaddingTop
+        {
+            get { return this.Padding.Top; }
+            set { this.Padding = new Padding(this.Padding.Left, value, this.Padding.Right, this.Padding.Bottom); }
+        }
+
         [Category("自定义-外观"), Description("显示边框")]
         public bool ShowBorder
         {

@@ -38,6 +38,15 @@ namespace ElriVo.MimeVik
         /// <summary>
         /// 内部文本框
         /// </summary>
+        /// <summary>
+        /// 光标位置
+        /// </summary>
+        public int SelectionStart
+        {
+            get { return this.tbText.SelectionStart; }
+            set { this.tbText.SelectionStart = value; }
+        }
+
         public TextBox InnerTextBox
         {
             get { return tbText; }

@@ -788,5 +788,75 @@ namespace ElriVo.MimeVik
                 }
             }
         }
+
+        #region 下拉控件使用的成员
+
+        /// <summary>
+        /// 文本对齐方式
+        /// </summary>
+        [Category("自定义-外观"), Description("文本对齐方式")]
+        public HorizontalAlignment TextAlign
+        {
+            get { return this.tbText.TextAlign; }
+            set { this.tbText.TextAlign = value; }
+        }
+
+        /// <summary>
+        /// 选中全部文本
+        /// </summary>
+        public void SelectAll()
+        {
+            this.tbText.SelectAll();
+        }
+
+        /// <summary>
+        /// 是否显示边框；不显示时BorderLinePosition为空
+        /// </summary>
+        [Category("自定义-外观"), Description("是否显示边框")]
+        public bool TextBorderShow
+        {
+            get { return this.BorderLinePosition != null && this.BorderLinePosition.Length > 0; }
+            set { this.BorderLinePosition = value ? new LinePosition[] { LinePosition.All } : new LinePosition[0]; }
+        }
+
+        /// <summary>
+        /// 下拉区域
+        /// </summary>
+        protected Panel plDropDown = new Panel() { Visible = false };
+
+        /// <summary>
+        /// 下拉时的搜索框，为空时下拉列表紧贴控件下方
+        /// </summary>
+        protected TextBox TbSearchText { get; set; }
+
+        /// <summary>
+        /// 是否显示下拉按钮
+        /// </summary>
+        [Category("自定义-外观"), Description("是否显示下拉按钮")]
+        public bool ButtonVisible { get; set; }
+
+        /// <summary>
+        /// 下拉状态
+        /// </summary>
+        protected ControlState DropDownState { get; private set; }
+
+        /// <summary>
+        /// 设置右方图标
+        /// </summary>
+        protected void loadIcon(Image image)
+        {
+            this.lbIcon.Image = image;
+        }
+
+        /// <summary>
+        /// 设置下拉状态并重绘
+        /// </summary>
+        protected void SetDropDownState(ControlState state)
+        {
+            this.DropDownState = state;
+            this.Invalidate();
+        }
+
+        #endregion
     }
 }

@@ -13,6 +13,15 @@ namespace ElriVo.MimeVik
 		}
 
 		/// <summary>
+		/// 滚动越界后是否回弹
+		/// </summary>
+		public bool ReturnScroll { get; set; }
+
+		public int ReturnAnimationDuration { get; set; }
+
+		public bool UserFreeScroll { get; set; }
+
+		/// <summary>
 		/// Returning true tells Windows Forms every command key was handled, so none reach the base
 		/// grid's own key processing.
 		/// </summary>

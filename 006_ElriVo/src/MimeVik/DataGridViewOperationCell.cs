@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
+using ElriVo.Base;
 
 namespace ElriVo.MimeVik
 {
@@ -86,7 +87,7 @@ namespace ElriVo.MimeVik
                     // font in a short row overflows above and below the cell.
                     rectf.Y = cellBounds.Y + (cellBounds.Height - rectf.Height) / 2;
 
-                    using (GraphicsPath path = new Rectangle(rectf.X, rectf.Y, rectf.Width, rectf.Height).CreateRoundedPath(5))
+                    using (GraphicsPath path = new Rectangle(rectf.X, rectf.Y, rectf.Width, rectf.Height).GetRoundedRect(5))
                     {
                         if (!string.IsNullOrWhiteSpace(actionButtonSettings[i].ButtonName))
                             using (SolidBrush sb = new SolidBrush(actionButtonSettings[i].ButtonColor))

@@ -6,7 +6,7 @@ namespace ElriVo.MimeVik
 	/// Describes one merged header span: the start and end column indexes, the text drawn across
 	/// them, and its font and alignment.
 	/// </summary>
-	public class TotalContent
+	public class TotalContentSetting
 	{
 		//第一个合并行列头
 		public int StartColIndex { get; set; }

@@ -8,8 +8,6 @@ using System.Runtime.InteropServices;
 using System.Drawing.Design;
 
 using ElriVo.MimeVik;
-using ElriVo.MimeVik.Container;
-using ElriVo.MimeVik.UICommon;
 
 namespace ElriVo.Tree
 {

@@ -5,6 +5,9 @@ namespace ElriVo.MimeVik.DropDown
     /// </summary>
     public class BGDropDownCommon
     {
-
+        /// <summary>
+        /// 特殊按钮点击：返回false表示拒绝这次点击
+        /// </summary>
+        public delegate bool SpecialButtonClickHandle(BGDropButtonStyle target, string currentValue, string currentText);
     }
 }

@@ -7,13 +7,8 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.ComponentModel;
-using ElriVo.BriveLinForms;
-using ElriVo.Enum;
 using ElriVo.MimeVik.DropDown;
 using ElriVo.MimeVik.ScrollContainer;
-using ElriVo.Domain.CommonType;
-using ElriVo.Utils;
-using ElriVo.MimeVik.GridView;
 namespace ElriVo.MimeVik.DropDown
 {
     /// <summary>

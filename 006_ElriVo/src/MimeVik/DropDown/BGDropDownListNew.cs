@@ -1,4 +1,3 @@
-using ElriVo.MimeVik.Custom;
 using ElriVo.MimeVik.Date;
 using System;
 using System.Collections.Generic;
@@ -31,7 +30,7 @@ namespace ElriVo.MimeVik.DropDown
         private int _SelectedIndex = -1;
         private LinePosition[] _LinePosition;
         private bool _SearchBox = true;
-        private DateTimePickerExt.FrmAnchor m_frmAnchor;
+        private Date.DateTimePickerExt.FrmAnchor m_frmAnchor;
 
         /// <summary>
         /// 特殊按钮是否参与搜索，false则一直显示，true则跟随文字进行搜索显示
@@ -479,8 +478,8 @@ namespace ElriVo.MimeVik.DropDown
             {
                 // The colour is a value type, so FirstOrDefault gives an empty colour rather than
                 // null when nothing matches, and the fallback after ?? is never used.
-                backColor = _SpecialButtonStyles.Where(s => s.btnValue == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => s.btnBackEnterColor).FirstOrDefault() ?? Color.FromArgb(240, 95, 95);
-                foreColor = _SpecialButtonStyles.Where(s => s.btnValue == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => s.btnForeEnterColor).FirstOrDefault() ?? Color.White;
+                backColor = _SpecialButtonStyles.Where(s => s.Value == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => s.BackColorHover).FirstOrDefault() ?? Color.FromArgb(240, 95, 95);
+                foreColor = _SpecialButtonStyles.Where(s => s.Value == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => s.ForeColorHover).FirstOrDefault() ?? Color.White;
             }
             dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = backColor;
             dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = foreColor;
@@ -498,8 +497,8 @@ namespace ElriVo.MimeVik.DropDown
             Color foreColor = Color.FromArgb(96, 96, 96);
             if (_SpecialBtnValues.Contains((string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value))
             {
-                backColor = _SpecialButtonStyles.Where(s => s.btnValue == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => s.btnBackColor).FirstOrDefault() ?? Color.FromArgb(255, 252, 240);
-                foreColor = _SpecialButtonStyles.Where(s => s.btnValue == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => s.btnForeColor).FirstOrDefault() ?? Color.FromArgb(96, 96, 96);
+                backColor = _SpecialButtonStyles.Where(s => s.Value == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => (Color?)s.BackColor).FirstOrDefault() ?? Color.FromArgb(255, 252, 240);
+                foreColor = _SpecialButtonStyles.Where(s => s.Value == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => (Color?)s.ForeColor).FirstOrDefault() ?? Color.FromArgb(96, 96, 96);
             }
             dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = backColor;
             dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = foreColor;
@@ -540,13 +539,13 @@ namespace ElriVo.MimeVik.DropDown
                 dataGridView.RowsDefaultCellStyle.SelectionForeColor = Color.White;
 
                 // 设置需要特殊颜色的渲染
-                if (_SpecialButtonStyles.Any(s => s.btnValue == RowValue))
+                if (_SpecialButtonStyles.Any(s => s.Value == RowValue))
                 {
-                    BGDropButtonStyle style = _SpecialButtonStyles.Where(s => s.btnValue == RowValue).FirstOrDefault();
-                    dataGridView.RowsDefaultCellStyle.BackColor = style.btnBackColor;
-                    dataGridView.RowsDefaultCellStyle.ForeColor = style.btnForeColor;
-                    dataGridView.RowsDefaultCellStyle.SelectionBackColor = style.btnBackEnterColor;
-                    dataGridView.RowsDefaultCellStyle.SelectionForeColor = style.btnForeEnterColor;
+                    BGDropButtonStyle style = _SpecialButtonStyles.Where(s => s.Value == RowValue).FirstOrDefault();
+                    dataGridView.RowsDefaultCellStyle.BackColor = style.BackColor;
+                    dataGridView.RowsDefaultCellStyle.ForeColor = style.ForeColor;
+                    dataGridView.RowsDefaultCellStyle.SelectionBackColor = style.BackColorHover ?? style.BackColor;
+                    dataGridView.RowsDefaultCellStyle.SelectionForeColor = style.ForeColorHover ?? style.ForeColor;
 
                     _SpecialBtnValues.Add(RowValue);
                 }
@@ -576,13 +575,13 @@ namespace ElriVo.MimeVik.DropDown
                     dataGridView.RowsDefaultCellStyle.SelectionForeColor = Color.White;
 
                     // 设置需要特殊颜色的渲染
-                    if (_SpecialButtonStyles.Any(s => s.btnValue == RowValue))
+                    if (_SpecialButtonStyles.Any(s => s.Value == RowValue))
                     {
-                        BGDropButtonStyle style = _SpecialButtonStyles.Where(s => s.btnValue == RowValue).FirstOrDefault();
-                        dataGridView.RowsDefaultCellStyle.BackColor = style.btnBackColor;
-                        dataGridView.RowsDefaultCellStyle.ForeColor = style.btnForeColor;
-                        dataGridView.RowsDefaultCellStyle.SelectionBackColor = style.btnBackEnterColor;
-                        dataGridView.RowsDefaultCellStyle.SelectionForeColor = style.btnForeEnterColor;
+                        BGDropButtonStyle style = _SpecialButtonStyles.Where(s => s.Value == RowValue).FirstOrDefault();
+                        dataGridView.RowsDefaultCellStyle.BackColor = style.BackColor;
+                        dataGridView.RowsDefaultCellStyle.ForeColor = style.ForeColor;
+                        dataGridView.RowsDefaultCellStyle.SelectionBackColor = style.BackColorHover ?? style.BackColor;
+                        dataGridView.RowsDefaultCellStyle.SelectionForeColor = style.ForeColorHover ?? style.ForeColor;
 
                         // This second pass adds each special value again, so _SpecialBtnValues may
                         // hold duplicates; Contains still works.

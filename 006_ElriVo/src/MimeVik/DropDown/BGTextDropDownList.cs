@@ -25,6 +25,16 @@ namespace ElriVo.MimeVik.DropDown
         readonly StringFormat stringFormat = new StringFormat { LineAlignment = StringAlignment.Center };
 
         /// <summary>
+        /// 为false时，设置SelectedValue引起的文本变化不触发事件
+        /// </summary>
+        bool __isActiveTextChangedEvent = true;
+
+        /// <summary>
+        /// 按行指定的下拉列表
+        /// </summary>
+        public SpecialBGDataGridViewDropDownList[] SpecialDropDownList { get; set; }
+
+        /// <summary>
         /// 当搜索时是否显示下拉框
         /// </summary>
         [Category("自定义-个性")]

@@ -10,7 +10,6 @@ namespace ElriVo.MimeVik.DropDown
 
     using ElriVo.MimeVik.ScrollContainer;
     using Rectangle = System.Drawing.Rectangle;
-    using ElriVo.BGTools;
 
     public class BGTextDropDownListExt : BGTextBox
     {

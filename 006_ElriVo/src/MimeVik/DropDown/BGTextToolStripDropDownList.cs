@@ -5,9 +5,8 @@ using System.Drawing;
 using System.Linq;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using ElriVo.DropDown;
 using ElriVo.MimeVik.ScrollContainer;
-using ElriVo.Css;
+using ElriVo.Properties;
 using System.Timers;
 
 
@@ -241,7 +240,7 @@ namespace ElriVo.MimeVik.DropDown
                 _SpecialButtonStyles = value;
                 // The special button texts are cached alongside the styles and stay null when the
                 // styles are null.
-                if (value != null) _SpecialBtnValues = _SpecialButtonStyles.Select(s=>s.Text).ToList();
+                if (value != null) _SpecialBtnValues = _SpecialButtonStyles.Select(s=>s.Value).ToList();
                 else _SpecialBtnValues = null;
             }
         }
@@ -546,7 +545,7 @@ namespace ElriVo.MimeVik.DropDown
                             // A special button stays visible when AllowSearchSpecialButtons is
                             // false. Otherwise it is hidden as soon as either of the first two
                             // keywords is not in its key.
-                            if (SpecialButtonStyles != null && SpecialButtonStyles.Any(s => s.Text == r.Key))
+                            if (SpecialButtonStyles != null && SpecialButtonStyles.Any(s => s.Value == r.Key))
                             {
                                 hide = false;
 
@@ -664,9 +663,9 @@ namespace ElriVo.MimeVik.DropDown
 
             // Only entries whose key equals a special button's Text get custom painting.
             // Everything else uses the grid's default painting.
-            if (SpecialButtonStyles != null && SpecialButtonStyles.Any(s => s.Text == value))
+            if (SpecialButtonStyles != null && SpecialButtonStyles.Any(s => s.Value == value))
             {
-                var bss = SpecialButtonStyles.First(s => s.Text == value);
+                var bss = SpecialButtonStyles.First(s => s.Value == value);
 
                 Rectangle rect = new Rectangle(e.CellBounds.Location, e.CellBounds.Size) { Width = e.CellBounds.Width, Y = e.CellBounds.Y - 1 };
                
@@ -702,7 +701,7 @@ namespace ElriVo.MimeVik.DropDown
 
                     // Texts ending in "l" are centred horizontally. All others, including null,
                     // are left-aligned.
-                    TextRenderer.DrawText(e.Graphics, bss.Text, bss.Font ?? this.Font, rect, forcolor, bss.Text == null || !bss.Text.EndsWith("l") ? TextFormatFlags.Left | TextFormatFlags.VerticalCenter : TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    TextRenderer.DrawText(e.Graphics, bss.Value, bss.Font ?? this.Font, rect, forcolor, bss.Value == null || !bss.Value.EndsWith("l") ? TextFormatFlags.Left | TextFormatFlags.VerticalCenter : TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
          
 
                     e.Handled = true;
@@ -752,7 +751,7 @@ namespace ElriVo.MimeVik.DropDown
                 toolStripDropDown.Close();
 
             // This event fires on every click or Enter commit, even when the value did not change.
-            OnSelectedValueChanged?.Invoke(this, new DropDownEvent { Value = SelectedValue, Text = SelectedText });
+            OnSelectedValueChanged?.Invoke(this, new BGDropDown.DropDownEventArgs { SelectedValue = SelectedValue, SelectedText = SelectedText });
         }
 
         private void setSelectedValue(int rowIndex)
@@ -769,7 +768,7 @@ namespace ElriVo.MimeVik.DropDown
             dataGridView.ClearSelection();
 
             if (isOp || _SelectedIndex != this.SelectedIndex)
-                OnSelectedIndexChanged?.Invoke(this, new DropDownEvent { Value = SelectedValue, Text = SelectedText });
+                OnSelectedIndexChanged?.Invoke(this, new BGDropDown.DropDownEventArgs { SelectedValue = SelectedValue, SelectedText = SelectedText });
 
         }
 

@@ -98,7 +98,7 @@ namespace ElriVo.MimeVik.Page
         /// 每页数量
         /// </summary>
         [System.ComponentModel.Description("每页数量"), System.ComponentModel.Category("自定义-数据")]
-        public int PageSize { get { return (int)ddPageSize.SelectedValue; } }
+        public int PageSize { get { return int.Parse(ddPageSize.SelectedValue); } }
 
         /// <summary>
         /// 需要展示的页面元素

@@ -21,12 +21,21 @@ namespace ElriVo.MimeVik.ScrollBar
         private bool IsLeftKeyDown_ScrollBar = false;
         private bool IsLeftKeyDown_ScrollBg = false;
         private int MouseYToScreen = 0;//记录滑块上按键时鼠标的位置
+        private int ScrollBarTop = 0;//记录滑块上按键时滑块的位置
         /// <summary>
         /// Stored and returned only; the scrolling code never reads it.
         /// </summary>
         private Panel relationPanel = null;//关联的ContentPanel
         #endregion
         #region 属性
+
+        /// <summary>
+        /// 滑块可移动的距离：滚动条高度减去滑块高度
+        /// </summary>
+        private int ScrollBarAreaHeight
+        {
+            get { return this.Height - this.ScrollBar.Height; }
+        }
 
         public Panel RelationPanel
         {

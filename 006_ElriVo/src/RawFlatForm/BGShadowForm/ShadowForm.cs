@@ -12,7 +12,7 @@ namespace ElriVo.RawFlatForm.BGShadowForm
 
         [Category("自定义-外观")]
         [Description("是否显示阴影")]
-        public bool EnableFormShadow { get { return true; } set { this.enableFormShadow = value; } } 
+        public bool EnableFormShadow { get { return this.enableFormShadow; } set { this.enableFormShadow = value; } } 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         bool enableFormShadow = false;
 
