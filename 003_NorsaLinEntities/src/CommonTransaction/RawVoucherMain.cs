@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json;
+using NorsaLin.Entities.Dto;
 
 namespace NorsaLin.Entities.CommonTransaction
 {
@@ -24,12 +25,12 @@ namespace NorsaLin.Entities.CommonTransaction
         /// <summary>
         /// 凭证类型
         /// </summary>
-        public int TypeId { get { return 0; } }
+        public int TypeId { get; set; }
         
         /// <summary>
         /// 会计期间
         /// </summary>
-        public int Period { get { return 0;  } }
+        public int Period { get { return new AccountPeriod(Date.Year, Date.Month).Period; } }
 
         /// <summary>
         /// 借方金额

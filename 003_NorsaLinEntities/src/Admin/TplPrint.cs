@@ -1,0 +1,9 @@
+namespace NorsaLin.Entities.Admin
+{
+    /// <summary>
+    /// 打印模板
+    /// </summary>
+    public class TplPrint
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NorsaLin.Entities.Admin
+{
+    /// <summary>
+    /// 用户
+    /// </summary>
+    public class User
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NorsaLin.Entities.Base
+{
+    /// <summary>
+    /// 职员
+    /// </summary>
+    public class Clerk
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NorsaLin.Entities.Base
+{
+    /// <summary>
+    /// 班组
+    /// </summary>
+    public class Team
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NorsaLin.Entities.Enum
+{
+    /// <summary>
+    /// 账套参数类型
+    /// </summary>
+    public enum ParameterType
+    {
+    }
+}
