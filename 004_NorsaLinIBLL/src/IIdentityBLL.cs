@@ -1,5 +1,3 @@
-using NorsaLin.Entities.Identity;
-
 namespace NorsaLin.IBLL
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NorsaLin.Entities.CommonTransaction;
-using NorsaLin.Entities.CommonTransaction.AccountPeriods;
 namespace NorsaLin.IBLL.CommonTransaction
 {
     public interface IAccountPeriodMgBLL

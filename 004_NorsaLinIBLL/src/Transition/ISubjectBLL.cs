@@ -3,7 +3,6 @@ using NorsaLin.Entities;
 using NorsaLin.Entities.Dto;
 using NorsaLin.Entities.Transition;
 using NorsaLin.Entities.Transition.Dto;
-using CommonUtility;
 
 namespace NorsaLin.IBLL.Transition
 {

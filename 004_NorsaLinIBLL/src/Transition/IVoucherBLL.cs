@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using BriveLin.Global;
+using End = BriveLin.Entities.Finance.Ledger.End;
 using NorsaLin.Entities.Transition;
 
 namespace NorsaLin.IBLL.Transition

@@ -6,7 +6,7 @@ namespace NorsaLin.IDAL.Transition {
     /// 凭证表数据访问接口
     /// </summary>
     public interface IVoucherDAL  {
-        List<BriveLin.Global.End> GetAllEnds();
+        List<BriveLin.Entities.Finance.Ledger.End> GetAllEnds();
         /// <summary>
         /// NewNo tells the implementation whether to assign a fresh voucher number or keep the one
         /// already on the voucher.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BriveLin.Entities.Attributes;
 using BriveLin.Global;
 using NorsaLin.Entities;
+using NotesManagement.Entities.Invocie.SaleInvs;
 
 namespace BriveLin.Entities.DetailsList
 {

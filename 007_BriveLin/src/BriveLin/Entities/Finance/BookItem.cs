@@ -1,6 +1,7 @@
 using NorsaLin.Entities.Base;
 using BriveLin.Entities.Finance.Ledger;
 using System;
+using Subject = NorsaLin.Entities.Transition.Subject;
 
 namespace BriveLin.Entities.Finance
 {

@@ -2,6 +2,7 @@ using System;
 using BriveLin.Entities.Finance.Ledger;
 using BriveLin.Entities.Finance.BizSubject;
 using BriveLin.Global;
+using Subject = NorsaLin.Entities.Transition.Subject;
 
 namespace BriveLin.Entities.Finance
 {

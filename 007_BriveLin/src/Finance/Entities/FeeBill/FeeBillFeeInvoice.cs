@@ -61,10 +61,13 @@ namespace Finance.Entities.FeeBill
         public DateTime remoteupdtime { get; set; }
 
         /// <summary>
-        /// It has no setter and no constructor assigns it, so it stays null unless a derived class
-        /// overrides it.
+        /// Text form of indate, as FeeBillBankBackBill.indatef: year-month-day, or an empty string
+        /// when there is no date.
         /// </summary>
-        public virtual string indatef { get; }
+        public virtual string indatef
+        {
+            get { return indate.HasValue ? indate.Value.ToString("yyyy-MM-dd") : string.Empty; }
+        }
 
         public virtual string billtypename { get; set; }
 

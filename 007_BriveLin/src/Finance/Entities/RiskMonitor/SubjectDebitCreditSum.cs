@@ -1,5 +1,6 @@
 using System;
 using BriveLin.Entities.Finance.Ledger;
+using Direct = NorsaLin.Entities.Transition.Direct;
 
 namespace Finance.Entities.RiskMonitor
 {

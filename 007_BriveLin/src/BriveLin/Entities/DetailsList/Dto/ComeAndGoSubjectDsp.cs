@@ -19,11 +19,11 @@ namespace BriveLin.Entities.DetailsList.Dto
         public virtual string SubjectName { get; set; }
 
         /// <summary>
-        /// Always 0 here; a subclass can override it with a real score.
+        /// 匹配度 of Purchaser and SubjectName, from 0 to 100; a subclass may override it.
         /// </summary>
         public virtual int Matchpercent
         {
-            get { return 0; }
+            get { return MatchPercentHelper.Compute(Purchaser, SubjectName); }
         }
 
 

@@ -1,5 +1,3 @@
-using BriveLin.Entities.Common;
-
 namespace BriveLin.Entities.DetailsList.Dto
 {
     /// <summary>

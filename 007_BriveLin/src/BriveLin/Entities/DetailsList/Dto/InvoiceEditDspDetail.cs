@@ -271,10 +271,10 @@ namespace BriveLin.Entities.DetailsList.Dto
             saleInvoiceDetail.specifications = this.m_specifications;
             saleInvoiceDetail.unit = this.m_unit;
             saleInvoiceDetail.quantity = this.m_quantity;
-            saleInvoiceDetail.amount = this.m_amount;
-            saleInvoiceDetail.taxrate = this.m_taxrate;
-            saleInvoiceDetail.taxamount = this.m_taxamount;
-            saleInvoiceDetail.totalamount = this.m_totalamount;
+            saleInvoiceDetail.amount = this.m_amount.GetValueOrDefault();
+            saleInvoiceDetail.taxrate = this.m_taxrate.GetValueOrDefault();
+            saleInvoiceDetail.taxamount = this.m_taxamount.GetValueOrDefault();
+            saleInvoiceDetail.totalamount = this.m_totalamount.GetValueOrDefault();
             saleInvoiceDetail.createtime = this.m_createtime;
             saleInvoiceDetail.updatetime = this.m_updatetime;
             return saleInvoiceDetail;
@@ -297,12 +297,12 @@ namespace BriveLin.Entities.DetailsList.Dto
             incomeInvoiceDetail.specifications = this.m_specifications;
             incomeInvoiceDetail.unit = this.m_unit;
             incomeInvoiceDetail.quantity = this.m_quantity;
-            incomeInvoiceDetail.amount = this.m_amount;
-            incomeInvoiceDetail.taxrate = this.m_taxrate;
-            incomeInvoiceDetail.taxamount = this.m_taxamount;
-            incomeInvoiceDetail.totalamount = this.m_totalamount;
-            incomeInvoiceDetail.createtime = this.m_createtime;
-            incomeInvoiceDetail.updatetime = this.m_updatetime;
+            incomeInvoiceDetail.amount = this.m_amount.GetValueOrDefault();
+            incomeInvoiceDetail.taxrate = this.m_taxrate.GetValueOrDefault();
+            incomeInvoiceDetail.taxamount = this.m_taxamount.GetValueOrDefault();
+            incomeInvoiceDetail.totalamount = this.m_totalamount.GetValueOrDefault();
+            incomeInvoiceDetail.createtime = this.m_createtime.GetValueOrDefault();
+            incomeInvoiceDetail.updatetime = this.m_updatetime.GetValueOrDefault();
             return incomeInvoiceDetail;
         }
 

@@ -1,6 +1,5 @@
 namespace BriveLin.Entities.DetailsList.Dto
 {
-    using BriveLin.Entities.Dto;
     using System;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BriveLin.Entities.Common;
 
 namespace BriveLin.Entities.DetailsList.Dto
 {

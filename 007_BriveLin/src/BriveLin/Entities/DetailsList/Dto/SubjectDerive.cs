@@ -1,4 +1,5 @@
 using BriveLin.Entities.Finance.Ledger;
+using Subject = NorsaLin.Entities.Transition.Subject;
 
 namespace BriveLin.Entities.DetailsList.Dto
 {

@@ -16,6 +16,8 @@ namespace BriveLin.Entities.DetailsList.IncomeInvoice
         /// </summary>
         public Nullable<long> businessid { get; set; }
 
+        public Nullable<int> taxitemid { get; set; }
+
         public string invoiceitem { get; set; }
 
         public string commoditycode { get; set; }
@@ -48,18 +50,18 @@ namespace BriveLin.Entities.DetailsList.IncomeInvoice
         /// Marked with IsDbFiled false, so this and the seller fields below are filled at runtime
         /// and not stored with the line item.
         /// </summary>
-        [FiledMapping(string.Empty, true, IsDbFiled = false)]
+        [FiledMapping("", true, IsDbFiled = false)]
         public string SubjectInfo { get; set; }
 
         /// <summary>
         ///销售方
         /// </summary>
-        [FiledMapping(string.Empty, true, IsDbFiled = false)]
+        [FiledMapping("", true, IsDbFiled = false)]
         public string saler { get; set; }
         /// <summary>
         /// 销方纳税人识别号
         /// </summary>
-        [FiledMapping(string.Empty, true, IsDbFiled = false)]
+        [FiledMapping("", true, IsDbFiled = false)]
         public string saletaxid { get; set; }
     }
 }

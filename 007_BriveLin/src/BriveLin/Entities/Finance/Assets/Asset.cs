@@ -6,6 +6,7 @@ namespace BriveLin.Entities.Finance.Assets
     using System                                ;
     using System.Collections.Generic            ;
     using BriveLin.Entities.Finance.Ledger;
+    using Subject = NorsaLin.Entities.Transition.Subject;
 
     /// <summary>
     /// One fixed asset. Each scalar Id pairs with a navigation property of the same stem, such as
@@ -40,9 +41,10 @@ namespace BriveLin.Entities.Finance.Assets
 
         public       decimal                                     Depreciated                         { get; set; }
         /// <summary>
-        /// Read-only auto-property, so only a constructor of this class can assign it.
+        /// 残值: ResidualRate is a percentage, as in DepreciateDetailDto, so Origin 10000 at rate 5
+        /// gives 500.
         /// </summary>
-        public                      decimal                      Residual                            { get ; }          
+        public                      decimal                      Residual                            { get { return Origin * (decimal)ResidualRate / 100; } }
 
         public virtual              decimal                      NewDepreciated                      { get; set; } 
         public virtual              decimal                      DepreciatedMonths                   { get; set; } 
@@ -68,9 +70,9 @@ namespace BriveLin.Entities.Finance.Assets
         }
         public       decimal                                     DepreciateMonth                     { get; set; }
         /// <summary>
-        /// Read-only auto-property like Residual, so it can be assigned only in a constructor.
+        /// 账面价值: Origin less Depreciated.
         /// </summary>
-        public       decimal                                     Remain                              { get; }
+        public       decimal                                     Remain                              { get { return Origin - Depreciated; } }
 
         public       long                                        ManagerId                           { get; set; }
         public       long                                        DepreciateSubjectId                 { get; set; }

@@ -47,7 +47,7 @@ namespace BriveLin.Entities.Finance.Assets
         /// <summary>
 		/// 会计科目
 		/// </summary>
-		public virtual BriveLin.Entities.Finance.Ledger.Subject Subject
+		public virtual NorsaLin.Entities.Transition.Subject Subject
 		{
 			// This property is separate from SubjectId. Setting one never updates the other, so
 			// the caller keeps them in step.
@@ -57,6 +57,6 @@ namespace BriveLin.Entities.Finance.Assets
 			set { subject = value; }
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private BriveLin.Entities.Finance.Ledger.Subject subject;
+		private NorsaLin.Entities.Transition.Subject subject;
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using BriveLin.Entities.Attributes;
-using NorsaLin.Entities.Interfaces;
 using NorsaLin.Entities.EntityBase;
 
 namespace BriveLin.Entities.Finance.Assets

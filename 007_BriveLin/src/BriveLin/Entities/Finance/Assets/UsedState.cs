@@ -1,6 +1,5 @@
 using BriveLin.Entities.Attributes;
 using NorsaLin.Entities.EntityBase;
-using NorsaLin.Entities.Interfaces;
 
 namespace BriveLin.Entities.Finance.Assets
 {

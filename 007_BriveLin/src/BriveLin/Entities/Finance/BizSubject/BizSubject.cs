@@ -1,4 +1,6 @@
 using BriveLin.Entities.Finance.Ledger;
+using Subject = NorsaLin.Entities.Transition.Subject;
+using VoucherSource = NorsaLin.Entities.Transition.VoucherSource;
 
 
 namespace BriveLin.Entities.Finance.BizSubject

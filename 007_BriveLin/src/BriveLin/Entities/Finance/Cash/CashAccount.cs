@@ -1,6 +1,7 @@
 namespace BriveLin.Entities.Finance.Cash
 {
     using BriveLin.Entities.Finance.Ledger;
+    using Subject = NorsaLin.Entities.Transition.Subject;
     using NorsaLin.Entities.EntityBase;
     using System;
 

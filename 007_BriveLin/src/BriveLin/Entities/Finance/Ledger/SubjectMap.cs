@@ -16,7 +16,7 @@ namespace BriveLin.Entities.Finance.Ledger
   /// <summary>
   /// Navigation properties, declared virtual so they can be loaded on demand.
   /// </summary>
-  public virtual Entities.Global.GL.Subject FromSubject { get; set; }
-  public virtual Entities.Global.GL.Subject ToSubject { get; set; } 
+  public virtual NorsaLin.Entities.Transition.Subject FromSubject { get; set; }
+  public virtual NorsaLin.Entities.Transition.Subject ToSubject { get; set; } 
  }
 }

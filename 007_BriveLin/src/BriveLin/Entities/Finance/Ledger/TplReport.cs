@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using NorsaLin.Entities.EntityBase;
-using NorsaLin.Entities.EntityBase.Attributes;
 using BriveLin.Entities.Admin;
 using NorsaLin.Entities.Admin;
 using BriveLin.Global;

@@ -1,12 +1,11 @@
 using NorsaLin.Entities.EntityBase;
-using NorsaLin.Entities.EntityBase.Attributes;
 
 namespace BriveLin.Entities.Finance.Ledger
 {
     /// <summary>
     /// Header column of a report template, tied to its report by the Report id.
     /// </summary>
-    public class TplReportColumn : Entity<int>
+    public partial class TplReportColumn : Entity
     {
         public int Report { get; set; }
         public string Name { get; set; }

@@ -1,12 +1,11 @@
 using NorsaLin.Entities.EntityBase;
-using NorsaLin.Entities.EntityBase.Attributes;
 
 namespace BriveLin.Entities.Finance.Ledger
 {
     /// <summary>
     /// A formula cell of a report template, placed at CellRowNum and CellColNum.
     /// </summary>
-    public class TplReportDetail : Entity<int>
+    public partial class TplReportDetail : Entity
     {
         public int Report { get; set; }
         public string CellName { get; set; }

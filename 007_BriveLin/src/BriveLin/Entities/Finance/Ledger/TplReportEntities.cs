@@ -6,7 +6,7 @@ namespace BriveLin.Entities.Finance.Ledger
  /// <summary>
  /// Template column layout, keyed by Standard rather than by account.
  /// </summary>
- public class TplReportColumn : Entity
+ public partial class TplReportColumn : Entity
  {
   public int Standard { get; set; }
   public long ReportId { get; set; }
@@ -33,7 +33,7 @@ namespace BriveLin.Entities.Finance.Ledger
  /// Template cell at a Row and Col; Val holds a formula when IsFunction is true, otherwise a
  /// literal value.
  /// </summary>
- public class TplReportDetail : Entity
+ public partial class TplReportDetail : Entity
  {
   public int Standard { get; set; }
   public long ReportId { get; set; }

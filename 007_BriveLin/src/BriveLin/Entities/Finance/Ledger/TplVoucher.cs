@@ -4,7 +4,6 @@ using NorsaLin.Entities.EntityBase;
 using BriveLin.Entities.Admin;
 using BriveLin.Global;
 using NorsaLin.Entities.Admin;
-using NorsaLin.Entities.EntityBase.Attributes;
 
 
 namespace BriveLin.Entities.Finance.Ledger

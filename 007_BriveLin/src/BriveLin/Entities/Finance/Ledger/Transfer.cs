@@ -5,7 +5,6 @@ using NorsaLin.Entities.EntityBase;
 using BriveLin.Entities.Finance;
 using BriveLin.Global;
 using NorsaLin.Entities.Admin;
-using NorsaLin.Entities.EntityBase.Attributes;
 
 
 namespace BriveLin.Entities.Finance.Ledger

@@ -4,7 +4,7 @@ using NorsaLin.Entities.EntityBase;
 using BriveLin.Entities.Finance;
 using BriveLin.Entities.Admin;
 using BriveLin.Global;
-using NorsaLin.Entities.EntityBase.Attributes;
+using Direct = NorsaLin.Entities.Transition.Direct;
 
 namespace BriveLin.Entities.Finance.Ledger
 {

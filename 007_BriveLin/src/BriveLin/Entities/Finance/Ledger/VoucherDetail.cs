@@ -1,7 +1,9 @@
 using System;
 using NorsaLin.Entities.Base;
 using NorsaLin.Entities.EntityBase;
+using Finance.Entities.Finance.Ledger;
 using Finance.Entities.Finance.Ledger.Dto;
+using Subject = NorsaLin.Entities.Transition.Subject;
 
 namespace BriveLin.Entities.Finance.Ledger
 {
@@ -98,9 +100,58 @@ namespace BriveLin.Entities.Finance.Ledger
         /// </summary>
         public virtual Stock Stock { set; get; }
 
+        /// <summary>
+        /// Builds the display row of this line, the reverse of VoucherDetailShowDto.ToVocuherDetail:
+        /// the quantity and the foreign amount are read from the debit side when Debit is positive,
+        /// else from the credit side.
+        /// </summary>
         public VoucherDetailShowDto ToVoucherDetailShowDto()
         {
-            return null;
+            bool isDebit = this.Debit > 0;
+            VoucherDetailShowDto dto = new VoucherDetailShowDto();
+            dto.Id = this.Id;
+            dto.AccountId = this.AccountId;
+            dto.IsDeleted = this.IsDeleted;
+            dto.VoucherId = this.VoucherId;
+            dto.Brief = this.Brief;
+            dto.Debit = this.Debit;
+            dto.Credit = this.Credit;
+            dto.EndDate = this.EndDate;
+            dto.BizDate = this.BizDate;
+            dto.CashFlowId = this.CashFlowId;
+            dto.CashFlowMatchType = this.CashFlowMatchType;
+            dto.IsNewCashFlow = this.IsNewCashFlow;
+            dto.MethodId = this.MethodId;
+            dto.LineNo = this.LineNo;
+            dto.Version = this.Version;
+            dto.VoucherSubject = new VoucherSubject
+            {
+                Id = this.SubjectId,
+                Code = this.Subject?.Code,
+                Name = this.Subject?.Name,
+                FullName = this.Subject?.FullName,
+                ClientId = this.ClientId,
+                VendorId = this.VendorId,
+                ClerkId = this.ClerkId,
+                DepartmentId = this.DepartmentId,
+                ProductId = this.ProductId,
+                ProjectId = this.ProjectId,
+                StockId = this.StockId,
+                FreeItemText = this.Item
+            };
+            dto.VoucherQuantity = new VoucherDetailQuantity
+            {
+                Quantity = (decimal)(isDebit ? this.QuantityDebit : this.QuantityCredit),
+                Price = (decimal)this.Price,
+                Unit = this.Subject?.Unit
+            };
+            dto.VoucherCurrency = new VoucherDetailCurrency
+            {
+                Currency = (decimal)(isDebit ? this.CurrencyDebit : this.CurrencyCredit),
+                Rate = (decimal)this.Rate,
+                CurrencyType = this.Subject?.Currency
+            };
+            return dto;
         }
     }
 }

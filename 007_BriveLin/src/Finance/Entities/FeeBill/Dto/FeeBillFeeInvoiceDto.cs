@@ -106,7 +106,9 @@ namespace Finance.Entities.FeeBill.Dto
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DateTime? GetIndate()
         {
-            return null;
+            // As FeeBillBankBackBillUploadResultDto.GetIndate: null gives null, and an empty or
+            // malformed string throws FormatException.
+            return (indate == null) ? (DateTime?)null : DateTime.Parse(indate);
         }
     }
 

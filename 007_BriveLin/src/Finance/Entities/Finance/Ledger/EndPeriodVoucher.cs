@@ -1,5 +1,4 @@
 using System;
-using BriveLin.Common.Entities;
 
 namespace Finance.Entities.Finance.Ledger
 {

@@ -1,5 +1,3 @@
-using BriveLin.Common.Entities;
-
 namespace Finance.Entities.Finance.Ledger
 {
     /// <summary>
@@ -31,7 +29,7 @@ namespace Finance.Entities.Finance.Ledger
         #region 判断是否全部为空或者0
         public bool IsAllEmptyOrZero()
         {
-            return true;
+            return (this.Currency ?? 0) == 0 && (this.Rate ?? 0) == 0 && string.IsNullOrEmpty(this.CurrencyType);
         }
         #endregion
     }

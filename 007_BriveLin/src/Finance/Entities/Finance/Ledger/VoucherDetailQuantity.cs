@@ -26,9 +26,12 @@ namespace Finance.Entities.Finance.Ledger
             set;
         }
 
+        /// <summary>
+        /// 判断是否全部为空或者0
+        /// </summary>
         public bool IsAllEmptyOrZero()
         {
-            return true;
+            return (this.Quantity ?? 0) == 0 && (this.Price ?? 0) == 0 && string.IsNullOrEmpty(this.Unit);
         }
     }
 }

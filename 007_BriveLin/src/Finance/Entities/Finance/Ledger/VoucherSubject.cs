@@ -1,5 +1,6 @@
 using BriveLin.Entities.Finance.Ledger;
 using System;
+using Subject = NorsaLin.Entities.Transition.Subject;
 
 namespace Finance.Entities.Finance.Ledger
 {

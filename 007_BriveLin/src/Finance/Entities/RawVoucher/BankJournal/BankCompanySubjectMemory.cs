@@ -1,5 +1,6 @@
 using System;
 using BriveLin.Entities.Finance.Ledger;
+using NotesManagement.Entities.Capital.BankJournal;
 
 namespace Finance.Entities.RawVoucher.BankJournal
 {
@@ -101,35 +102,43 @@ namespace Finance.Entities.RawVoucher.BankJournal
 		}
 
 		/// <summary>
-		/// Always 0 here; derived types may override this and the two properties below.
+		/// 匹配度 of companyname and subjectname, from 0 to 100; derived types may override this and
+		/// the two properties below.
 		/// </summary>
 		public virtual int matchpercent
 		{
 			get
 			{
-				return 0;
+				return global::BriveLin.Entities.DetailsList.Dto.MatchPercentHelper.Compute(this.companyname, this.subjectname);
 			}
 		}
 
 		/// <summary>
-		/// Always null in this class, so display code must handle a missing label.
+		/// Display label of income_pay: 收入 or 支出, null for the ALL filter value.
 		/// </summary>
 		public virtual string income_pay_f
 		{
 			get
 			{
-				return null;
+				switch (this._income_pay)
+				{
+					case IncomeSpendingDirect.Income: return "收入";
+					case IncomeSpendingDirect.Spending: return "支出";
+					default: return null;
+				}
 			}
 		}
 
 		/// <summary>
-		/// Always true here unless overridden.
+		/// As BankJournalEntity.IsPersonal, read on the counterparty name: "个人" or a semicolon in
+		/// companyname marks a personal account, and a null name is not personal.
 		/// </summary>
 		public virtual bool IsPersonal
 		{
 			get
 			{
-				return true;
+				var name = this.companyname ?? string.Empty;
+				return name.IndexOf("个人") != -1 || name.IndexOf(';') != -1;
 			}
 		}
 

@@ -1,5 +1,5 @@
 using System;
-using Finance.Entities.RawVoucher.Symbol;
+using NotesManagement.Entities.Capital.BankJournal;
 
 namespace Finance.Entities.RawVoucher.BankJournal
 {

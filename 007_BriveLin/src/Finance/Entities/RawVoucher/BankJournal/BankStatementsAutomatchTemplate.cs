@@ -1,5 +1,3 @@
-using BriveLin.Common.Entities;
-
 namespace Finance.Entities.RawVoucher.BankJournal
 {
     /// <summary>

@@ -1,10 +1,5 @@
 using System;
-using BriveLin.Entities.Assets.Dto;
 using System.ComponentModel.DataAnnotations;
-using BriveLin.Common.Entity;
-using BriveLin.Common.Validations;
-using BriveLin.Entities.Assets;
-using BriveLin.Entities.Base;
 
 namespace BriveLin.Entities.Finance.Assets.Dto
 {

@@ -1,6 +1,6 @@
 using System;
-using BriveLin.CommonEntities.EnumDefine.Finance;
 using BriveLin.Entities.Finance.Ledger;
+using Direct = NorsaLin.Entities.Transition.Direct;
 
 namespace Finance.Entities.Finance.Ledger.Dto
 {

@@ -5,8 +5,8 @@ using NorsaLin.Entities.EntityBase;
 namespace Finance.Entities.Finance.Ledger.Dto
 {
     /// <summary>
-    /// Editable view of one voucher line; the account and amount fields it does not declare come
-    /// from AccountEntity.
+    /// Editable view of one voucher line: the subject with its auxiliary items, the quantity and
+    /// the foreign-currency parts, and the debit and credit amounts.
     /// </summary>
     public class VoucherDetailShowDto:AccountEntity<Int64>
     {
@@ -38,44 +38,55 @@ namespace Finance.Entities.Finance.Ledger.Dto
             detail.Brief = this.Brief;
             detail.CashFlowId = this.CashFlowId;
             detail.CashFlowMatchType = this.CashFlowMatchType;
-            detail.CreateTime = this.CreateTime;
-            // Both sides are scaled by ExchangeRate and summed. For example, a rate of 2, a debit
-            // of 50 and a credit of 0 give 100 here, a debit of 100 and a credit of 0.
-            detail.CurrencyAmount = this.ExchangeRate * this.CreditCurrencyAmount + this.ExchangeRate * this.DebitCurrencyAmount;
-            detail.DebitCurrencyAmount = this.ExchangeRate * this.DebitCurrencyAmount;
-            detail.CreditCurrencyAmount = this.ExchangeRate * this.CreditCurrencyAmount;
-            detail.CreditOrDebit = this.CreditOrDebit;
-            detail.CreditQuantity = this.CreditQuantity;
-            detail.CreditQuantityAmount = this.CreditQuantityAmount;
-            detail.CreditRate = this.CreditRate;
-            detail.DebitAmount = this.DebitAmount;
-            detail.DebitQuantity = this.DebitQuantity;
-            detail.DebitQuantityAmount = this.DebitQuantityAmount;
-            detail.DebitRate = this.DebitRate;
-            detail.ExchangeRate = this.ExchangeRate;
+            // The quantity and the foreign amount go to the debit side only when Debit is
+            // positive; zero or a negative debit puts them on the credit side.
+            bool isDebit = this.Debit > 0;
+            double quantity = (double)(this.VoucherQuantity?.Quantity ?? 0);
+            double currency = (double)(this.VoucherCurrency?.Currency ?? 0);
+            detail.QuantityDebit = isDebit ? quantity : 0;
+            detail.QuantityCredit = isDebit ? 0 : quantity;
+            detail.Price = (double)(this.VoucherQuantity?.Price ?? 0);
+            detail.CurrencyDebit = isDebit ? currency : 0;
+            detail.CurrencyCredit = isDebit ? 0 : currency;
+            detail.Rate = (double)(this.VoucherCurrency?.Rate ?? 0);
+            detail.Debit = this.Debit;
+            detail.Credit = this.Credit;
             detail.Id = this.Id;
-            detail.IsDelete = this.IsDelete;
+            detail.IsDeleted = this.IsDeleted;
             detail.IsNewCashFlow = this.IsNewCashFlow;
-            // Lines built here are always marked visible, whatever the source row holds.
-            detail.IsVisible = 1;
-            detail.LastUpdateTime = this.LastUpdateTime;
-            // This replaces the CreditOrDebit value copied above. Only a positive DebitAmount
-            // gives 1; zero or a negative amount gives 0.
-            if (this.DebitAmount > 0)
-                detail.CreditOrDebit = 1;
-            else
-                detail.CreditOrDebit = 0;
+            detail.EndDate = this.EndDate;
+            detail.BizDate = this.BizDate;
+            detail.MethodId = this.MethodId;
             detail.LineNo = this.LineNo;
-            detail.SubjectId = this.SubjectId;
+            if (this.VoucherSubject != null)
+            {
+                detail.SubjectId = this.VoucherSubject.Id;
+                detail.Subject = this.VoucherSubject;
+                detail.ClientId = this.VoucherSubject.ClientId;
+                detail.VendorId = this.VoucherSubject.VendorId;
+                detail.ClerkId = this.VoucherSubject.ClerkId;
+                detail.DepartmentId = this.VoucherSubject.DepartmentId;
+                detail.ProductId = this.VoucherSubject.ProductId;
+                detail.ProjectId = this.VoucherSubject.ProjectId;
+                detail.StockId = this.VoucherSubject.StockId;
+                detail.Item = this.VoucherSubject.FreeItemText;
+            }
             detail.VoucherId = this.VoucherId;
             detail.Version = this.Version;
-            detail.LastOperator = this.LastOperator;
             return detail;
         }
 
+        /// <summary>
+        /// True when the line has no subject, no brief, no amount and an empty or zero quantity and
+        /// currency part.
+        /// </summary>
         public bool IsEmptyLine()
         {
-            return true;
+            return (this.VoucherSubject == null || this.VoucherSubject.Id == 0)
+                && string.IsNullOrWhiteSpace(this.Brief)
+                && this.Debit == 0 && this.Credit == 0
+                && (this.VoucherQuantity == null || this.VoucherQuantity.IsAllEmptyOrZero())
+                && (this.VoucherCurrency == null || this.VoucherCurrency.IsAllEmptyOrZero());
         }
 
     }

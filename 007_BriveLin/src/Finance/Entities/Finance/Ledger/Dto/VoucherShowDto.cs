@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BriveLin.Entities.Finance.Ledger;
 using NorsaLin.Entities.Admin;
 using NorsaLin.Entities.EntityBase;
+using VoucherSource = NorsaLin.Entities.Transition.VoucherSource;
 
 namespace Finance.Entities.Finance.Ledger.Dto
 {
@@ -191,7 +192,7 @@ namespace Finance.Entities.Finance.Ledger.Dto
             // DetailList, because lines are added to it directly. Each detail is converted in
             // order, so the stored voucher keeps the same line order and count; an empty list
             // gives a voucher with no lines.
-            DetailList.ForEach(d => voucher.DetailList.Add(d.ToVoucherDetail()));
+            DetailList.ForEach(d => voucher.DetailList.Add(d.ToVocuherDetail()));
             return voucher;
         }
     }

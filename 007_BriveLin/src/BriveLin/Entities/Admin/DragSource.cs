@@ -1,0 +1,9 @@
+namespace BriveLin.Entities.Admin
+{
+    /// <summary>
+    /// 拖拽来源
+    /// </summary>
+    public enum DragSource
+    {
+    }
+}

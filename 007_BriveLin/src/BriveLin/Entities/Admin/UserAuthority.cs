@@ -1,0 +1,9 @@
+namespace BriveLin.Entities.Admin
+{
+    /// <summary>
+    /// 用户权限
+    /// </summary>
+    public class UserAuthority
+    {
+    }
+}

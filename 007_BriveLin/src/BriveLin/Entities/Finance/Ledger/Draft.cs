@@ -1,0 +1,9 @@
+namespace BriveLin.Entities.Finance.Ledger
+{
+    /// <summary>
+    /// 凭证草稿
+    /// </summary>
+    public class Draft
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BriveLin.Entities.Finance.Ledger.Dto
+{
+    /// <summary>
+    /// 科目统计
+    /// </summary>
+    public class SubjectStatistics
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BriveLin.Global
+{
+    /// <summary>
+    /// 凭证类别 (Transfer.VoucherScale)
+    /// </summary>
+    public enum VoucherScale
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Finance.Entities.SocialInsurance
+{
+    /// <summary>
+    /// 社保设置
+    /// </summary>
+    public class SocialInsuranceInsurSetting
+    {
+    }
+}
