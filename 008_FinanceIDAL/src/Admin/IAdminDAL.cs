@@ -5,6 +5,7 @@ using BriveLin.Entities.Admin.Dto;
 using NorsaLin.Entities.Admin;
 using Finance.Entities.Admin;
 using BriveLin.Entities.Finance.Ledger;
+using SubjectType = NorsaLin.Entities.Transition.SubjectType;
 
 namespace Finance.IDAL.Admin
 {
@@ -26,7 +27,7 @@ namespace Finance.IDAL.Admin
 
         #region Subject
 
-        List<BriveLin.Entities.Finance.Ledger.Subject> GetSubjects(int StandardId);
+        List<NorsaLin.Entities.Transition.Subject> GetSubjects(int StandardId);
         /// <summary>
         /// Remaps the current subjects onto the standard given by StandardId, following the
         /// supplied subject pairs.

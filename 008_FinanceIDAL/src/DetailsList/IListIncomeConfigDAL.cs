@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using BriveLin.Entities.DetailsList.IncomeInvoice;
+using NotesManagement.Entities.Invoice.IncomeInvs;
 
 namespace Finance.IDAL.DetailsList
 {

@@ -3,6 +3,7 @@ using BriveLin.Entities.DetailsList.IncomeInvoice;
 using BriveLin.Entities.DetailsList.Dto;
 using BriveLin.Entities.DetailsList;
 using Finance.Entities.Admin;
+using NotesManagement.Entities.Invoice.Dto;
 
 namespace Finance.IDAL.DetailsList
 {

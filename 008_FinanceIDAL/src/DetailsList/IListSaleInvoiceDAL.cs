@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using BriveLin.Entities.DetailsList;
 using BriveLin.Entities.DetailsList.Dto;
+using NotesManagement.Entities.Invoice.Dto;
 
 namespace Finance.IDAL.DetailsList
 {

@@ -5,6 +5,8 @@ using BriveLin.Entities.Finance.Ledger;
 using BriveLin.Entities.Finance.Ledger.Dto;
 using NorsaLin.Entities.Base.Dto;
 using Finance.Entities.Finance.Ledger;
+using SubjectType = NorsaLin.Entities.Transition.SubjectType;
+using SubjectLevel = NorsaLin.Entities.Transition.SubjectLevel;
 
 namespace Finance.IDAL.Finance
 {

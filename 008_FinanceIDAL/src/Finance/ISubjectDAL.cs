@@ -3,6 +3,7 @@ using BriveLin.Entities.DetailsList.Dto;
 using BriveLin.Entities.Finance.Ledger;
 using BriveLin.Entities.Finance.Ledger.Dto;
 using Finance.Entities.Finance.Ledger;
+using Subject = NorsaLin.Entities.Transition.Subject;
 
 namespace Finance.IDAL.Finance
 {

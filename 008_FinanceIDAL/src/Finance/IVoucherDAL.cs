@@ -5,6 +5,12 @@ using BriveLin.Entities.Finance;
 using BriveLin.Entities.Finance.Ledger;
 using BriveLin.Entities.Finance.Ledger.Dto;
 using NorsaLin.Entities.Admin;
+using VoucherSource = NorsaLin.Entities.Transition.VoucherSource;
+using EntryInput = NorsaLin.Entities.Transition.Dto.EntryInput;
+using GetSubjectRemainInput = NorsaLin.Entities.Transition.Dto.GetSubjectRemainInput;
+using GetTransferInput = NorsaLin.Entities.Transition.Dto.GetTransferInput;
+using GetVoucherInput = NorsaLin.Entities.Transition.Dto.GetVoucherInput;
+using HandVoucher = NorsaLin.Entities.Transition.Dto.HandVoucher;
 
 namespace Finance.IDAL.Finance
 {
@@ -167,8 +173,8 @@ namespace Finance.IDAL.Finance
 
         bool NeedUpdateCost(List<long> saleList);
 
-        List<CashFlowVoucherDetailDto> GetCashFlowVoucherDetailList(int period, string keyword);
-        List<CashFlowVoucherDetailDto> GetCashFlowCrossVoucherDetailList(CashFlowInputCondition inputCondition);
+        List<CashFlowVoucherDetail> GetCashFlowVoucherDetailList(int period, string keyword);
+        List<CashFlowVoucherDetail> GetCashFlowCrossVoucherDetailList(CashFlowInputCondition inputCondition);
         List<CashFlowVoucherDetail> GetCashFlowVoucherDetailList(List<long> detailIdList);
         /// <summary>
         /// ids holds voucher detail ids as strings; a null cashFlowId removes the tag.

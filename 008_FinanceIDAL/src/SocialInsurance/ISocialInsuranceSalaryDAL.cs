@@ -2,6 +2,7 @@ using BriveLin.Entities.Finance.Ledger;
 using Finance.Entities.SocialInsurance;
 using Finance.Entities.SocialInsurance.Dto;
 using System.Collections.Generic;
+using VoucherSource = NorsaLin.Entities.Transition.VoucherSource;
 
 namespace Finance.IDAL.SocialInsurance
 {

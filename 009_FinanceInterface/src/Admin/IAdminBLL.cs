@@ -4,6 +4,8 @@ using BriveLin.Entities.Finance.Ledger;
 using NorsaLin.Entities.Admin;
 using Finance.Entities.Admin;
 using BriveLin.Entities.Admin.Dto;
+using Subject = NorsaLin.Entities.Transition.Subject;
+using SubjectType = NorsaLin.Entities.Transition.SubjectType;
 
 namespace Finance.Interface.Admin
 {

@@ -1,6 +1,5 @@
 using System;
 using Finance.Entities.CustomerManagement;
-using BriveLin.Entities.CustomerManagement;
 
 namespace Finance.Interface.CustomerManagement
 {

@@ -1,4 +1,5 @@
 using BriveLin.Entities.DetailsList.IncomeInvoice;
+using NotesManagement.Entities.Invoice.IncomeInvs;
 
 namespace Finance.Interface.DetailsList
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BriveLin.Entities.DetailsList.IncomeInvoice;
 using BriveLin.Entities.DetailsList.Dto;
+using NotesManagement.Entities.Invoice.Dto;
 
 namespace Finance.Interface.DetailsList
 {

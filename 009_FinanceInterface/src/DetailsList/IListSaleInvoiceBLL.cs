@@ -4,6 +4,7 @@ using System.Linq;
 using BriveLin.Entities.DetailsList.Dto;
 using BriveLin.Entities.DetailsList;
 using Finance.Entities.DetailsList.Dto;
+using NotesManagement.Entities.Invoice.Dto;
 
 namespace Finance.Interface.DetailsList
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using BriveLin.Entities.Finance.Ledger.Dto;
 using BriveLin.Entities.Finance.Ledger;
+using Subject = NorsaLin.Entities.Transition.Subject;
 
 namespace Finance.Interface.Finance
 {

@@ -4,6 +4,8 @@ using BriveLin.Entities.Finance.Ledger.Dto;
 using BriveLin.Entities.Finance.Ledger;
 using Finance.Entities.Finance.Ledger;
 using NorsaLin.Entities.Base.Dto;
+using SubjectType = NorsaLin.Entities.Transition.SubjectType;
+using SubjectLevel = NorsaLin.Entities.Transition.SubjectLevel;
 
 namespace Finance.Interface.Finance
 {

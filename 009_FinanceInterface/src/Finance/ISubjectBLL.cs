@@ -4,6 +4,7 @@ using BriveLin.Entities.Finance.Ledger.Dto;
 using BriveLin.Entities.Finance.Ledger;
 using BriveLin.Entities.DetailsList.Dto;
 using Finance.Entities.Finance.Ledger;
+using Subject = NorsaLin.Entities.Transition.Subject;
 
 namespace Finance.Interface.Finance
 {

@@ -5,6 +5,12 @@ using BriveLin.Entities.Finance.Ledger;
 using BriveLin.Entities.Finance.Ledger.Dto;
 using NorsaLin.Entities.Admin;
 using Finance.Entities.Finance.Ledger.Dto;
+using VoucherSource = NorsaLin.Entities.Transition.VoucherSource;
+using EntryInput = NorsaLin.Entities.Transition.Dto.EntryInput;
+using GetSubjectRemainInput = NorsaLin.Entities.Transition.Dto.GetSubjectRemainInput;
+using GetTransferInput = NorsaLin.Entities.Transition.Dto.GetTransferInput;
+using GetVoucherInput = NorsaLin.Entities.Transition.Dto.GetVoucherInput;
+using HandVoucher = NorsaLin.Entities.Transition.Dto.HandVoucher;
 
 namespace Finance.Interface.Finance
 {
@@ -283,12 +289,12 @@ namespace Finance.Interface.Finance
         /// <summary>
         /// Period and keyword overload, as opposed to the detail-Id overload below.
         /// </summary>
-        List<CashFlowVoucherDetailDto> GetCashFlowVoucherDetailList(int period, string keyword);
+        List<CashFlowVoucherDetail> GetCashFlowVoucherDetailList(int period, string keyword);
         /// <summary>
         /// Uses the types from the Finance namespace with the global prefix, which keeps them apart
         /// from other types of the same name.
         /// </summary>
-        List<global::Finance.Entities.Finance.Ledger.Dto.CashFlowVoucherDetailDto> GetCashFlowCrossVoucherDetailList(global::Finance.Entities.Finance.Ledger.Dto.CashFlowInputCondition inputCondition);
+        List<global::Finance.Entities.Finance.Ledger.Dto.CashFlowVoucherDetail> GetCashFlowCrossVoucherDetailList(global::Finance.Entities.Finance.Ledger.Dto.CashFlowInputCondition inputCondition);
 
         List<CashFlowVoucherDetail> GetCashFlowVoucherDetailList(List<long> detailIdList);
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Finance.Entities.SocialInsurance;
 using Finance.Entities.SocialInsurance.Dto;
 using BriveLin.Entities.Finance.Ledger;
+using VoucherSource = NorsaLin.Entities.Transition.VoucherSource;
 
 namespace Finance.Interface.SocialInsurance
 {
