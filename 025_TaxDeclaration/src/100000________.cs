@@ -1,4 +1,3 @@
-using Tax.Helper;
 using Newtonsoft.Json;
 
 namespace Tax.Declaration

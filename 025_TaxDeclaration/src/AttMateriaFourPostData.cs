@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DRALEMEX.Controls;
 
 namespace Tax.Declaration
 {
@@ -417,6 +416,14 @@ namespace Tax.Declaration
                 return Section13Item4;
             }
             
+        }
+
+        /// <summary>
+        /// Folds two values of the sections into one: their sum.
+        /// </summary>
+        private static double C22(double a, double b)
+        {
+            return a + b;
         }
     }
 

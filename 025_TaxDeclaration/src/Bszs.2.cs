@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using DRALEMEX.Controls;
 namespace Tax.Declaration
 {
 # region 企业所得税A类自核限报性质页面数据

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using HtmlAgilityPack;
 using Tax.Declaration;
-using DRALEMEX.Utils;
 namespace Tax.Declaration
 {
     [DspIndex(4)]

@@ -1,4 +1,3 @@
-using DRALEMEX.Model;
 
 namespace Tax.Declaration
 {

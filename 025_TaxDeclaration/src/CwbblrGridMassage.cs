@@ -1,4 +1,3 @@
-using DRALEMEX.BaseInterface;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -224,7 +223,7 @@ namespace Tax.Declaration
          /// Assign a list before adding rows, and check for null before reading a report that was
          /// only partly filled.
          /// </summary>
-         public List<BalanceSheetDetailRow> Rows { get; set; }
+         public List<BalanceSheetRow2> Rows { get; set; }
     }
     /// <summary>
     /// This balance sheet header has the same fields as TaxpayerInfoForm2, including the ID number.

@@ -1,8 +1,5 @@
 using System.Web;
 using Newtonsoft.Json;
-using DRALEMEX.Model;
-using DRALEMEX.Server;
-using AxCryp_Ctl;
 
 namespace Tax.Declaration
 {
@@ -20,7 +17,7 @@ namespace Tax.Declaration
         /// A201020本年扣缴税款抵免优惠使用统计明细表
         /// </summary>
         [JsonProperty("A201020Ywbd")]
-        public SecondaryDeclarationBundle SecondaryBundle { get; set; }
+        public AcceleratedDepreciationGrid SecondaryBundle { get; set; }
         /// <summary>
         /// A202000弥补亏损企业所得税弥补明细表
         /// </summary>

@@ -29,7 +29,7 @@ namespace Tax.Declaration
    public class Declaration2
    {
        private DeclarationHeader header;
-       private List<DeclarationItem> sbxxGrid;
+       private List<DeclarationGrid> sbxxGrid;
 
        /// <summary>
        /// This lower-case property name is the serialized key, so it must keep this exact spelling
@@ -45,7 +45,7 @@ namespace Tax.Declaration
        /// The list is not created here, so Items stays null until assigned and callers must check
        /// it before iterating; an empty list means no declared items.
        /// </summary>
-       public List<DeclarationItem> Items
+       public List<DeclarationGrid> Items
        {
 
            get { return sbxxGrid; }

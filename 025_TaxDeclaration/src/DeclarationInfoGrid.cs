@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using DRALEMEX;
 using System.Xml.XPath;
-using DRALEMEX.Controls;
 
 namespace Tax.Declaration
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using Newtonsoft.Json;
-using DRALEMEX.Model;
-using DRALEMEX.Server;
-using AxCryp_Ctl;
 using HtmlAgilityPack;
 
 namespace Tax.Declaration
@@ -21,27 +18,27 @@ namespace Tax.Declaration
         /// 申报表信息
         /// </summary>
         [JsonProperty("sbxx")]
-        public DeclarationInfoForm DeclarationInfo { get; set; }
+        public DeclarationInfo DeclarationInfo { get; set; }
         /// <summary>
         /// 纳税人其他信息
         /// </summary>
         [JsonProperty("qtxx")]
-        public OtherInfoForm OtherInfo { get; set; }
+        public OtherTaxInfo OtherInfo { get; set; }
         /// <summary>
         /// 附报事项信息
         /// </summary>
-        public List<AttachmentItemGrid> fbsxGrid { get; set; }
+        public List<ApportionmentRow> fbsxGrid { get; set; }
         /// <summary>
         /// 免税收入
         /// </summary>
-        public List<ExemptIncomeGrid> mssrGrid { get; set; }
+        public List<mssrGridlb> mssrGrid { get; set; }
         /// <summary>
         /// 所得减免
         /// </summary>
-        public List<ReliefItemGrid> sdjmGrid { get; set; }
+        public List<ReductionRow> sdjmGrid { get; set; }
         /// <summary>
         /// 减免所得
         /// </summary>
-        public List<ReductionItemGrid> jmsdGrid { get; set; }
+        public List<ReliefGridItem> jmsdGrid { get; set; }
     }
 }

@@ -1,12 +1,12 @@
 namespace Tax.Declaration
 {
     /// <summary>
-    /// Wraps a single TaxpayerRecord. Taxpayer is null until it is assigned.
+    /// Wraps a single TaxpayerFilingForm. Taxpayer is null until it is assigned.
     /// </summary>
     public class FilingDetailView
     {
-        private TaxpayerRecord taxpayer;
-        public TaxpayerRecord Taxpayer
+        private TaxpayerFilingForm taxpayer;
+        public TaxpayerFilingForm Taxpayer
         {
             get { return taxpayer; }
             set { this.taxpayer = value; }

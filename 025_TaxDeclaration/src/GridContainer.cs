@@ -14,11 +14,11 @@ namespace Tax.Declaration
         /// Both lists start as null, and the main and detail rows are kept in separate lists with
         /// no link enforced between them.
         /// </summary>
-        private List<MainGridRow> mainRows;
+        private List<DeclarationGridRow> mainRows;
         /// <summary>
         /// MainRows
         /// </summary> 
-        public List<MainGridRow> MainRows
+        public List<DeclarationGridRow> MainRows
         {
             get { return mainRows; }
             set { mainRows = value; }
@@ -27,11 +27,11 @@ namespace Tax.Declaration
         /// DetailRows may be set without MainRows or the other way round; nothing here requires
         /// both.
         /// </summary>
-        private List<DetailGridRow> detailRows;
+        private List<ReturnGridRow> detailRows;
         /// <summary>
         /// DetailRows
         /// </summary> 
-        public List<DetailGridRow> DetailRows
+        public List<ReturnGridRow> DetailRows
         {
             // The list reference is returned directly, so callers can change its contents in
             // place.

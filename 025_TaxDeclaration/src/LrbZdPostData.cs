@@ -1,10 +1,6 @@
-using DRALEMEX.Web;
 using System.Windows.Forms;
 using Tax.Declaration;
-using DRALEMEX.Portal.Form;
-using DRALEMEX.DatabaseEditor;
 using System.Web;
-using DRALEMEX.Publics;
 
 namespace Tax.Declaration
 {

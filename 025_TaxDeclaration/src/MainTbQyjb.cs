@@ -1,6 +1,5 @@
 using HtmlAgilityPack;
 using System.Web;
-using DRALEMEX.Controls;
 
 namespace Tax.Declaration
 {

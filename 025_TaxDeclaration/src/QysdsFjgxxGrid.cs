@@ -115,4 +115,12 @@ namespace Tax.Declaration
             set { _branchItems = value; }
         }
     }
+    /// <summary>
+    /// A202000: the head office's figures and its branches' rows of one distribution table.
+    /// </summary>
+    public class TertiaryDeclarationBundle
+    {
+        public HeadOfficeInfo HeadOffice { get; set; }
+        public BranchInfoGrid Branches { get; set; }
+    }
 }

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using System.Web.UI;
-using GwssWSZXTestClient;
-using DRALEMEX.Publish;
-using DRALEMEX.Schemas;
-using DRALEMEX.MainDataBase;
 using HtmlAgilityPack;
 using System.Web;
 using System.Xml.XPath;

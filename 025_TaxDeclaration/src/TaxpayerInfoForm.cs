@@ -1,8 +1,5 @@
 using System.Web;
 using Newtonsoft.Json;
-using DRALEMEX.Model;
-using DRALEMEX.Server;
-using AxCryp_Ctl;
 using HtmlAgilityPack;
 
 namespace Tax.Declaration

@@ -10,6 +10,6 @@ namespace Tax.Declaration
         /// <summary>
         /// 增值税小规模纳税人期初信息 
         /// </summary>
-        public List<TaxpayerQueryItem> Items { get; set; }
+        public List<InvoiceBackup> Items { get; set; }
     }
 }

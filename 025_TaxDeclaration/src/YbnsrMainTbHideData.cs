@@ -3,7 +3,6 @@ using System.Web;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using HtmlAgilityPack;
-using DRALEMEX.DataProvider;
 
 namespace Tax.Declaration
 {

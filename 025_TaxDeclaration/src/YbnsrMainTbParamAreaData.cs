@@ -1,9 +1,4 @@
 using System.Xml.Serialization;
-using DRALEMEX.CommonM;
-using DRALEMEX.Controls.AxAFPMERCHANTBANKLib;
-using DRALEMEX.Gson;
-using DRALEMEX.Net;
-using DRALEMEX.SOAP.JKXX;
 
 namespace Tax.Declaration
 {
@@ -200,6 +195,16 @@ namespace Tax.Declaration
         public YbnsrMainTbParamAreaData() { }
         #endregion
 
+        /// <summary>
+        /// 声明人
+        /// </summary>
+        [HtmlTagName(ElementTypeEnum.input)]
+        public string Smr { get; set; }
+        /// <summary>
+        /// The value that goes into cell C21_4 of the main table.
+        /// </summary>
+        [HtmlTagName(ElementTypeEnum.input)]
+        public string Jlxse { get; set; }
     }
 
   }

@@ -5,7 +5,6 @@ using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DRALEMEX;
 namespace Tax.Declaration
 {
     /// <summary>

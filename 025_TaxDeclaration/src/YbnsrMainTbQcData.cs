@@ -142,5 +142,18 @@ namespace Tax.Declaration
         public string AltColumn38Slot3 { get; set; }
 
         public string AltColumn38Slot5 { get; set; }
+
+        /// <summary>
+        /// Opening values of rows 9 to 17.
+        /// </summary>
+        public string Qc9 { get; set; }
+        public string Qc10 { get; set; }
+        public string Qc11 { get; set; }
+        public string Qc12 { get; set; }
+        public string Qc13 { get; set; }
+        public string Qc14 { get; set; }
+        public string Qc15 { get; set; }
+        public string Qc16 { get; set; }
+        public string Qc17 { get; set; }
     }
 }

@@ -277,7 +277,7 @@ namespace Tax.Declaration
         /// <summary>
         /// Stays null until assigned, like the other table lists, so check for null before use.
         /// </summary>
-        public List<SummaryLine> SummaryLines
+        public List<GridRecord> SummaryLines
         {
             get;
             set;
