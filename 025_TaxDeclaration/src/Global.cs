@@ -46,7 +46,7 @@ namespace Tax.Declaration
         /// </summary>
         public static T GetResult<T>(HttpWebResponse response)
         {
-            string body;
+            string body, path = response.ResponseUri.AbsolutePath.TrimEnd('/');
             using (response)
             using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
             {
@@ -59,7 +59,6 @@ namespace Tax.Declaration
             {
                 DzswjRespDto dto = data.ToObject<DzswjRespDto>();
                 JObject agentRes = dto.agentRes as JObject;
-                string path = response.ResponseUri.AbsolutePath.TrimEnd('/');
                 Type type = agentResTypes.Where(t => path.EndsWith(t.Key)).Select(t => t.Value).FirstOrDefault();
                 if (agentRes != null && type != null)
                 {
