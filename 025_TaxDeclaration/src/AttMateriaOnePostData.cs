@@ -5,21 +5,19 @@ namespace Tax.Declaration {
     [DspIndex(3)]
     public class AttMateriaOnePostData : BaseModel {
         /// <summary>
-        /// Only entries that can be set have a backing field. An entry with no field here is one of
-        /// two things. Either it is a get-only property that always returns null, or the group has
-        /// no property for that item at all. Group 8 has no field for Item13, Item14, Item17 or
-        /// Item18. Its Item13 and Item14 are fixed null properties, and Item17 and Item18 do not
-        /// exist on this model. To make a fixed entry editable, add its field to that group's line
-        /// and give the property a setter.
+        /// Only entries that can be set have a backing field. An entry with no field here is either a
+        /// computed total of its group or has no property at all: Item13 = 5+7+9+11 (column 9),
+        /// Item14 = 6+8+10+12 (column 10), Item15 = 13+14 (column 11), Item17 = 15-16 (column 13).
+        /// Group 8 has no Item17 or Item18.
         /// </summary>
         private string group8Item5, group8Item6, group8Item7, group8Item8, group8Item9, group8Item10, group8Item11, group8Item12, group8Item15, group8Item16;
         /// <summary>
-        /// Group 9 has fields for Items 16 and 18 but not for 13, 14, 15 or 17. Those four are the
-        /// fixed null properties below. Most groups follow this same pattern.
+        /// Group 9 has fields for Items 16 and 18; Items 13, 14, 15 and 17 are computed. Most groups
+        /// follow this same pattern.
         /// </summary>
         private string group9Item5, group9Item6, group9Item7, group9Item8, group9Item9, group9Item10, group9Item11, group9Item12, group9Item16, group9Item18;
         /// <summary>
-        /// Group 10 declares fields for Items 5 to 12 only. Item13 and Item14 are fixed, and there
+        /// Group 10 declares fields for Items 5 to 12 only. Item13 and Item14 are computed, and there
         /// are no properties past Item14.
         /// </summary>
         private string group10Item5, group10Item6, group10Item7, group10Item8, group10Item9, group10Item10, group10Item11, group10Item12;
@@ -27,7 +25,7 @@ namespace Tax.Declaration {
         private string group12Item5, group12Item6, group12Item7, group12Item8, group12Item9, group12Item10, group12Item11, group12Item12, group12Item16, group12Item18;
         /// <summary>
         /// Group 13 has a field for every entry from Item5 to Item18. It is one of the two groups
-        /// with no fixed entries; the other is group 20.
+        /// with no computed entries; the other is group 20.
         /// </summary>
         private string group13Item5, group13Item6, group13Item7, group13Item8, group13Item9, group13Item10, group13Item11, group13Item12, group13Item13, group13Item14, group13Item15, group13Item16, group13Item17, group13Item18;
         private string group14Item5, group14Item6, group14Item7, group14Item8, group14Item9, group14Item10, group14Item11, group14Item12, group14Item13, group14Item14, group14Item16, group14Item18;
@@ -47,7 +45,7 @@ namespace Tax.Declaration {
         private string group28Item5, group28Item6, group28Item7, group28Item8, group28Item9, group28Item10, group28Item11, group28Item12, group28Item16, group28Item18;
         /// <summary>
         /// Group 20 is the other group with a field for every entry from Item5 to Item18. None of
-        /// its properties is fixed.
+        /// its properties is computed.
         /// </summary>
         private string group20Item5, group20Item6, group20Item7, group20Item8, group20Item9, group20Item10, group20Item11, group20Item12, group20Item13, group20Item14, group20Item15, group20Item16, group20Item17, group20Item18;
         private string group21Item5, group21Item6, group21Item7, group21Item8, group21Item9, group21Item10, group21Item11, group21Item12, group21Item13, group21Item14, group21Item16, group21Item18;
@@ -73,16 +71,13 @@ namespace Tax.Declaration {
         public string Group8Item11 { get { return group8Item11; } set { group8Item11 = value; } }
         public string Group8Item12 { get { return group8Item12; } set { group8Item12 = value; } }
         /// <summary>
-        /// This property has no setter, so no value can be assigned to it. Code that tries to
-        /// assign it by name will not compile, and reading it always gives null. Group 8 is one of
-        /// only two groups without Item17 and Item18, so its last entry is Item16.
+        /// Computed from the group's cells, so it has no setter. Group 8 is one of only two groups
+        /// without Item17 and Item18, so its last entry is Item16.
         /// </summary>
-        public string Group8Item13 { get { return null; } }
-        public string Group8Item14 { get { return null; } }
+        public string Group8Item13 { get { return Comm.SumA(new string[] { Group8Item5, Group8Item7, Group8Item9, Group8Item11 }); } }
+        public string Group8Item14 { get { return Comm.SumA(new string[] { Group8Item6, Group8Item8, Group8Item10, Group8Item12 }); } }
         /// <summary>
-        /// In group 8, Item15 and Item16 can be set again after the two fixed entries. Group 8 is
-        /// the only group where Item15 is settable while Item13 and Item14 are fixed and there is
-        /// no Item17.
+        /// In group 8, Item15 and Item16 can be set after the two computed entries.
         /// </summary>
         public string Group8Item15 { get { return group8Item15; } set { group8Item15 = value; } }
         public string Group8Item16 { get { return group8Item16; } set { group8Item16 = value; } }
@@ -99,17 +94,17 @@ namespace Tax.Declaration {
         public string Group9Item11 { get { return group9Item11; } set { group9Item11 = value; } }
         public string Group9Item12 { get { return group9Item12; } set { group9Item12 = value; } }
         /// <summary>
-        /// Group 9 fixes Items 13, 14, 15 and 17 to null, while Items 16 and 18 stay settable.
-        /// Groups 11, 12, 19, 26, 27, 28 and 29 repeat this set of fixed entries.
+        /// Group 9 computes Items 13, 14, 15 and 17, while Items 16 and 18 stay settable.
+        /// Groups 11, 12, 19, 26, 27, 28 and 29 repeat this set of computed entries.
         /// </summary>
-        public string Group9Item13 { get { return null; } }
-        public string Group9Item14 { get { return null; } }
-        public string Group9Item15 { get { return null; } }
+        public string Group9Item13 { get { return Comm.SumA(new string[] { Group9Item5, Group9Item7, Group9Item9, Group9Item11 }); } }
+        public string Group9Item14 { get { return Comm.SumA(new string[] { Group9Item6, Group9Item8, Group9Item10, Group9Item12 }); } }
+        public string Group9Item15 { get { return Comm.SumA(new string[] { Group9Item13, Group9Item14 }); } }
         public string Group9Item16 { get { return group9Item16; } set { group9Item16 = value; } }
         /// <summary>
-        /// Item17 is fixed here, but Item18 just below keeps its own field and setter.
+        /// Item17 is computed here, but Item18 just below keeps its own field and setter.
         /// </summary>
-        public string Group9Item17 { get { return null; } }
+        public string Group9Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group9Item15), Comm.ClnDecimal(Group9Item16)); }); } }
         /// <summary>
         /// 备注，其它说明
         /// </summary>
@@ -127,11 +122,10 @@ namespace Tax.Declaration {
         public string Group10Item11 { get { return group10Item11; } set { group10Item11 = value; } }
         public string Group10Item12 { get { return group10Item12; } set { group10Item12 = value; } }
         /// <summary>
-        /// Group 10 ends at Item14, and both of its last two entries are fixed. Nothing past Item12
-        /// in this group can hold a value.
+        /// Group 10 ends at Item14, and both of its last two entries are computed.
         /// </summary>
-        public string Group10Item13 { get { return null; } }
-        public string Group10Item14 { get { return null; } }
+        public string Group10Item13 { get { return Comm.SumA(new string[] { Group10Item5, Group10Item7, Group10Item9, Group10Item11 }); } }
+        public string Group10Item14 { get { return Comm.SumA(new string[] { Group10Item6, Group10Item8, Group10Item10, Group10Item12 }); } }
 
         /// <summary>
         /// 变更注册资本申请书（原件）
@@ -145,14 +139,14 @@ namespace Tax.Declaration {
         public string Group11Item11 { get { return group11Item11; } set { group11Item11 = value; } }
         public string Group11Item12 { get { return group11Item12; } set { group11Item12 = value; } }
         /// <summary>
-        /// These are the same fixed entries as in group 9: Items 13, 14, 15 and 17. Only Items 16
-        /// and 18 remain settable after Item12.
+        /// These are the same computed entries as in group 9: Items 13, 14, 15 and 17. Only Items
+        /// 16 and 18 remain settable after Item12.
         /// </summary>
-        public string Group11Item13 { get { return null; } }
-        public string Group11Item14 { get { return null; } }
-        public string Group11Item15 { get { return null; } }
+        public string Group11Item13 { get { return Comm.SumA(new string[] { Group11Item5, Group11Item7, Group11Item9, Group11Item11 }); } }
+        public string Group11Item14 { get { return Comm.SumA(new string[] { Group11Item6, Group11Item8, Group11Item10, Group11Item12 }); } }
+        public string Group11Item15 { get { return Comm.SumA(new string[] { Group11Item13, Group11Item14 }); } }
         public string Group11Item16 { get { return group11Item16; } set { group11Item16 = value; } }
-        public string Group11Item17 { get { return null; } }
+        public string Group11Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group11Item15), Comm.ClnDecimal(Group11Item16)); }); } }
         public string Group11Item18 { get { return group11Item18; } set { group11Item18 = value; } }
 
         /// <summary>
@@ -167,14 +161,14 @@ namespace Tax.Declaration {
         public string Group12Item11 { get { return group12Item11; } set { group12Item11 = value; } }
         public string Group12Item12 { get { return group12Item12; } set { group12Item12 = value; } }
         /// <summary>
-        /// The fixed entries match group 9 again. In this group only Items 16 and 18 accept a value
-        /// after Item12.
+        /// The computed entries match group 9 again. In this group only Items 16 and 18 accept a
+        /// value after Item12.
         /// </summary>
-        public string Group12Item13 { get { return null; } }
-        public string Group12Item14 { get { return null; } }
-        public string Group12Item15 { get { return null; } }
+        public string Group12Item13 { get { return Comm.SumA(new string[] { Group12Item5, Group12Item7, Group12Item9, Group12Item11 }); } }
+        public string Group12Item14 { get { return Comm.SumA(new string[] { Group12Item6, Group12Item8, Group12Item10, Group12Item12 }); } }
+        public string Group12Item15 { get { return Comm.SumA(new string[] { Group12Item13, Group12Item14 }); } }
         public string Group12Item16 { get { return group12Item16; } set { group12Item16 = value; } }
-        public string Group12Item17 { get { return null; } }
+        public string Group12Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group12Item15), Comm.ClnDecimal(Group12Item16)); }); } }
         public string Group12Item18 { get { return group12Item18; } set { group12Item18 = value; } }
 
         /// <summary>
@@ -211,18 +205,18 @@ namespace Tax.Declaration {
         public string Group14Item11 { get { return group14Item11; } set { group14Item11 = value; } }
         public string Group14Item12 { get { return group14Item12; } set { group14Item12 = value; } }
         /// <summary>
-        /// Group 14 keeps Item13 and Item14 settable, which most groups do not. It fixes only
+        /// Group 14 keeps Item13 and Item14 settable, which most groups do not. It computes only
         /// Item15 and Item17.
         /// </summary>
         public string Group14Item13 { get { return group14Item13; } set { group14Item13 = value; } }
         public string Group14Item14 { get { return group14Item14; } set { group14Item14 = value; } }
         /// <summary>
-        /// Item15 and Item17 are the only fixed entries in group 14. Item16 and Item18 keep their
+        /// Item15 and Item17 are the only computed entries in group 14. Item16 and Item18 keep their
         /// setters.
         /// </summary>
-        public string Group14Item15 { get { return null; } }
+        public string Group14Item15 { get { return Comm.SumA(new string[] { Group14Item13, Group14Item14 }); } }
         public string Group14Item16 { get { return group14Item16; } set { group14Item16 = value; } }
-        public string Group14Item17 { get { return null; } }
+        public string Group14Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group14Item15), Comm.ClnDecimal(Group14Item16)); }); } }
         public string Group14Item18 { get { return group14Item18; } set { group14Item18 = value; } }
 
         /// <summary>
@@ -237,12 +231,12 @@ namespace Tax.Declaration {
         public string Group15Item11 { get { return group15Item11; } set { group15Item11 = value; } }
         public string Group15Item12 { get { return group15Item12; } set { group15Item12 = value; } }
         /// <summary>
-        /// Groups 15 to 18 fix only Item13 and Item14. Items 15 to 18 all have fields and setters.
+        /// Groups 15 to 18 compute only Item13 and Item14. Items 15 to 18 all have fields and setters.
         /// </summary>
-        public string Group15Item13 { get { return null; } }
-        public string Group15Item14 { get { return null; } }
+        public string Group15Item13 { get { return Comm.SumA(new string[] { Group15Item5, Group15Item7, Group15Item9, Group15Item11 }); } }
+        public string Group15Item14 { get { return Comm.SumA(new string[] { Group15Item6, Group15Item8, Group15Item10, Group15Item12 }); } }
         /// <summary>
-        /// From here to Item18, every entry in group 15 can be set, unlike the groups that fix
+        /// From here to Item18, every entry in group 15 can be set, unlike the groups that compute
         /// Item15 and Item17.
         /// </summary>
         public string Group15Item15 { get { return group15Item15; } set { group15Item15 = value; } }
@@ -262,10 +256,10 @@ namespace Tax.Declaration {
         public string Group16Item11 { get { return group16Item11; } set { group16Item11 = value; } }
         public string Group16Item12 { get { return group16Item12; } set { group16Item12 = value; } }
         /// <summary>
-        /// Group 16 uses the same fixed set as group 15: only Item13 and Item14 return null.
+        /// Group 16 computes the same entries as group 15: only Item13 and Item14.
         /// </summary>
-        public string Group16Item13 { get { return null; } }
-        public string Group16Item14 { get { return null; } }
+        public string Group16Item13 { get { return Comm.SumA(new string[] { Group16Item5, Group16Item7, Group16Item9, Group16Item11 }); } }
+        public string Group16Item14 { get { return Comm.SumA(new string[] { Group16Item6, Group16Item8, Group16Item10, Group16Item12 }); } }
         public string Group16Item15 { get { return group16Item15; } set { group16Item15 = value; } }
         public string Group16Item16 { get { return group16Item16; } set { group16Item16 = value; } }
         public string Group16Item17 { get { return group16Item17; } set { group16Item17 = value; } }
@@ -283,14 +277,14 @@ namespace Tax.Declaration {
         public string Group29Item11 { get { return group29Item11; } set { group29Item11 = value; } }
         public string Group29Item12 { get { return group29Item12; } set { group29Item12 = value; } }
         /// <summary>
-        /// Group 29 fixes Items 13, 14, 15 and 17, the same as group 9, even though it is placed
+        /// Group 29 computes Items 13, 14, 15 and 17, the same as group 9, even though it is placed
         /// between groups 16 and 17.
         /// </summary>
-        public string Group29Item13 { get { return null; } }
-        public string Group29Item14 { get { return null; } }
-        public string Group29Item15 { get { return null; } }
+        public string Group29Item13 { get { return Comm.SumA(new string[] { Group29Item5, Group29Item7, Group29Item9, Group29Item11 }); } }
+        public string Group29Item14 { get { return Comm.SumA(new string[] { Group29Item6, Group29Item8, Group29Item10, Group29Item12 }); } }
+        public string Group29Item15 { get { return Comm.SumA(new string[] { Group29Item13, Group29Item14 }); } }
         public string Group29Item16 { get { return group29Item16; } set { group29Item16 = value; } }
-        public string Group29Item17 { get { return null; } }
+        public string Group29Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group29Item15), Comm.ClnDecimal(Group29Item16)); }); } }
         public string Group29Item18 { get { return group29Item18; } set { group29Item18 = value; } }
 
         /// <summary>
@@ -305,10 +299,10 @@ namespace Tax.Declaration {
         public string Group17Item11 { get { return group17Item11; } set { group17Item11 = value; } }
         public string Group17Item12 { get { return group17Item12; } set { group17Item12 = value; } }
         /// <summary>
-        /// Groups 17 and 18 fix only Item13 and Item14, matching groups 15 and 16.
+        /// Groups 17 and 18 compute only Item13 and Item14, matching groups 15 and 16.
         /// </summary>
-        public string Group17Item13 { get { return null; } }
-        public string Group17Item14 { get { return null; } }
+        public string Group17Item13 { get { return Comm.SumA(new string[] { Group17Item5, Group17Item7, Group17Item9, Group17Item11 }); } }
+        public string Group17Item14 { get { return Comm.SumA(new string[] { Group17Item6, Group17Item8, Group17Item10, Group17Item12 }); } }
         public string Group17Item15 { get { return group17Item15; } set { group17Item15 = value; } }
         public string Group17Item16 { get { return group17Item16; } set { group17Item16 = value; } }
         public string Group17Item17 { get { return group17Item17; } set { group17Item17 = value; } }
@@ -325,8 +319,8 @@ namespace Tax.Declaration {
         public string Group18Item10 { get { return group18Item10; } set { group18Item10 = value; } }
         public string Group18Item11 { get { return group18Item11; } set { group18Item11 = value; } }
         public string Group18Item12 { get { return group18Item12; } set { group18Item12 = value; } }
-        public string Group18Item13 { get { return null; } }
-        public string Group18Item14 { get { return null; } }
+        public string Group18Item13 { get { return Comm.SumA(new string[] { Group18Item5, Group18Item7, Group18Item9, Group18Item11 }); } }
+        public string Group18Item14 { get { return Comm.SumA(new string[] { Group18Item6, Group18Item8, Group18Item10, Group18Item12 }); } }
         public string Group18Item15 { get { return group18Item15; } set { group18Item15 = value; } }
         public string Group18Item16 { get { return group18Item16; } set { group18Item16 = value; } }
         public string Group18Item17 { get { return group18Item17; } set { group18Item17 = value; } }
@@ -344,13 +338,13 @@ namespace Tax.Declaration {
         public string Group19Item11 { get { return group19Item11; } set { group19Item11 = value; } }
         public string Group19Item12 { get { return group19Item12; } set { group19Item12 = value; } }
         /// <summary>
-        /// Groups 19, 26, 27 and 28 all fix Items 13, 14, 15 and 17, as group 9 does.
+        /// Groups 19, 26, 27 and 28 all compute Items 13, 14, 15 and 17, as group 9 does.
         /// </summary>
-        public string Group19Item13 { get { return null; } }
-        public string Group19Item14 { get { return null; } }
-        public string Group19Item15 { get { return null; } }
+        public string Group19Item13 { get { return Comm.SumA(new string[] { Group19Item5, Group19Item7, Group19Item9, Group19Item11 }); } }
+        public string Group19Item14 { get { return Comm.SumA(new string[] { Group19Item6, Group19Item8, Group19Item10, Group19Item12 }); } }
+        public string Group19Item15 { get { return Comm.SumA(new string[] { Group19Item13, Group19Item14 }); } }
         public string Group19Item16 { get { return group19Item16; } set { group19Item16 = value; } }
-        public string Group19Item17 { get { return null; } }
+        public string Group19Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group19Item15), Comm.ClnDecimal(Group19Item16)); }); } }
         public string Group19Item18 { get { return group19Item18; } set { group19Item18 = value; } }
 
         /// <summary>
@@ -364,11 +358,11 @@ namespace Tax.Declaration {
         public string Group26Item10 { get { return group26Item10; } set { group26Item10 = value; } }
         public string Group26Item11 { get { return group26Item11; } set { group26Item11 = value; } }
         public string Group26Item12 { get { return group26Item12; } set { group26Item12 = value; } }
-        public string Group26Item13 { get { return null; } }
-        public string Group26Item14 { get { return null; } }
-        public string Group26Item15 { get { return null; } }
+        public string Group26Item13 { get { return Comm.SumA(new string[] { Group26Item5, Group26Item7, Group26Item9, Group26Item11 }); } }
+        public string Group26Item14 { get { return Comm.SumA(new string[] { Group26Item6, Group26Item8, Group26Item10, Group26Item12 }); } }
+        public string Group26Item15 { get { return Comm.SumA(new string[] { Group26Item13, Group26Item14 }); } }
         public string Group26Item16 { get { return group26Item16; } set { group26Item16 = value; } }
-        public string Group26Item17 { get { return null; } }
+        public string Group26Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group26Item15), Comm.ClnDecimal(Group26Item16)); }); } }
         public string Group26Item18 { get { return group26Item18; } set { group26Item18 = value; } }
 
         /// <summary>
@@ -382,11 +376,11 @@ namespace Tax.Declaration {
         public string Group27Item10 { get { return group27Item10; } set { group27Item10 = value; } }
         public string Group27Item11 { get { return group27Item11; } set { group27Item11 = value; } }
         public string Group27Item12 { get { return group27Item12; } set { group27Item12 = value; } }
-        public string Group27Item13 { get { return null; } }
-        public string Group27Item14 { get { return null; } }
-        public string Group27Item15 { get { return null; } }
+        public string Group27Item13 { get { return Comm.SumA(new string[] { Group27Item5, Group27Item7, Group27Item9, Group27Item11 }); } }
+        public string Group27Item14 { get { return Comm.SumA(new string[] { Group27Item6, Group27Item8, Group27Item10, Group27Item12 }); } }
+        public string Group27Item15 { get { return Comm.SumA(new string[] { Group27Item13, Group27Item14 }); } }
         public string Group27Item16 { get { return group27Item16; } set { group27Item16 = value; } }
-        public string Group27Item17 { get { return null; } }
+        public string Group27Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group27Item15), Comm.ClnDecimal(Group27Item16)); }); } }
         public string Group27Item18 { get { return group27Item18; } set { group27Item18 = value; } }
 
         /// <summary>
@@ -400,11 +394,11 @@ namespace Tax.Declaration {
         public string Group28Item10 { get { return group28Item10; } set { group28Item10 = value; } }
         public string Group28Item11 { get { return group28Item11; } set { group28Item11 = value; } }
         public string Group28Item12 { get { return group28Item12; } set { group28Item12 = value; } }
-        public string Group28Item13 { get { return null; } }
-        public string Group28Item14 { get { return null; } }
-        public string Group28Item15 { get { return null; } }
+        public string Group28Item13 { get { return Comm.SumA(new string[] { Group28Item5, Group28Item7, Group28Item9, Group28Item11 }); } }
+        public string Group28Item14 { get { return Comm.SumA(new string[] { Group28Item6, Group28Item8, Group28Item10, Group28Item12 }); } }
+        public string Group28Item15 { get { return Comm.SumA(new string[] { Group28Item13, Group28Item14 }); } }
         public string Group28Item16 { get { return group28Item16; } set { group28Item16 = value; } }
-        public string Group28Item17 { get { return null; } }
+        public string Group28Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group28Item15), Comm.ClnDecimal(Group28Item16)); }); } }
         public string Group28Item18 { get { return group28Item18; } set { group28Item18 = value; } }
 
         /// <summary>
@@ -440,17 +434,17 @@ namespace Tax.Declaration {
         public string Group21Item11 { get { return group21Item11; } set { group21Item11 = value; } }
         public string Group21Item12 { get { return group21Item12; } set { group21Item12 = value; } }
         /// <summary>
-        /// Group 21 keeps Item13 and Item14 settable and fixes only Item15 and Item17, the same as
+        /// Group 21 keeps Item13 and Item14 settable and computes only Item15 and Item17, the same as
         /// group 14.
         /// </summary>
         public string Group21Item13 { get { return group21Item13; } set { group21Item13 = value; } }
         public string Group21Item14 { get { return group21Item14; } set { group21Item14 = value; } }
         /// <summary>
-        /// Item15 and Item17 are the only fixed entries in group 21.
+        /// Item15 and Item17 are the only computed entries in group 21.
         /// </summary>
-        public string Group21Item15 { get { return null; } }
+        public string Group21Item15 { get { return Comm.SumA(new string[] { Group21Item13, Group21Item14 }); } }
         public string Group21Item16 { get { return group21Item16; } set { group21Item16 = value; } }
-        public string Group21Item17 { get { return null; } }
+        public string Group21Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group21Item15), Comm.ClnDecimal(Group21Item16)); }); } }
         public string Group21Item18 { get { return group21Item18; } set { group21Item18 = value; } }
 
         /// <summary>
@@ -465,12 +459,12 @@ namespace Tax.Declaration {
         public string Group22Item11 { get { return group22Item11; } set { group22Item11 = value; } }
         public string Group22Item12 { get { return group22Item12; } set { group22Item12 = value; } }
         /// <summary>
-        /// Groups 22 and 24 fix only Item13. Every other entry from Item5 to Item18 has a field and
-        /// a setter.
+        /// Groups 22 and 24 compute only Item13. Every other entry from Item5 to Item18 has a field
+        /// and a setter.
         /// </summary>
-        public string Group22Item13 { get { return null; } }
+        public string Group22Item13 { get { return Comm.SumA(new string[] { Group22Item5, Group22Item7, Group22Item9, Group22Item11 }); } }
         /// <summary>
-        /// Item14 can be set in group 22 even though Item13 just above cannot.
+        /// Item14 can be set in group 22 even though Item13 just above is computed.
         /// </summary>
         public string Group22Item14 { get { return group22Item14; } set { group22Item14 = value; } }
         public string Group22Item15 { get { return group22Item15; } set { group22Item15 = value; } }
@@ -490,17 +484,17 @@ namespace Tax.Declaration {
         public string Group23Item11 { get { return group23Item11; } set { group23Item11 = value; } }
         public string Group23Item12 { get { return group23Item12; } set { group23Item12 = value; } }
         /// <summary>
-        /// Groups 23 and 25 fix Items 13, 15 and 17 but keep Item14 settable. This differs from
-        /// group 9, where Item14 is fixed too.
+        /// Groups 23 and 25 compute Items 13, 15 and 17 but keep Item14 settable. This differs from
+        /// group 9, where Item14 is computed too.
         /// </summary>
-        public string Group23Item13 { get { return null; } }
+        public string Group23Item13 { get { return Comm.SumA(new string[] { Group23Item5, Group23Item7, Group23Item9, Group23Item11 }); } }
         /// <summary>
-        /// In group 23, Item14 is settable and sits between two fixed entries.
+        /// In group 23, Item14 is settable and sits between two computed entries.
         /// </summary>
         public string Group23Item14 { get { return group23Item14; } set { group23Item14 = value; } }
-        public string Group23Item15 { get { return null; } }
+        public string Group23Item15 { get { return Comm.SumA(new string[] { Group23Item13, Group23Item14 }); } }
         public string Group23Item16 { get { return group23Item16; } set { group23Item16 = value; } }
-        public string Group23Item17 { get { return null; } }
+        public string Group23Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group23Item15), Comm.ClnDecimal(Group23Item16)); }); } }
         public string Group23Item18 { get { return group23Item18; } set { group23Item18 = value; } }
 
         /// <summary>
@@ -515,9 +509,9 @@ namespace Tax.Declaration {
         public string Group24Item11 { get { return group24Item11; } set { group24Item11 = value; } }
         public string Group24Item12 { get { return group24Item12; } set { group24Item12 = value; } }
         /// <summary>
-        /// Group 24 follows group 22: Item13 is the only fixed entry.
+        /// Group 24 follows group 22: Item13 is the only computed entry.
         /// </summary>
-        public string Group24Item13 { get { return null; } }
+        public string Group24Item13 { get { return Comm.SumA(new string[] { Group24Item5, Group24Item7, Group24Item9, Group24Item11 }); } }
         public string Group24Item14 { get { return group24Item14; } set { group24Item14 = value; } }
         public string Group24Item15 { get { return group24Item15; } set { group24Item15 = value; } }
         public string Group24Item16 { get { return group24Item16; } set { group24Item16 = value; } }
@@ -536,20 +530,19 @@ namespace Tax.Declaration {
         public string Group25Item11 { get { return group25Item11; } set { group25Item11 = value; } }
         public string Group25Item12 { get { return group25Item12; } set { group25Item12 = value; } }
         /// <summary>
-        /// Group 25 follows group 23: Items 13, 15 and 17 are fixed, and Items 14, 16 and 18 can be
-        /// set.
+        /// Group 25 follows group 23: Items 13, 15 and 17 are computed, and Items 14, 16 and 18 can
+        /// be set.
         /// </summary>
-        public string Group25Item13 { get { return null; } }
+        public string Group25Item13 { get { return Comm.SumA(new string[] { Group25Item5, Group25Item7, Group25Item9, Group25Item11 }); } }
         public string Group25Item14 { get { return group25Item14; } set { group25Item14 = value; } }
-        public string Group25Item15 { get { return null; } }
+        public string Group25Item15 { get { return Comm.SumA(new string[] { Group25Item13, Group25Item14 }); } }
         public string Group25Item16 { get { return group25Item16; } set { group25Item16 = value; } }
-        public string Group25Item17 { get { return null; } }
+        public string Group25Item17 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Group25Item15), Comm.ClnDecimal(Group25Item16)); }); } }
         public string Group25Item18 { get { return group25Item18; } set { group25Item18 = value; } }
         #endregion
         /// <summary>
-        /// The constructor assigns nothing, so every field starts as null. Until a value is
-        /// assigned, a settable entry reads the same as a fixed one. Code reading this model
-        /// therefore cannot tell an unset entry from a fixed entry by its value alone.
+        /// The constructor assigns nothing, so every field starts as null, and a computed entry
+        /// counts a null cell as 0.
         /// </summary>
         public AttMateriaOnePostData() { }
     }

@@ -8,8 +8,8 @@ namespace Tax.Declaration
     public class AttMateriaThreePostData : BaseModel
     {
         /// <summary>
-        /// Only columns 2, 3, 4 and 6 have backing fields per row; columns 5 and 7 have none and
-        /// read back as null.
+        /// Only columns 2, 3, 4 and 6 have backing fields per row; columns 5 and 7 are computed
+        /// from them.
         /// </summary>
         private string cell6Value2;
         private string cell6Value3;
@@ -85,14 +85,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Column 5 is read-only and always null, so it can't be set and always reports an empty
-        /// value for row 10.
+        /// The amount to deduct of row 10: the opening balance (Value3) plus the period's
+        /// amount (Value4).
         /// </summary>
         public string Cell10Value5
         {
             get
             {
-                return null;
+                return Comm.SumA(new string[] { this.Cell10Value3, this.Cell10Value4 });
             }
         }
 
@@ -109,14 +109,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Column 7 is read-only and always null, like column 5; a setter added here would need a
-        /// backing field too.
+        /// The closing balance of row 10: the amount to deduct (Value5) less the amount
+        /// deducted (Value6).
         /// </summary>
         public string Cell10Value7
         {
             get
             {
-                return null;
+                return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.Cell10Value5), Comm.ClnDecimal(this.Cell10Value6)); });
             }
         }
 
@@ -157,14 +157,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 11; there is no setter, so a value assigned from outside cannot be
-        /// kept.
+        /// The amount to deduct of row 11: the opening balance (Value3) plus the period's
+        /// amount (Value4).
         /// </summary>
         public string Cell11Value5
         {
             get
             {
-                return null;
+                return Comm.SumA(new string[] { this.Cell11Value3, this.Cell11Value4 });
             }
         }
 
@@ -181,13 +181,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 11, matching every other column 7 getter in this class.
+        /// The closing balance of row 11: the amount to deduct (Value5) less the amount
+        /// deducted (Value6).
         /// </summary>
         public string Cell11Value7
         {
             get
             {
-                return null;
+                return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.Cell11Value5), Comm.ClnDecimal(this.Cell11Value6)); });
             }
         }
 
@@ -228,13 +229,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 12; columns 5 and 7 have the same pattern in all eight rows.
+        /// The amount to deduct of row 12: the opening balance (Value3) plus the period's
+        /// amount (Value4).
         /// </summary>
         public string Cell12Value5
         {
             get
             {
-                return null;
+                return Comm.SumA(new string[] { this.Cell12Value3, this.Cell12Value4 });
             }
         }
 
@@ -251,13 +253,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 12.
+        /// The closing balance of row 12: the amount to deduct (Value5) less the amount
+        /// deducted (Value6).
         /// </summary>
         public string Cell12Value7
         {
             get
             {
-                return null;
+                return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.Cell12Value5), Comm.ClnDecimal(this.Cell12Value6)); });
             }
         }
 
@@ -298,13 +301,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 13, the last row this class carries.
+        /// The amount to deduct of row 13: the opening balance (Value3) plus the period's
+        /// amount (Value4).
         /// </summary>
         public string Cell13Value5
         {
             get
             {
-                return null;
+                return Comm.SumA(new string[] { this.Cell13Value3, this.Cell13Value4 });
             }
         }
 
@@ -321,13 +325,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 13.
+        /// The closing balance of row 13: the amount to deduct (Value5) less the amount
+        /// deducted (Value6).
         /// </summary>
         public string Cell13Value7
         {
             get
             {
-                return null;
+                return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.Cell13Value5), Comm.ClnDecimal(this.Cell13Value6)); });
             }
         }
 
@@ -371,13 +376,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 6, with no backing field or setter.
+        /// The amount to deduct of row 6: the opening balance (Value3) plus the period's
+        /// amount (Value4).
         /// </summary>
         public string Cell6Value5
         {
             get
             {
-                return null;
+                return Comm.SumA(new string[] { this.Cell6Value3, this.Cell6Value4 });
             }
         }
 
@@ -394,13 +400,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 6.
+        /// The closing balance of row 6: the amount to deduct (Value5) less the amount
+        /// deducted (Value6).
         /// </summary>
         public string Cell6Value7
         {
             get
             {
-                return null;
+                return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.Cell6Value5), Comm.ClnDecimal(this.Cell6Value6)); });
             }
         }
 
@@ -441,13 +448,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 7.
+        /// The amount to deduct of row 7: the opening balance (Value3) plus the period's
+        /// amount (Value4).
         /// </summary>
         public string Cell7Value5
         {
             get
             {
-                return null;
+                return Comm.SumA(new string[] { this.Cell7Value3, this.Cell7Value4 });
             }
         }
 
@@ -464,13 +472,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 7.
+        /// The closing balance of row 7: the amount to deduct (Value5) less the amount
+        /// deducted (Value6).
         /// </summary>
         public string Cell7Value7
         {
             get
             {
-                return null;
+                return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.Cell7Value5), Comm.ClnDecimal(this.Cell7Value6)); });
             }
         }
 
@@ -511,13 +520,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 8.
+        /// The amount to deduct of row 8: the opening balance (Value3) plus the period's
+        /// amount (Value4).
         /// </summary>
         public string Cell8Value5
         {
             get
             {
-                return null;
+                return Comm.SumA(new string[] { this.Cell8Value3, this.Cell8Value4 });
             }
         }
 
@@ -534,13 +544,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 8.
+        /// The closing balance of row 8: the amount to deduct (Value5) less the amount
+        /// deducted (Value6).
         /// </summary>
         public string Cell8Value7
         {
             get
             {
-                return null;
+                return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.Cell8Value5), Comm.ClnDecimal(this.Cell8Value6)); });
             }
         }
 
@@ -581,13 +592,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 9.
+        /// The amount to deduct of row 9: the opening balance (Value3) plus the period's
+        /// amount (Value4).
         /// </summary>
         public string Cell9Value5
         {
             get
             {
-                return null;
+                return Comm.SumA(new string[] { this.Cell9Value3, this.Cell9Value4 });
             }
         }
 
@@ -604,14 +616,14 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Always null for row 9; of the 48 cell properties, 16 return null and the other 32 are
-        /// plain stored strings.
+        /// The closing balance of row 9: the amount to deduct (Value5) less the amount
+        /// deducted (Value6).
         /// </summary>
         public string Cell9Value7
         {
             get
             {
-                return null;
+                return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.Cell9Value5), Comm.ClnDecimal(this.Cell9Value6)); });
             }
         }
     }

@@ -216,22 +216,22 @@ namespace Tax.Declaration
 		}
 
 		/// <summary>
-		/// Section18Item3 to Section18Item5 have only a getter and no initializer, and nothing in
-		/// this class assigns them, so callers cannot set these totals through the property.
+		/// Section18 is the total of the input tax deducted this period (line 12 = 1 + 4 + 11):
+		/// Section7, Section10 and, for the tax only, Section17. Item3 counts the vouchers.
 		/// </summary>
 		public string Section18Item3
 		{
-            get;
+			get { return (this.Section7Item3.ToDecimal() + this.Section10Item3.ToDecimal()).ToString(); }
 		}
 
 		public string Section18Item4
 		{
-			get;
+			get { return Comm.SumA(new string[] { this.Section7Item4, this.Section10Item4 }); }
 		}
 
 		public string Section18Item5
 		{
-			get;
+			get { return Comm.SumA(new string[] { this.Section7Item5, this.Section10Item5, this.Section17Item5 }); }
 		}
 
 		/// <summary>

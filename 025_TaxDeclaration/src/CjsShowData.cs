@@ -4,9 +4,12 @@ using HtmlAgilityPack;
 namespace Tax.Declaration
 {
     /// <summary>
-    /// Each section lists items 1 to 14 in the same order, with the same properties in each section
-    /// getter-only and the same ones tagged as option elements, so a change to one section's layout
-    /// should be matched in the other two.
+    /// Each section is one row of the form (city construction tax, education surcharge, local
+    /// education surcharge) and lists columns 1 to 14 in the same order, with the same properties
+    /// computed and the same ones tagged as option elements, so a change to one section's layout
+    /// should be matched in the other two. Column 5 = 1 + 2 + 3 + 4 (the base), 7 = 5 × 6 (the
+    /// rate), 14 = 7 - 9 - 11 - 12 - 13 (payable less relief, credit, reduction and paid); column 1
+    /// of sections two and three is section one's.
     /// </summary>
     [DspIndex(1)]
     public class CjsShowData : BaseModel
@@ -36,12 +39,11 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Getter-only auto-property with no initializer, so it can only stay null on this model;
-        /// items 7 and 14 and the extra items follow the same pattern.
+        /// Computed, like items 7 and 14 and the extra items.
         /// </summary>
         public string SectionOneItem5
         {
-            get;
+            get { return Comm.SumA(new string[] { this.SectionOneItem1, this.SectionOneItem2, this.SectionOneItem3, this.SectionOneItem4 }); }
         }
 
         public string SectionOneItem6
@@ -52,7 +54,7 @@ namespace Tax.Declaration
 
         public string SectionOneItem7
         {
-            get;
+            get { return Comm.Calc(delegate { return Comm.Mul(Comm.ClnDecimal(this.SectionOneItem5), Comm.ClnDecimal(this.SectionOneItem6)); }); }
         }
 
         /// <summary>
@@ -98,16 +100,16 @@ namespace Tax.Declaration
 
         public string SectionOneItem14
         {
-            get;
+            get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionOneItem7), Comm.ClnDecimal(this.SectionOneItem9), Comm.ClnDecimal(this.SectionOneItem11), Comm.ClnDecimal(this.SectionOneItem12), Comm.ClnDecimal(this.SectionOneItem13)); }); }
         }
 
 		#endregion
 
         #region Section two
 		public string SectionTwoItem1
-        {
-		    get;
-        }
+		{
+		    get { return this.SectionOneItem1; }
+		}
 
 		public string SectionTwoItem2
         {
@@ -128,9 +130,9 @@ namespace Tax.Declaration
         }
 
 		public string SectionTwoItem5
-        {
-		    get;
-        }
+		{
+		    get { return Comm.SumA(new string[] { this.SectionTwoItem1, this.SectionTwoItem2, this.SectionTwoItem3, this.SectionTwoItem4 }); }
+		}
 
 		public string SectionTwoItem6
         {
@@ -139,9 +141,9 @@ namespace Tax.Declaration
         }
 
 		public string SectionTwoItem7
-        {
-		    get;
-        }
+		{
+		    get { return Comm.Calc(delegate { return Comm.Mul(Comm.ClnDecimal(this.SectionTwoItem5), Comm.ClnDecimal(this.SectionTwoItem6)); }); }
+		}
 
 		[HtmlTagName(ElementTypeEnum.option)]
 		public string SectionTwoItem8
@@ -182,17 +184,17 @@ namespace Tax.Declaration
         }
 
 		public string SectionTwoItem14
-        {
-		    get;
-        }
+		{
+		    get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionTwoItem7), Comm.ClnDecimal(this.SectionTwoItem9), Comm.ClnDecimal(this.SectionTwoItem11), Comm.ClnDecimal(this.SectionTwoItem12), Comm.ClnDecimal(this.SectionTwoItem13)); }); }
+		}
 
 		#endregion
 
         #region Section three
 		public string SectionThreeItem1
-        {
-		    get;
-        }
+		{
+		    get { return this.SectionOneItem1; }
+		}
 
 		public string SectionThreeItem2
         {
@@ -213,9 +215,9 @@ namespace Tax.Declaration
         }
 
 		public string SectionThreeItem5
-        {
-		    get;
-        }
+		{
+		    get { return Comm.SumA(new string[] { this.SectionThreeItem1, this.SectionThreeItem2, this.SectionThreeItem3, this.SectionThreeItem4 }); }
+		}
 
 		public string SectionThreeItem6
         {
@@ -224,9 +226,9 @@ namespace Tax.Declaration
         }
 
 		public string SectionThreeItem7
-        {
-		    get;
-        }
+		{
+		    get { return Comm.Calc(delegate { return Comm.Mul(Comm.ClnDecimal(this.SectionThreeItem5), Comm.ClnDecimal(this.SectionThreeItem6)); }); }
+		}
 
 		[HtmlTagName(ElementTypeEnum.option)]
 		public string SectionThreeItem8
@@ -268,44 +270,44 @@ namespace Tax.Declaration
 
         public string SectionThreeItem14
         {
-            get;
+            get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionThreeItem7), Comm.ClnDecimal(this.SectionThreeItem9), Comm.ClnDecimal(this.SectionThreeItem11), Comm.ClnDecimal(this.SectionThreeItem12), Comm.ClnDecimal(this.SectionThreeItem13)); }); }
         }
 
 		#endregion
 
 
         /// <summary>
-        /// The extra items carry only the numbers 7, 9, 10, 12, 13 and 14, and all of them are
-        /// getter-only.
+        /// The extra items are the totals of the three sections for the numbers 7, 9, 10, 12, 13 and
+        /// 14; number 10 totals the credit amounts (item 11), the column after its relief code.
         /// </summary>
         public string ExtraItem7
         {
-            get;
+            get { return Comm.SumA(new string[] { this.SectionOneItem7, this.SectionTwoItem7, this.SectionThreeItem7 }); }
         }
 
         public string ExtraItem9
         {
-            get;
+            get { return Comm.SumA(new string[] { this.SectionOneItem9, this.SectionTwoItem9, this.SectionThreeItem9 }); }
         }
 
         public string ExtraItem10
         {
-            get;
+            get { return Comm.SumA(new string[] { this.SectionOneItem11, this.SectionTwoItem11, this.SectionThreeItem11 }); }
         }
 
         public string ExtraItem12
         {
-            get;
+            get { return Comm.SumA(new string[] { this.SectionOneItem12, this.SectionTwoItem12, this.SectionThreeItem12 }); }
         }
 
         public string ExtraItem13
         {
-            get;
+            get { return Comm.SumA(new string[] { this.SectionOneItem13, this.SectionTwoItem13, this.SectionThreeItem13 }); }
         }
 
         public string ExtraItem14
         {
-            get;
+            get { return Comm.SumA(new string[] { this.SectionOneItem14, this.SectionTwoItem14, this.SectionThreeItem14 }); }
         }
 
         #region 附列资料二

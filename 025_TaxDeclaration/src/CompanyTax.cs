@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Web;
 using System.Web.Caching;
 using System.Security.Cryptography;
@@ -46,9 +47,15 @@ namespace Tax.Declaration
         public string Line25Value { get; set; }
         public string Line26Value { get; set; }
         public string Line27Value { get; set; }
-        public string Line28Value { get; }
+        /// <summary>
+        /// The total of the reliefs of lines 1 to 27.
+        /// </summary>
+        public string Line28Value { get { return Comm.SumA(new string[] { Line1Value, Line2Value, Line3Value, Line4Value, Line5Value, Line6Value, Line7Value, Line8Value, Line9Value, Line10Value, Line11Value, Line12Value, Line13Value, Line14Value, Line15Value, Line16Value, Line17Value, Line18Value, Line19Value, Line20Value, Line21Value, Line22Value, Line23Value, Line24Value, Line25Value, Line26Value, Line27Value }); } }
         public string Line29Value { get; set; }
-        public string Line30Value { get; }
+        /// <summary>
+        /// The total of line 28 less line 29.
+        /// </summary>
+        public string Line30Value { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Line28Value), Comm.ClnDecimal(Line29Value)); }); } }
         public string Line31Value { get; set; }
         public string Line32Value { get; set; }
         public string Line33Code { get; set; }
@@ -61,7 +68,21 @@ namespace Tax.Declaration
     {
         [HtmlTagName(ElementTypeEnum.input)]
         public string MainBusinessIncome { get; set; }
-        public CompanyTaxPostDataA201030 GetPostData() { return null; }
+        /// <summary>
+        /// The post data of this page: its cells without MainBusinessIncome.
+        /// </summary>
+        public CompanyTaxPostDataA201030 GetPostData()
+        {
+            CompanyTaxPostDataA201030 postData = new CompanyTaxPostDataA201030();
+            foreach (PropertyInfo property in typeof(CompanyTaxPostDataA201030).GetProperties())
+            {
+                if (property.PropertyType == typeof(string))
+                {
+                    postData.SetVal(property.Name, (string)property.GetValue(this, null));
+                }
+            }
+            return postData;
+        }
     }
 
     /// <summary>

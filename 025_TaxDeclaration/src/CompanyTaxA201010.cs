@@ -7,14 +7,12 @@ namespace Tax.Declaration
     [DspIndex(1)]
     public class CompanyTaxA201010 : BaseModel
     {
-        private string _Line1;
         /// <summary>
-        /// Line1 has only a getter. Nothing in this class assigns _Line1, so callers cannot set it
-        /// through the property.
+        /// A subtotal: lines 2, 3, 16, 23 and 39 added up.
         /// </summary>
         public string Line1
         {
-            get { return _Line1; }
+            get { return Comm.SumA(new string[] { Line2, Line3, Line16, Line23, Line39 }); }
         }
         private string _Line2;
         public string Line2
@@ -22,13 +20,12 @@ namespace Tax.Declaration
             get { return _Line2; }
             set { _Line2 = value; }
         }
-        private string _Line3;
         /// <summary>
-        /// Line3 has only a getter. Code outside the class cannot change it through the property.
+        /// A subtotal: lines 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14 and 15 added up.
         /// </summary>
         public string Line3
         {
-            get { return _Line3; }
+            get { return Comm.SumA(new string[] { Line4, Line5, Line6, Line7, Line8, Line9, Line10, Line11, Line12, Line13, Line14, Line15 }); }
         }
         /// <summary>
         /// Line41 is declared between Line3 and Line4, not in numeric order. Nothing in this class
@@ -112,14 +109,12 @@ namespace Tax.Declaration
             get { return _Line15; }
             set { _Line15 = value; }
         }
-        private string _Line16;
         /// <summary>
-        /// Line16 has only a getter, so it cannot be set through the property.
+        /// A subtotal: lines 17, 18 and 22 added up.
         /// </summary>
         public string Line16
         {
-            get { return _Line16; }
-
+            get { return Comm.SumA(new string[] { Line17, Line18, Line22 }); }
         }
         private string _Line17;
         public string Line17
@@ -127,13 +122,12 @@ namespace Tax.Declaration
             get { return _Line17; }
             set { _Line17 = value; }
         }
-        private string _Line18;
         /// <summary>
-        /// Line18 has only a getter, so it cannot be set through the property.
+        /// A subtotal: lines 19, 20 and 21 added up.
         /// </summary>
         public string Line18
         {
-            get { return _Line18; }
+            get { return Comm.SumA(new string[] { Line19, Line20, Line21 }); }
         }
         private string _Line19;
         public string Line19
@@ -159,13 +153,12 @@ namespace Tax.Declaration
             get { return _Line22; }
             set { _Line22 = value; }
         }
-        private string _Line23;
         /// <summary>
-        /// Line23 has only a getter, so it cannot be set through the property.
+        /// A subtotal: lines 24, 25 and 26 added up.
         /// </summary>
         public string Line23
         {
-            get { return _Line23; }
+            get { return Comm.SumA(new string[] { Line24, Line25, Line26 }); }
         }
         private string _Line24;
         public string Line24
@@ -179,22 +172,19 @@ namespace Tax.Declaration
             get { return _Line25; }
             set { _Line25 = value; }
         }
-        private string _Line26;
         /// <summary>
-        /// Line26 has only a getter, so it cannot be set through the property.
+        /// A subtotal: lines 27, 31, 32, 33, 34, 35, 36, 37 and 38 added up.
         /// </summary>
         public string Line26
         {
-            get { return _Line26; }
+            get { return Comm.SumA(new string[] { Line27, Line31, Line32, Line33, Line34, Line35, Line36, Line37, Line38 }); }
         }
-        private string _Line27;
         /// <summary>
-        /// Line27 has only a getter, so it cannot be set through the property.
+        /// A subtotal: lines 28, 29 and 30 added up.
         /// </summary>
         public string Line27
         {
-            get { return _Line27; }
-
+            get { return Comm.SumA(new string[] { Line28, Line29, Line30 }); }
         }
         private string _Line28;
         public string Line28
@@ -262,13 +252,12 @@ namespace Tax.Declaration
             get { return _Line38; }
             set { _Line38 = value; }
         }
-        private string _Line39;
         /// <summary>
-        /// Line39 has only a getter, so it cannot be set through the property.
+        /// A subtotal: lines 40, 41 and 42 added up.
         /// </summary>
         public string Line39
         {
-            get { return _Line39; }
+            get { return Comm.SumA(new string[] { Line40, Line41, Line42 }); }
         }
         private string _Line40;
         public string Line40

@@ -8,7 +8,8 @@ namespace Tax.Declaration
 {
     /// <summary>
     /// Holds one schedule as eleven sections of six string values each: 11 × 6 = 66 lines. Sections
-    /// 1, 6 and 11 are get-only and fixed, which is 3 × 6 = 18 lines. Sections 2 to 5 and 7 to 10
+    /// 1, 6 and 11 are get-only subtotals, which is 3 × 6 = 18 lines: section 1 adds sections 2 to 5,
+    /// section 6 adds sections 7 to 10, and section 11 adds sections 1 and 6, line by line. Sections 2 to 5 and 7 to 10
     /// each pair a private field with a public get/set property, which is 8 × 6 = 48 editable
     /// lines.
     /// </summary>
@@ -17,9 +18,8 @@ namespace Tax.Declaration
     {
         #region 1
         /// <summary>
-        /// This is a fixed line. It always returns an empty string, never null, whatever else is
-        /// set on the model. It has no setter and no backing field, so neither code nor reflection
-        /// can store a value here.
+        /// This is a subtotal line, the same line of sections 2 to 5 added up. It has no setter and
+        /// no backing field, so neither code nor reflection can store a value here.
         /// </summary>
         public string Section1Line1
         {
@@ -29,7 +29,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section2Line1, Section3Line1, Section4Line1, Section5Line1 });
             }
         }
 
@@ -38,7 +38,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section2Line2, Section3Line2, Section4Line2, Section5Line2 });
             }
         }
 
@@ -47,7 +47,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section2Line3, Section3Line3, Section4Line3, Section5Line3 });
             }
         }
 
@@ -56,7 +56,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section2Line4, Section3Line4, Section4Line4, Section5Line4 });
             }
         }
 
@@ -65,7 +65,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section2Line5, Section3Line5, Section4Line5, Section5Line5 });
             }
         }
 
@@ -74,7 +74,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section2Line6, Section3Line6, Section4Line6, Section5Line6 });
             }
         }
 
@@ -422,8 +422,8 @@ namespace Tax.Declaration
 
         #region 5
         /// <summary>
-        /// Section 5 is editable and is the last one before the fixed section 6. Values written
-        /// here do not carry over into section 6.
+        /// Section 5 is editable and is the last one before the subtotal section 6, which does not
+        /// add it.
         /// </summary>
         private string section5Line1;
         public string Section5Line1
@@ -521,15 +521,15 @@ namespace Tax.Declaration
 
         #region 6
         /// <summary>
-        /// Section 6 is fixed like section 1. Each getter returns an empty string and there is no
-        /// setter, so nothing written to the neighbouring sections 5 or 7 ever shows up here.
+        /// Section 6 is a subtotal like section 1: each line adds the same line of sections 7 to 10,
+        /// and there is no setter.
         /// </summary>
         public string Section6Line1
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section7Line1, Section8Line1, Section9Line1, Section10Line1 });
             }
         }
         public string Section6Line2
@@ -537,7 +537,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section7Line2, Section8Line2, Section9Line2, Section10Line2 });
             }
         }
 
@@ -546,7 +546,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section7Line3, Section8Line3, Section9Line3, Section10Line3 });
             }
         }
 
@@ -555,7 +555,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section7Line4, Section8Line4, Section9Line4, Section10Line4 });
             }
         }
 
@@ -564,7 +564,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section7Line5, Section8Line5, Section9Line5, Section10Line5 });
             }
         }
 
@@ -573,7 +573,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section7Line6, Section8Line6, Section9Line6, Section10Line6 });
             }
         }
         #endregion
@@ -878,7 +878,7 @@ namespace Tax.Declaration
 
         #region 10
         /// <summary>
-        /// Section 10 is the last editable section. Section 11 after it is fixed.
+        /// Section 10 is the last editable section. Section 11 after it is the total.
         /// </summary>
         private string section10Line1;
         public string Section10Line1
@@ -977,15 +977,15 @@ namespace Tax.Declaration
         #region 11
 
         /// <summary>
-        /// Section 11 is fixed the same way as sections 1 and 6. All six getters return an empty
-        /// string and none can be assigned.
+        /// Section 11 is the total of the subtotals of sections 1 and 6, line by line, and none of
+        /// its lines can be assigned.
         /// </summary>
         public string Section11Line1
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section1Line1, Section6Line1 });
             }
         }
 
@@ -994,7 +994,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section1Line2, Section6Line2 });
             }
         }
 
@@ -1003,7 +1003,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section1Line3, Section6Line3 });
             }
         }
 
@@ -1012,7 +1012,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section1Line4, Section6Line4 });
             }
         }
 
@@ -1021,7 +1021,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section1Line5, Section6Line5 });
             }
         }
 
@@ -1030,7 +1030,7 @@ namespace Tax.Declaration
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return "";
+                return Comm.SumA(new string[] { Section1Line6, Section6Line6 });
             }
         }
         #endregion

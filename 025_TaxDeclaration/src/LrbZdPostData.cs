@@ -19,10 +19,10 @@ namespace Tax.Declaration
         public string Block3Item2 { get; set; }
         public string Block3Item3 { get; set; }
         /// <summary>
-        /// Row 4 has a private setter in both blocks, so only code inside this class can assign it,
-        /// unlike every other row.
+        /// Row 4, the profit of the main business, is computed in both blocks: row 1 less rows 2
+        /// and 3.
         /// </summary>
-        public string Block3Item4 { get; private set; }
+        public string Block3Item4 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Block3Item1), Comm.ClnDecimal(Block3Item2), Comm.ClnDecimal(Block3Item3)); }); } }
         public string Block3Item5 { get; set; }
         public string Block3Item6 { get; set; }
         public string Block3Item7 { get; set; }
@@ -44,7 +44,7 @@ namespace Tax.Declaration
         public string Block4Item1 { get; set; }
         public string Block4Item2 { get; set; }
         public string Block4Item3 { get; set; }
-        public string Block4Item4 { get; private set; }
+        public string Block4Item4 { get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(Block4Item1), Comm.ClnDecimal(Block4Item2), Comm.ClnDecimal(Block4Item3)); }); } }
         public string Block4Item5 { get; set; }
         public string Block4Item6 { get; set; }
         public string Block4Item7 { get; set; }

@@ -62,18 +62,17 @@ namespace Tax.Declaration
         #endregion
 
         /// <summary>
-        /// This member is not public and has no setter, so only a constructor of this class can
-        /// give it a value. Until one does, it reads as 0. Its number matches Section1Item5, the
-        /// string field that follows, and the same pairing repeats in every section.
+        /// The tax payable: the taxable amount (item 1) times the rate (item 4), plus the assessed
+        /// basis (item 2) times the assessed ratio (item 3) times the rate, to the cent. Its number
+        /// matches Section1Item5, the string field that follows, and the same pairing repeats in
+        /// every section. A blank or non-numeric item counts as 0.
         /// </summary>
-        decimal _C1_5 { get; }
+        decimal _C1_5 { get { return Comm.Group(Section1Item1.ToDecimal() * Section1Item4.ToDecimal() + Section1Item2.ToDecimal() * Section1Item3.ToDecimal() * Section1Item4.ToDecimal()); } }
 
         /// <summary>
-        /// Callers cannot assign this read-only item, so an object initializer or setter call that
-        /// names it will not compile. Until a constructor assigns it, it reads as null. Adding a
-        /// setter would change which fields a caller can fill.
+        /// Computed from the section's items, so callers cannot assign it.
         /// </summary>
-        public string Section1Item5 { get; }
+        public string Section1Item5 { get { return Comm.Calc(delegate { return _C1_5; }); } }
 
         #region Section1Item6
 
@@ -109,17 +108,17 @@ namespace Tax.Declaration
         #endregion
 
         /// <summary>
-        /// The second decimal member of the section, paired by number with Section1Item10. The same
-        /// rule applies as for _C1_5: it has no setter and reads as 0 until a constructor assigns
-        /// it.
+        /// The second decimal member of the section, paired by number with Section1Item10: the tax
+        /// still due, the payable (item 5) less the tax paid (item 6), the relief (item 8) and the
+        /// small-scale reduction (item 9).
         /// </summary>
-        decimal _C1_10 { get; }
+        decimal _C1_10 { get { return _C1_5 - Section1Item6.ToDecimal() - Section1Item8.ToDecimal() - Section1Item9.ToDecimal(); } }
 
         /// <summary>
         /// The last item of the section, read-only like item 5. FooterItem10 carries the same
         /// column number.
         /// </summary>
-        public string Section1Item10 { get; }
+        public string Section1Item10 { get { return Comm.Calc(delegate { return _C1_10; }); } }
 
         #endregion
 
@@ -161,9 +160,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C2_5 { get; }
+        decimal _C2_5 { get { return Comm.Group(Section2Item1.ToDecimal() * Section2Item4.ToDecimal() + Section2Item2.ToDecimal() * Section2Item3.ToDecimal() * Section2Item4.ToDecimal()); } }
 
-        public string Section2Item5 { get; }
+        public string Section2Item5 { get { return Comm.Calc(delegate { return _C2_5; }); } }
 
         #region Section2Item6
 
@@ -190,9 +189,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C2_10 { get; }
+        decimal _C2_10 { get { return _C2_5 - Section2Item6.ToDecimal() - Section2Item8.ToDecimal() - Section2Item9.ToDecimal(); } }
 
-        public string Section2Item10 { get; }
+        public string Section2Item10 { get { return Comm.Calc(delegate { return _C2_10; }); } }
 
         #endregion
 
@@ -233,9 +232,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C3_5 { get; }
+        decimal _C3_5 { get { return Comm.Group(Section3Item1.ToDecimal() * Section3Item4.ToDecimal() + Section3Item2.ToDecimal() * Section3Item3.ToDecimal() * Section3Item4.ToDecimal()); } }
 
-        public string Section3Item5 { get; }
+        public string Section3Item5 { get { return Comm.Calc(delegate { return _C3_5; }); } }
 
         #region Section3Item6
 
@@ -262,9 +261,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C3_10 { get; }
+        decimal _C3_10 { get { return _C3_5 - Section3Item6.ToDecimal() - Section3Item8.ToDecimal() - Section3Item9.ToDecimal(); } }
 
-        public string Section3Item10 { get; }
+        public string Section3Item10 { get { return Comm.Calc(delegate { return _C3_10; }); } }
 
         #endregion
 
@@ -302,9 +301,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C4_5 { get; }
+        decimal _C4_5 { get { return Comm.Group(Section4Item1.ToDecimal() * Section4Item4.ToDecimal() + Section4Item2.ToDecimal() * Section4Item3.ToDecimal() * Section4Item4.ToDecimal()); } }
 
-        public string Section4Item5 { get; }
+        public string Section4Item5 { get { return Comm.Calc(delegate { return _C4_5; }); } }
 
         #region Section4Item6
 
@@ -331,9 +330,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C4_10 { get; }
+        decimal _C4_10 { get { return _C4_5 - Section4Item6.ToDecimal() - Section4Item8.ToDecimal() - Section4Item9.ToDecimal(); } }
 
-        public string Section4Item10 { get; }
+        public string Section4Item10 { get { return Comm.Calc(delegate { return _C4_10; }); } }
 
         #endregion
 
@@ -371,9 +370,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C5_5 { get; }
+        decimal _C5_5 { get { return Comm.Group(Section5Item1.ToDecimal() * Section5Item4.ToDecimal() + Section5Item2.ToDecimal() * Section5Item3.ToDecimal() * Section5Item4.ToDecimal()); } }
 
-        public string Section5Item5 { get; }
+        public string Section5Item5 { get { return Comm.Calc(delegate { return _C5_5; }); } }
 
         #region Section5Item6
 
@@ -400,9 +399,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C5_10 { get; }
+        decimal _C5_10 { get { return _C5_5 - Section5Item6.ToDecimal() - Section5Item8.ToDecimal() - Section5Item9.ToDecimal(); } }
 
-        public string Section5Item10 { get; }
+        public string Section5Item10 { get { return Comm.Calc(delegate { return _C5_10; }); } }
 
         #endregion
 
@@ -440,9 +439,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C6_5 { get; }
+        decimal _C6_5 { get { return Comm.Group(Section6Item1.ToDecimal() * Section6Item4.ToDecimal() + Section6Item2.ToDecimal() * Section6Item3.ToDecimal() * Section6Item4.ToDecimal()); } }
 
-        public string Section6Item5 { get; }
+        public string Section6Item5 { get { return Comm.Calc(delegate { return _C6_5; }); } }
 
         #region Section6Item6
 
@@ -469,9 +468,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C6_10 { get; }
+        decimal _C6_10 { get { return _C6_5 - Section6Item6.ToDecimal() - Section6Item8.ToDecimal() - Section6Item9.ToDecimal(); } }
 
-        public string Section6Item10 { get; }
+        public string Section6Item10 { get { return Comm.Calc(delegate { return _C6_10; }); } }
 
         #endregion
 
@@ -509,9 +508,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C7_5 { get; }
+        decimal _C7_5 { get { return Comm.Group(Section7Item1.ToDecimal() * Section7Item4.ToDecimal() + Section7Item2.ToDecimal() * Section7Item3.ToDecimal() * Section7Item4.ToDecimal()); } }
 
-        public string Section7Item5 { get; }
+        public string Section7Item5 { get { return Comm.Calc(delegate { return _C7_5; }); } }
 
         #region Section7Item6
 
@@ -538,9 +537,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C7_10 { get; }
+        decimal _C7_10 { get { return _C7_5 - Section7Item6.ToDecimal() - Section7Item8.ToDecimal() - Section7Item9.ToDecimal(); } }
 
-        public string Section7Item10 { get; }
+        public string Section7Item10 { get { return Comm.Calc(delegate { return _C7_10; }); } }
 
         #endregion
 
@@ -578,9 +577,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C8_5 { get; }
+        decimal _C8_5 { get { return Comm.Group(Section8Item1.ToDecimal() * Section8Item4.ToDecimal() + Section8Item2.ToDecimal() * Section8Item3.ToDecimal() * Section8Item4.ToDecimal()); } }
 
-        public string Section8Item5 { get; }
+        public string Section8Item5 { get { return Comm.Calc(delegate { return _C8_5; }); } }
 
         #region Section8Item6
 
@@ -607,9 +606,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C8_10 { get; }
+        decimal _C8_10 { get { return _C8_5 - Section8Item6.ToDecimal() - Section8Item8.ToDecimal() - Section8Item9.ToDecimal(); } }
 
-        public string Section8Item10 { get; }
+        public string Section8Item10 { get { return Comm.Calc(delegate { return _C8_10; }); } }
 
         #endregion
 
@@ -647,9 +646,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C9_5 { get; }
+        decimal _C9_5 { get { return Comm.Group(Section9Item1.ToDecimal() * Section9Item4.ToDecimal() + Section9Item2.ToDecimal() * Section9Item3.ToDecimal() * Section9Item4.ToDecimal()); } }
 
-        public string Section9Item5 { get; }
+        public string Section9Item5 { get { return Comm.Calc(delegate { return _C9_5; }); } }
 
         #region Section9Item6
 
@@ -676,9 +675,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C9_10 { get; }
+        decimal _C9_10 { get { return _C9_5 - Section9Item6.ToDecimal() - Section9Item8.ToDecimal() - Section9Item9.ToDecimal(); } }
 
-        public string Section9Item10 { get; }
+        public string Section9Item10 { get { return Comm.Calc(delegate { return _C9_10; }); } }
 
         #endregion
 
@@ -716,9 +715,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C10_5 { get; }
+        decimal _C10_5 { get { return Comm.Group(Section10Item1.ToDecimal() * Section10Item4.ToDecimal() + Section10Item2.ToDecimal() * Section10Item3.ToDecimal() * Section10Item4.ToDecimal()); } }
 
-        public string Section10Item5 { get; }
+        public string Section10Item5 { get { return Comm.Calc(delegate { return _C10_5; }); } }
 
         #region Section10Item6
 
@@ -745,9 +744,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C10_10 { get; }
+        decimal _C10_10 { get { return _C10_5 - Section10Item6.ToDecimal() - Section10Item8.ToDecimal() - Section10Item9.ToDecimal(); } }
 
-        public string Section10Item10 { get; }
+        public string Section10Item10 { get { return Comm.Calc(delegate { return _C10_10; }); } }
 
         #endregion
 
@@ -785,9 +784,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C11_5 { get; }
+        decimal _C11_5 { get { return Comm.Group(Section11Item1.ToDecimal() * Section11Item4.ToDecimal() + Section11Item2.ToDecimal() * Section11Item3.ToDecimal() * Section11Item4.ToDecimal()); } }
 
-        public string Section11Item5 { get; }
+        public string Section11Item5 { get { return Comm.Calc(delegate { return _C11_5; }); } }
 
         #region Section11Item6
 
@@ -814,9 +813,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C11_10 { get; }
+        decimal _C11_10 { get { return _C11_5 - Section11Item6.ToDecimal() - Section11Item8.ToDecimal() - Section11Item9.ToDecimal(); } }
 
-        public string Section11Item10 { get; }
+        public string Section11Item10 { get { return Comm.Calc(delegate { return _C11_10; }); } }
 
         #endregion
 
@@ -854,9 +853,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C12_5 { get; }
+        decimal _C12_5 { get { return Comm.Group(Section12Item1.ToDecimal() * Section12Item4.ToDecimal() + Section12Item2.ToDecimal() * Section12Item3.ToDecimal() * Section12Item4.ToDecimal()); } }
 
-        public string Section12Item5 { get; }
+        public string Section12Item5 { get { return Comm.Calc(delegate { return _C12_5; }); } }
 
         #region Section12Item6
 
@@ -883,9 +882,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C12_10 { get; }
+        decimal _C12_10 { get { return _C12_5 - Section12Item6.ToDecimal() - Section12Item8.ToDecimal() - Section12Item9.ToDecimal(); } }
 
-        public string Section12Item10 { get; }
+        public string Section12Item10 { get { return Comm.Calc(delegate { return _C12_10; }); } }
 
         #endregion
 
@@ -923,9 +922,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C13_5 { get; }
+        decimal _C13_5 { get { return Comm.Group(Section13Item1.ToDecimal() * Section13Item4.ToDecimal() + Section13Item2.ToDecimal() * Section13Item3.ToDecimal() * Section13Item4.ToDecimal()); } }
 
-        public string Section13Item5 { get; }
+        public string Section13Item5 { get { return Comm.Calc(delegate { return _C13_5; }); } }
 
         #region Section13Item6
 
@@ -952,9 +951,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C13_10 { get; }
+        decimal _C13_10 { get { return _C13_5 - Section13Item6.ToDecimal() - Section13Item8.ToDecimal() - Section13Item9.ToDecimal(); } }
 
-        public string Section13Item10 { get; }
+        public string Section13Item10 { get { return Comm.Calc(delegate { return _C13_10; }); } }
 
         #endregion
 
@@ -997,9 +996,9 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C14_5 { get; }
+        decimal _C14_5 { get { return Comm.Group(Section14Item1.ToDecimal() * Section14Item4.ToDecimal() + Section14Item2.ToDecimal() * Section14Item3.ToDecimal() * Section14Item4.ToDecimal()); } }
 
-        public string Section14Item5 { get; }
+        public string Section14Item5 { get { return Comm.Calc(delegate { return _C14_5; }); } }
 
         #region Section14Item6
 
@@ -1026,37 +1025,37 @@ namespace Tax.Declaration
 
         #endregion
 
-        decimal _C14_10 { get; }
+        decimal _C14_10 { get { return _C14_5 - Section14Item6.ToDecimal() - Section14Item8.ToDecimal() - Section14Item9.ToDecimal(); } }
 
-        public string Section14Item10 { get; }
+        public string Section14Item10 { get { return Comm.Calc(delegate { return _C14_10; }); } }
         #endregion
 
         #region Footer
 
         /// <summary>
-        /// All footer items are read-only and have no decimal members beside them. The footer
+        /// All footer items are the totals of the fourteen sections and have no decimal members
+        /// beside them. The footer
         /// covers only columns 5, 6, 8, 9 and 10. There is no footer item for columns 0 to 4, and
         /// none for column 7, the drop-down in every section.
         /// </summary>
-        public string FooterItem5 { get; }
+        public string FooterItem5 { get { return Comm.SumA(new string[] { Section1Item5, Section2Item5, Section3Item5, Section4Item5, Section5Item5, Section6Item5, Section7Item5, Section8Item5, Section9Item5, Section10Item5, Section11Item5, Section12Item5, Section13Item5, Section14Item5 }); } }
 
         /// <summary>
         /// Matches column 6, which is settable in every section but read-only here.
         /// </summary>
-        public string FooterItem6 { get; }
+        public string FooterItem6 { get { return Comm.SumA(new string[] { Section1Item6, Section2Item6, Section3Item6, Section4Item6, Section5Item6, Section6Item6, Section7Item6, Section8Item6, Section9Item6, Section10Item6, Section11Item6, Section12Item6, Section13Item6, Section14Item6 }); } }
 
         /// <summary>
-        /// Matches column 8. Like the other footer items, callers cannot assign it, and it reads as
-        /// null until a constructor of this class sets it.
+        /// Matches column 8. Like the other footer items, callers cannot assign it.
         /// </summary>
-        public string FooterItem8 { get; }
+        public string FooterItem8 { get { return Comm.SumA(new string[] { Section1Item8, Section2Item8, Section3Item8, Section4Item8, Section5Item8, Section6Item8, Section7Item8, Section8Item8, Section9Item8, Section10Item8, Section11Item8, Section12Item8, Section13Item8, Section14Item8 }); } }
 
-        public string FooterItem9 { get;}
+        public string FooterItem9 { get { return Comm.SumA(new string[] { Section1Item9, Section2Item9, Section3Item9, Section4Item9, Section5Item9, Section6Item9, Section7Item9, Section8Item9, Section9Item9, Section10Item9, Section11Item9, Section12Item9, Section13Item9, Section14Item9 }); } }
 
         /// <summary>
         /// Matches column 10, the last read-only item in each section.
         /// </summary>
-        public string FooterItem10 { get; }
+        public string FooterItem10 { get { return Comm.SumA(new string[] { Section1Item10, Section2Item10, Section3Item10, Section4Item10, Section5Item10, Section6Item10, Section7Item10, Section8Item10, Section9Item10, Section10Item10, Section11Item10, Section12Item10, Section13Item10, Section14Item10 }); } }
 
         #endregion
     }
