@@ -6,12 +6,13 @@ namespace Tax.Declaration
     public class AttMateriaOnePostUrlData : BaseModel
     {
         /// <summary>
-        /// The declareNature argument is accepted, but no field is set from it.
+        /// Request for saving attachment 1, for the report of the declaration nature.
         /// </summary>
-        public AttMateriaOnePostUrlData(DeclareNature declareNature) 
+        public AttMateriaOnePostUrlData(DeclareNature declareNature)
         {
-           
-
+            activity = "savefiles";
+            reportname = Tool.GetDicValue(-1, DeclareDm.ybnsr100102, declareNature.ToString());
+            ExtraParameter = "";
         }
 
 

@@ -21,11 +21,13 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Declaring this constructor removes the implicit parameterless one, so every instance
-        /// needs a DeclareNature argument.
+        /// Request for saving attachment 3, for the report of the declaration nature.
         /// </summary>
         public AttMateriaThreePostUrlData(DeclareNature declareNature)
         {
+            activity = "savefiles";
+            reportname = Tool.GetDicValue(-1, DeclareDm.ybnsr100104, declareNature.ToString());
+            LinkType = "";
         }
     }
 }

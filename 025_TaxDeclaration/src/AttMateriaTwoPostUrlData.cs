@@ -10,11 +10,13 @@ namespace Tax.Declaration
         private string localeValue;
 
         /// <summary>
-        /// The declareNature argument is accepted but not used, so every field starts as null
-        /// whatever is passed.
+        /// Request for saving attachment 2, for the report of the declaration nature.
         /// </summary>
         public AttMateriaTwoPostUrlData(DeclareNature declareNature)
         {
+            activity = "savefiles";
+            reportname = Tool.GetDicValue(-1, DeclareDm.ybnsr100103, declareNature.ToString());
+            Locale = "";
         }
 
         public string activity
@@ -30,7 +32,7 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// Locale is never set by the constructor and stays null until assigned.
+        /// Locale starts empty and goes out empty until a caller sets it.
         /// </summary>
         public string Locale
         {

@@ -13,17 +13,18 @@ namespace Tax.Declaration
         public string reportname { get; set; }
 
         /// <summary>
-        /// The DeclareNature argument is accepted but not read, so both fields stay null until they
-        /// are set.
+        /// Request for fetching the small-scale main table, made as the surcharge form's fetch is:
+        /// the report of the declaration nature from the dictionary.
         /// </summary>
         public MainTbGetUrlParamData(DeclareNature declareNature)
         {
+            activity = "bszsHandleZrr";
+            reportname = Tool.GetDicValue(-1, DeclareDm.xgm100201, declareNature.ToString());
         }
     }
 
     /// <summary>
-    /// Holds the values used when posting a report page. The constructor likewise ignores its
-    /// argument.
+    /// Holds the values used when posting a report page.
     /// </summary>
     internal class MainTbPostUrlParamData : BaseModel
     {
@@ -39,8 +40,18 @@ namespace Tax.Declaration
 
         public string PageName { get; set; }
 
+        /// <summary>
+        /// Request for saving the small-scale main table; the category is the levy type of the form,
+        /// and the other parameters go out empty until a caller sets them.
+        /// </summary>
         public MainTbPostUrlParamData(DeclareNature declareNature)
         {
+            activity = "savefiles";
+            reportname = Tool.GetDicValue(-1, DeclareDm.xgm100201, declareNature.ToString());
+            Category = Tool.GetDictNote((int)DeclareDm.xgm100201);
+            Remark = "";
+            ItemCode = "";
+            PageName = "";
         }
     }
 }

@@ -16,11 +16,16 @@ namespace Tax.Declaration
         private string fhs;
 
         /// <summary>
-        /// This constructor sets no field, so all five properties start null until the caller
-        /// assigns them.
+        /// Request for saving the general taxpayer's main table; its kind is the levy type of the form,
+        /// and the other parameters go out empty until a caller sets them.
         /// </summary>
         public YbnsrMainTbPostUrlData(DeclareNature declareNature)
         {
+            activity = "savefiles";
+            reportname = Tool.GetDicValue(-1, DeclareDm.ybnsr100101, declareNature.ToString());
+            Kind = Tool.GetDictNote((int)DeclareDm.ybnsr100101);
+            Code = "";
+            Account = "";
         }
 
         public string activity
