@@ -125,7 +125,7 @@ namespace AutoUpdate
             HttpWebResponse res = null;
             try
             {
-                HttpWebRequest req = WebRequest.Create(VersionHelper.GetDownloadUrl()) as HttpWebRequest;
+                HttpWebRequest req = WebRequest.Create(url) as HttpWebRequest;
                 req.Proxy = null;
                 if (UpgradeInfo.Timeout > 0)
                 {
@@ -314,7 +314,7 @@ namespace AutoUpdate
                     FileHelper.DeleteFileIfExists(fileName);
                 }
                 File.Move(tempFileName, fileName);
-                string etagFile = tempFileName + ".etag";
+                string etagFile = fileName + ".etag";
                 if (File.Exists(etagFile))
                 {
                     FileHelper.DeleteFileIfExists(etagFile);
@@ -337,6 +337,9 @@ namespace AutoUpdate
                 //删除旧文件
                 foreach (String file in listFile)
                 {
+                    //保留临时文件夹中刚解压的更新
+                    if (file.StartsWith(rootPath + temp))
+                        continue;
                     try
                     {
                         File.Delete(file);

@@ -1,6 +1,11 @@
+using System;
 using System.Collections.Concurrent;
+using System.Configuration;
+using System.IO;
+using System.Net;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
+using System.Text;
 using BriveLin.Properties;
 using Newtonsoft.Json;
 
@@ -11,22 +16,51 @@ namespace BriveLin {
     public class CloudClientHelper {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool UsingCloudClientMode() {
-            return true;
+            return "true".Equals(ConfigurationManager.AppSettings["UsingCloudClientMode"], StringComparison.OrdinalIgnoreCase);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetServerVer() {
-            return null;
+            return Get<string>(getWebApiHost() + "GetServerVer");
         }
 
+        /// <summary>
+        /// GETs the url and reads the JSON answer as T; an error answer is read as HttpException and
+        /// thrown with its messages.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static T Get<T>(string url) {
-            return default(T);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Proxy = null;
+            request.Accept = "application/json";
+            try {
+                using (WebResponse response = request.GetResponse()) {
+                    return JsonConvert.DeserializeObject<T>(readBody(response));
+                }
+            } catch (WebException ex) when (ex.Response != null) {
+                HttpException error;
+                using (WebResponse response = ex.Response) {
+                    error = JsonConvert.DeserializeObject<HttpException>(readBody(response));
+                }
+                if (error == null) {
+                    throw;
+                }
+                InnerException inner = error.InnerException;
+                throw new Exception(error.ExceptionMessage ?? error.Message,
+                    inner == null ? null : new Exception(inner.ExceptionMessage ?? inner.Message));
+            }
+        }
+
+        private static string readBody(WebResponse response) {
+            using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8)) {
+                return reader.ReadToEnd();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string getWebApiHost() {
-            return null;
+            string host = ConfigurationManager.AppSettings["WebApiHost"] ?? string.Empty;
+            return host.EndsWith("/") ? host : host + "/";
         }
     }
 }

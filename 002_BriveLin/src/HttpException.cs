@@ -24,30 +24,33 @@ namespace BriveLin {
         public string Message {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return message;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                message = value;
             }
         }
 
         public string ExceptionMessage {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return exceptionMessage;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                exceptionMessage = value;
             }
         }
 
         public string ExceptionType {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return exceptionType;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                exceptionType = value;
             }
         }
 
@@ -57,10 +60,11 @@ namespace BriveLin {
         public InnerException InnerException {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return innerException;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                innerException = value;
             }
         }
     }

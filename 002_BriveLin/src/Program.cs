@@ -17,6 +17,8 @@ namespace BriveLin {
 
         private static bool usingCloudCilentMode;
 
+        private static string serverToolVer;
+
         [DllImport("user32.dll")]
         private static extern bool SetProcessDPIAware();
 
@@ -137,38 +139,63 @@ namespace BriveLin {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void application_ApplicationExit(object sender, EventArgs e) {
+            IpcChannelHelper.UnregisterIpc();
+            if (SingleRunMutex != null) {
+                try {
+                    SingleRunMutex.ReleaseMutex();
+                } catch (Exception) {
+                    // Not held (closed before a restart): nothing to release.
+                }
+                SingleRunMutex.Close();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void application_ThreadException(object sender, ThreadExceptionEventArgs e) {
+            Logger.Error(e.Exception, e.Exception.Message);
+            WarningDialog.Show(e.Exception.Message);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void convertUninstallExe() {
+            // An update delivers the uninstaller it replaces beside the old one, named with ".new".
+            foreach (string updatedFile in Directory.GetFiles(Application.StartupPath, "unins*.exe.new")) {
+                string uninstallExe = updatedFile.Substring(0, updatedFile.Length - ".new".Length);
+                FileHelper.DeleteFileIfExists(uninstallExe);
+                File.Move(updatedFile, uninstallExe);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool isAgentCategory() {
-            return true;
+            return "true".Equals(GetValue("IsAgentCategory"), StringComparison.OrdinalIgnoreCase);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetValue(string key) {
-            return null;
+            return System.Configuration.ConfigurationManager.AppSettings[key];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void changeCurrentFrmHandle(IntPtr handle) {
+            RemoteFormObj.CurrentDspFrmHandle = handle;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool createSession() {
-            return true;
+            // The session with the on-premise server (ServerHost) answers the server's tool version.
+            try {
+                serverToolVer = CloudClientHelper.Get<string>(GetValue("ServerHost") + "GetServerVer");
+                return serverToolVer != null;
+            } catch (Exception ex) {
+                Logger.Error(ex, ex.Message);
+                return false;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string getServerToolVer() {
-            return null;
+            return serverToolVer;
         }
     }
 }

@@ -11,6 +11,8 @@ namespace BriveLin {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static IntPtr currentDspFrmHandle;
 
+        private const int SW_RESTORE = 9;
+
         [DllImport("user32.dll")]
         private static extern bool ShowWindow(IntPtr hWnd, int cmdShow);
 
@@ -26,10 +28,11 @@ namespace BriveLin {
         public static IntPtr CurrentDspFrmHandle {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return IntPtr.Zero;
+                return currentDspFrmHandle;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                currentDspFrmHandle = value;
             }
         }
 
@@ -39,7 +42,7 @@ namespace BriveLin {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IntPtr GetDspFrmHandle() {
-            return IntPtr.Zero;
+            return CurrentDspFrmHandle;
         }
 
         /// <summary>
@@ -47,12 +50,22 @@ namespace BriveLin {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool ActiveDspForm(IntPtr toDspFrmHandle) {
-            return true;
+            if (toDspFrmHandle == IntPtr.Zero) {
+                return false;
+            }
+            ShowWindow(toDspFrmHandle, SW_RESTORE);
+            return SetForegroundWindow(toDspFrmHandle);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool ActiveFormByProcessName() {
-            return true;
+            Process current = Process.GetCurrentProcess();
+            foreach (Process process in Process.GetProcessesByName(current.ProcessName)) {
+                if (process.Id != current.Id && process.MainWindowHandle != IntPtr.Zero) {
+                    return ActiveDspForm(process.MainWindowHandle);
+                }
+            }
+            return false;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -6,11 +7,13 @@ using System.Threading;
 using System.Windows.Forms;
 using BriveLin;
 using ElriVo.Dialogs;
+using VersionApi;
 using Xunit;
 
 namespace Tests.Program {
     /// <summary>
-    /// 002_BriveLin, the program's start (J1).
+    /// 002_BriveLin, the program's start (J1-J4). One class, so that the start and the second-instance
+    /// test don't hold the IPC channel at the same time.
     /// </summary>
     public class ProgramTests {
         private static readonly string baseDir = AppDomain.CurrentDomain.BaseDirectory;
@@ -50,6 +53,77 @@ namespace Tests.Program {
             string logged = waitForGrowth(logFile, before);
             Assert.Contains("Class:\tBriveLin.Program", logged);
             Assert.Contains("Message:\t" + guidError, logged);
+        }
+
+        [Fact]
+        public void SecondInstance_ReachesTheFirstOverIpc() {
+            ProcessStartInfo start = new ProcessStartInfo("mono", "BriveLin.exe") { WorkingDirectory = baseDir, UseShellExecute = false };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process first = Process.Start(start)) {
+                try {
+                    RemoteFormObj remoteForm = null;
+                    for (int i = 0; i < 240 && remoteForm == null; i++) {
+                        Thread.Sleep(250);
+                        remoteForm = IpcChannelHelper.GetRemoteForm();
+                    }
+                    Assert.NotNull(remoteForm);
+                    // The first instance's start ended in its catch, before a module handed it a window.
+                    Assert.Equal(IntPtr.Zero, remoteForm.GetDspFrmHandle());
+                    Assert.False(RemoteFormObj.ActiveDspForm(remoteForm.GetDspFrmHandle()));
+                } finally {
+                    first.Kill();
+                    first.WaitForExit();
+                }
+            }
+            Assert.Null(IpcChannelHelper.GetRemoteForm());
+        }
+
+        [Fact]
+        public void ActiveDspForm_RestoresTheWindowWhoseHandleTheProgramRecorded() {
+            using (Form form = new Form()) {
+                form.Show();
+                Application.DoEvents();
+                program.GetMethod("changeCurrentFrmHandle", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { form.Handle });
+                form.WindowState = FormWindowState.Minimized;
+                Application.DoEvents();
+
+                Assert.True(RemoteFormObj.ActiveDspForm(new RemoteFormObj().GetDspFrmHandle()));
+                Application.DoEvents();
+                Assert.Equal(FormWindowState.Normal, form.WindowState);
+            }
+            Assert.False(RemoteFormObj.ActiveFormByProcessName());
+        }
+
+        [Fact]
+        public void UpdatedExeConfig_IsMergedIntoTheCurrentOne_KeepingTheUsersValues() {
+            string current = Path.Combine(baseDir, "Merge.exe.config");
+            File.WriteAllText(current, "<configuration><appSettings><add key=\"Host\" value=\"mine\" /></appSettings></configuration>");
+            File.WriteAllText(current + ".new", "<configuration><appSettings><add key=\"Host\" value=\"theirs\" mode=\"a\" />" +
+                "<add key=\"Port\" value=\"80\" /></appSettings><startup><supportedRuntime version=\"v4.0\" /></startup></configuration>");
+
+            Assert.Equal(1, new MergeExeConfigHelper().DoUpdConfig());
+
+            Assert.False(File.Exists(current + ".new"));
+            System.Xml.XmlDocument merged = new System.Xml.XmlDocument();
+            merged.Load(current);
+            Assert.Equal("mine", merged.SelectSingleNode("//add[@key='Host']/@value").Value);
+            Assert.Equal("a", merged.SelectSingleNode("//add[@key='Host']/@mode").Value);
+            Assert.Equal("80", merged.SelectSingleNode("//add[@key='Port']/@value").Value);
+            Assert.NotNull(merged.SelectSingleNode("/configuration/startup/supportedRuntime"));
+            Assert.Equal(0, new MergeExeConfigHelper().DoUpdConfig());
+        }
+
+        [Fact]
+        public void ServerVersion_ComesFromTheWebApi_AndAnErrorReplyIsThrown() {
+            using (VersionApiServer api = new VersionApiServer("http://127.0.0.1:5080/")) {
+                Assert.True(CloudClientHelper.UsingCloudClientMode());
+                api.ServerVersion = "2.1.0.7";
+                Assert.Equal("2.1.0.7", CloudClientHelper.GetServerVer());
+
+                api.ServerVersion = null;
+                Exception error = Assert.Throws<Exception>(() => CloudClientHelper.GetServerVer());
+                Assert.Equal("No client version is published.", error.Message);
+            }
         }
 
         private static string waitForGrowth(string file, long from) {

@@ -22,7 +22,10 @@ namespace BriveLin.Properties {
         internal static ResourceManager ResourceManager {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return null;
+                if (resourceMan == null) {
+                    resourceMan = new ResourceManager("BriveLin.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
             }
         }
 
@@ -30,10 +33,11 @@ namespace BriveLin.Properties {
         internal static CultureInfo Culture {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return resourceCulture;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
+                resourceCulture = value;
             }
         }
     }
