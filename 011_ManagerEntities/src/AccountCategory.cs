@@ -19,5 +19,7 @@ namespace Manager.Entities {
         public bool isdeleted { get; set; }
 
         public int rowstate { get; set; }
+
+        public long categoryId { get; set; }
     }
 }

@@ -9,17 +9,24 @@ namespace TaxAffairsCenter.BLL
     {
         private ITAccountTaxBaseDAL dal;
 
+        public TAccountTaxBaseBLL()
+        {
+            dal = new TAccountTaxBaseDAL();
+        }
+
         public AccountTaxBase GetAccountTaxBase(int accountid)
         {
-            return null;
+            return dal.GetAccountTaxBase(accountid);
         }
 
         public void UpdateAccountTaxBase(AccountTaxBase baseSettings)
         {
+            dal.UpdateAccountTaxBase(baseSettings);
         }
 
         public void UpdateDjxh(int accountid, string djxh)
         {
+            dal.UpdateDjxh(accountid, djxh);
         }
     }
 }

@@ -10,30 +10,39 @@ namespace TaxAffairsCenter.BLL
     {
         private ITAccountTaxCategoryDAL dal;
 
+        public TAccountTaxCategoryBLL()
+        {
+            dal = new TAccountTaxCategoryDAL();
+        }
+
         public void AddAccountTaxCagetory(AccountTaxCategory atc)
         {
+            dal.AddAccountTaxCagetory(atc);
         }
 
         public void BatchAddAccountTaxCagetory(List<AccountTaxCategory> acts)
         {
+            dal.BatchAddAccountTaxCagetory(acts);
         }
 
         public void DeleteAccountTaxCagetory(AccountTaxCategory atc)
         {
+            dal.DeleteAccountTaxCagetory(atc);
         }
 
         public List<AccountTaxCategory> GetAccountTaxCagetory(int accountid)
         {
-            return null;
+            return dal.GetAccountTaxCagetory(accountid);
         }
 
         public void ModifyAccountTaxCagetory(AccountTaxCategory atc)
         {
+            dal.ModifyAccountTaxCagetory(atc);
         }
 
         public string GetTaxName(string code)
         {
-            return null;
+            return dal.GetTaxName(code);
         }
     }
 }

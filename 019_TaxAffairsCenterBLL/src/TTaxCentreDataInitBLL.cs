@@ -9,13 +9,19 @@ namespace TaxAffairsCenter.BLL
     {
         private ITTaxCentreDataInitDAL dal;
 
+        public TTaxCentreDataInitBLL()
+        {
+            dal = new TTaxCentreDataInitDAL();
+        }
+
         public List<int> GetToInitList(int period)
         {
-            return null;
+            return dal.GetToInitList(period);
         }
 
         public void SignHasInit(int period, int accountid, bool init = true)
         {
+            dal.SignHasInit(period, accountid, init);
         }
     }
 }

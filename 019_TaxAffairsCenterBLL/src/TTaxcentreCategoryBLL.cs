@@ -12,31 +12,39 @@ namespace TaxAffairsCenter.BLL
     {
         private ITTaxcentreCategoryDAL dal;
 
+        public TTaxcentreCategoryBLL()
+        {
+            dal = new TTaxcentreCategoryDAL();
+        }
+
         public List<Entity.TTaxcentreCategory> GetCurrentPeriodAllTaxCategories(DateTime startDate, DateTime endDate)
         {
-            return null;
+            return dal.GetCurrentPeriodAllTaxCategories(startDate, endDate);
         }
 
         public List<Entity.TTaxcentreCategory> GetCurrentPeriodTaxCagetories(int accountid, DateTime enddate, string code = "")
         {
-            return null;
+            return dal.GetCurrentPeriodTaxCagetories(accountid, enddate, code);
         }
 
         public Entity.TTaxcentreCategory GetTaxCategory(long categoryId)
         {
-            return null;
+            return dal.GetTaxCategory(categoryId);
         }
 
         public void GenerateInitData(Entity.TTaxcentreCategory category)
         {
+            dal.GenerateInitData(category);
         }
 
         public void UpdateTaxCategory(Entity.TTaxcentreCategory category)
         {
+            dal.UpdateTaxCategory(category);
         }
 
         public void AddTaxObsoleteRecord(TTaxObsoleteRecords record)
         {
+            dal.AddTaxObsoleteRecord(record);
         }
     }
 }

@@ -9,13 +9,19 @@ namespace TaxAffairsCenter.BLL
     {
         ITTaxcentreCategoryInitDataDAL dal;
 
+        public TTaxcentreCategoryInitDataBLL()
+        {
+            dal = new TTaxcentreCategoryInitDataDAL();
+        }
+
         public TTaxcentreCategoryInitData GetData(long categoryid)
         {
-            return null;
+            return dal.GetData(categoryid);
         }
 
         public void SaveData(long categoryid, string initData)
         {
+            dal.SaveData(categoryid, initData);
         }
     }
 }

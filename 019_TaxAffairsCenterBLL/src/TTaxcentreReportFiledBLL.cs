@@ -10,13 +10,19 @@ namespace TaxAffairsCenter.BLL
     {
         private ITTaxcentreReportFiledDAL dal;
 
+        public TTaxcentreReportFiledBLL()
+        {
+            dal = new TTaxcentreReportFiledDAL();
+        }
+
         public void UpdateFields(List<Entity.TTaxCentreReportField> fieldsInfo)
         {
+            dal.UpdateFields(fieldsInfo);
         }
 
         public List<Entity.TTaxCentreReportField> GetFields(long reportid)
         {
-            return null;
+            return dal.GetFields(reportid);
         }
     }
 }

@@ -1,27 +1,33 @@
 using System.Collections.Generic;
 using BriveLin.Entities.TaxAffairsCenter;
 using TaxAffairsCenter.IDAL;
+using System.Data;
+using System.Linq;
+using Dapper;
 
 namespace TaxAffairsCenter.DAL
 {
     public class TAccountEmployeeDAL : BriveLin.Global.BaseClassDAL, ITAccountEmployeeDAL
     {
-        /// <summary>
-        /// Returns nothing and writes no row, so a caller gets no generated key back.
-        /// </summary>
         public void AddAccountEmployee(BriveLin.Entities.TaxAffairsCenter.AccountEmployee accountEmployee)
-        { }
+        {
+            var sql = "insert into t_account_employee(accountid,month,quantity) values (@accountid,@month,@quantity)";
+            DBSql.Execute(sql, accountEmployee, commandType: CommandType.Text);
+        }
 
         /// <summary>
-        /// Always returns null, not an empty list; callers must null-check before iterating.
+        /// The account's monthly counts, by month.
         /// </summary>
         public List<BriveLin.Entities.TaxAffairsCenter.AccountEmployee> GetAccountEmployees(int accountid)
-        { return null; }
+        {
+            var sql = "select * from t_account_employee where accountid=@accountid order by month";
+            return DBSql.Query<AccountEmployee>(sql, new { accountid = accountid }, commandType: CommandType.Text).ToList();
+        }
 
-        /// <summary>
-        /// Has no effect on any stored employee and reports no outcome.
-        /// </summary>
         public void UpdateAccountEmployee(BriveLin.Entities.TaxAffairsCenter.AccountEmployee accountEmployee)
-        { }
+        {
+            var sql = "update t_account_employee set accountid=@accountid,month=@month,quantity=@quantity where id=@id";
+            DBSql.Execute(sql, accountEmployee, commandType: CommandType.Text);
+        }
     }
 }

@@ -2,38 +2,63 @@ using System.Collections.Generic;
 using BriveLin.Entities.TaxAffairsCenter;
 using TaxAffairsCenter.IDAL;
 using System.Data.SqlClient;
+using System.Data;
+using System.Linq;
+using Dapper;
 
 namespace TaxAffairsCenter.DAL
 {
     public class TAccountTaxCategoryDAL : BriveLin.Global.BaseClassDAL, ITAccountTaxCategoryDAL
     {
 
-        /// <summary>
-        /// Adds nothing and returns nothing, so a duplicate category raises no error.
-        /// </summary>
-        public void AddAccountTaxCagetory(BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory atc){}
+        const string insertSql = @"insert into t_account_tax_category(accountid,custype,periodtype,code,name,isdeleted)
+                                   values (@accountid,@custype,@periodtype,@code,@name,@isdeleted);";
+
+        public void AddAccountTaxCagetory(BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory atc)
+        {
+            DBSql.Execute(insertSql, atc, commandType: CommandType.Text);
+        }
 
         /// <summary>
-        /// An empty or null list is accepted the same as a filled one, since the body is empty.
+        /// One insert for each category of the list.
         /// </summary>
-        public void BatchAddAccountTaxCagetory(List<BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory> acts){}
+        public void BatchAddAccountTaxCagetory(List<BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory> acts)
+        {
+            DBSql.Execute(insertSql, acts, commandType: CommandType.Text);
+        }
 
         /// <summary>
-        /// No row is removed, and a missing category is not reported.
+        /// Marks the category deleted (isdeleted); the row stays.
         /// </summary>
-        public void DeleteAccountTaxCagetory(BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory atc) { }
+        public void DeleteAccountTaxCagetory(BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory atc)
+        {
+            DBSql.Execute("update t_account_tax_category set isdeleted=true where id=@id", new { id = atc.id }, commandType: CommandType.Text);
+        }
              
 
         /// <summary>
-        /// Always returns null rather than an empty list; check for null before use.
+        /// The account's categories that are not deleted.
         /// </summary>
-        public List<BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory> GetAccountTaxCagetory(int accountid) { return null; }
+        public List<BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory> GetAccountTaxCagetory(int accountid)
+        {
+            var sql = "select * from t_account_tax_category where accountid=@accountid and isdeleted=false order by id";
+            return DBSql.Query<AccountTaxCategory>(sql, new { accountid = accountid }, commandType: CommandType.Text).ToList();
+        }
 
-        public void ModifyAccountTaxCagetory(BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory atc){}
+        public void ModifyAccountTaxCagetory(BriveLin.Entities.TaxAffairsCenter.AccountTaxCategory atc)
+        {
+            var sql = @"update t_account_tax_category set accountid=@accountid,custype=@custype,periodtype=@periodtype,
+                        code=@code,name=@name,isdeleted=@isdeleted where id=@id";
+            DBSql.Execute(sql, atc, commandType: CommandType.Text);
+        }
 
         /// <summary>
-        /// Always returns null, so an unknown code and a known code cannot be told apart.
+        /// The name that the code's categories carry; null for an unknown code.
         /// </summary>
-        public string GetTaxName(string code) { return null; }
+        public string GetTaxName(string code)
+        {
+            var sql = "select name from t_account_tax_category where code=@code order by isdeleted, id limit 1";
+            return DBSql.QueryFirstOrDefault<string>(sql, new { code = code }, commandType: CommandType.Text);
+        }
     }
 }

@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using Snowflake.Net;
 using TaxAffairsCenter.IDAL;
 using System.Data.SqlClient;
+using System.Data;
+using System.Linq;
+using Dapper;
 
 namespace TaxAffairsCenter.DAL
 {
@@ -9,18 +12,29 @@ namespace TaxAffairsCenter.DAL
         : BriveLin.Global.BaseClassDAL, ITTaxCentreDataInitDAL
     {
         /// <summary>
-        /// Never assigned in this class, so it remains null.
+        /// Makes the ids of the rows that hold the marks.
         /// </summary>
-        IdWorker worker;
+        static readonly IdWorker worker = new IdWorker(2, 1);
 
         /// <summary>
-        /// Returns null, not an empty list, when nothing is pending.
+        /// The accounts (not deleted) that are not marked initialised for the period.
         /// </summary>
-        public List<int> GetToInitList(int period) { return null; }
+        public List<int> GetToInitList(int period)
+        {
+            var sql = @"select a.id from account a where a.isdeleted=false and not exists
+                        (select 1 from t_taxcentre_data_init d where d.accountid=a.id and d.period=@period and d.isinit=true)
+                        order by a.id";
+            return DBSql.Query<int>(sql, new { period = period }, commandType: CommandType.Text).ToList();
+        }
 
         /// <summary>
-        /// init defaults to true; the call has no effect in either case.
+        /// Sets the account's mark for the period; init false clears it.
         /// </summary>
-        public void SignHasInit(int period, int accountid, bool init = true) { }
+        public void SignHasInit(int period, int accountid, bool init = true)
+        {
+            var sql = @"insert into t_taxcentre_data_init(id,period,accountid,isinit) values (@id,@period,@accountid,@init)
+                        on conflict (period,accountid) do update set isinit=excluded.isinit";
+            DBSql.Execute(sql, new { id = worker.NextId(), period = period, accountid = accountid, init = init }, commandType: CommandType.Text);
+        }
     }
 }

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 using TaxAffairsCenter.Interface.BatchOperation;
-using Entities = BriveLin.Entities.BatchOperation;
 using BriveLin.Entities.TaxAffairsCenter;
 using TaxAffairsCenter.DAL.BatchOperation;
 using TaxAffairsCenter.IDAL.BatchOperation;
 
 namespace TaxAffairsCenter.BLL.BatchOperation
 {
+    using Entities = BriveLin.Entities.BatchOperation;
     public class BatchDeclareBLL : IBatchDeclareBLL
     {
         private IBatchDeclareDAL dal;

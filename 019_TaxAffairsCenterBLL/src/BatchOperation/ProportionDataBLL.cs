@@ -11,7 +11,7 @@ namespace TaxAffairsCenter.BLL.BatchOperation
     {
         private IProportionDataDAL dal;
 
-        public List<Entities.ProportionDataDto> GetChargeUpData(int period)
+        public List<ProportionDataDto> GetChargeUpData(int period)
         {
             return null;
         }

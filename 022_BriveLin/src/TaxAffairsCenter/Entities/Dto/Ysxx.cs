@@ -18,5 +18,9 @@ namespace TaxAffairsCenter.Entities.Dto
         public string ybtse { get; set; }
         public string yzpzzlDm { get; set; }
         public string pzxh { get; set; }
+        /// <summary>
+        /// The tax kind of the declaration: its 征收项目 code.
+        /// </summary>
+        public string taxkind => zsxmDm;
     }
 }

@@ -1,0 +1,156 @@
+-- The tax-affairs centre's database (PostgreSQL): the tables that 010_ManagerDAL and
+-- 021_TaxAffairsCenterDAL read and write. .ci/run loads it into a new database.
+
+-- Client accounts (账套).
+create table account (
+    id int primary key,
+    code varchar(50),
+    name varchar(200),
+    taxid varchar(50),
+    standardid int,
+    enterpriseid int,
+    taxpayertypeid int,
+    isdeleted boolean not null default false
+);
+
+-- A tax category generated for one account and one declaration period (TTaxcentreCategory).
+create table category (
+    category_id bigint primary key,
+    accountid int not null,
+    period int not null,
+    code varchar(50) not null,
+    name varchar(100),
+    startdate date not null,
+    enddate date not null,
+    getdatastatus int not null default 0,
+    declarestatus int not null default 0,
+    cutpaystate varchar(20),
+    ybtse numeric(18,2) not null default 0,
+    isdeleted boolean not null default false,
+    createtime timestamp not null default now()
+);
+
+-- Signing (法人) information of an account, and the templates it is copied from.
+create table legalperson (
+    legal_person_id serial primary key,
+    name varchar(100),
+    address varchar(200),
+    telephone varchar(50),
+    fax varchar(50),
+    opposite_account varchar(100),
+    opposite_account_number varchar(50),
+    accountid int not null,
+    firstperiod date
+);
+
+create table legalperson_template (
+    legal_person_id serial primary key,
+    name varchar(100),
+    address varchar(200),
+    telephone varchar(50),
+    fax varchar(50),
+    opposite_account varchar(100),
+    opposite_account_number varchar(50),
+    is_default boolean not null default false
+);
+
+create table setting_info (
+    firstperiod date not null
+);
+
+-- AccountTaxCategory
+create table t_account_tax_category (
+    id serial primary key,
+    accountid int not null,
+    custype int not null default 0,
+    periodtype int not null default 0,
+    code varchar(50) not null,
+    name varchar(100),
+    isdeleted boolean not null default false
+);
+
+-- AccountTaxBase, with the registration sequence number (登记序号) beside it.
+create table t_account_tax_base (
+    id bigserial primary key,
+    accountid int not null unique,
+    declaremethod varchar(50),
+    username varchar(100),
+    userpassword varchar(100),
+    certpassword varchar(100),
+    isgoods boolean not null default false,
+    isserv boolean not null default false,
+    collectmethod int not null default 0,
+    approvalamount numeric(18,2) not null default 0,
+    isdiff boolean not null default false,
+    ishightech boolean not null default false,
+    issmallprofit boolean not null default false,
+    istechnological boolean not null default false,
+    isshareholding boolean not null default false,
+    isdeduction boolean not null default false,
+    operatorman varchar(50),
+    operatorcardno varchar(50),
+    createtime timestamp not null default now(),
+    islifeservice boolean,
+    rsv1 varchar(200),
+    rsv2 varchar(200),
+    rsv3 varchar(200),
+    djxh varchar(50)
+);
+
+-- AccountEmployee: employees of an account in a month (yyyyMM).
+create table t_account_employee (
+    id serial primary key,
+    accountid int not null,
+    month int not null,
+    quantity int not null default 0
+);
+
+-- TTaxcentreCategoryInitData: a category's opening (期初) data.
+create table t_taxcentre_category_initdata (
+    categoryid bigint primary key,
+    accountid int,
+    curinitdata text,
+    createtime timestamp not null default now()
+);
+
+-- TTaxObsoleteRecords: declarations voided (作废).
+create table t_tax_obsolete_records (
+    id bigint primary key,
+    clienthid varchar(100),
+    accountid int not null,
+    code varchar(50),
+    createtime timestamp not null,
+    startdate date,
+    enddate date,
+    reason varchar(500),
+    userid int not null default 0,
+    isupload boolean not null default false
+);
+
+-- TTaxcentreReport: the declaration forms of a category.
+create table t_taxcentre_report (
+    id bigserial primary key,
+    categoryid bigint not null,
+    accountid int not null,
+    code varchar(50) not null,
+    name varchar(100),
+    data text,
+    seq int not null default 0
+);
+
+-- TTaxCentreReportField: the fields of a form.
+create table t_taxcentre_report_field (
+    id bigserial primary key,
+    reportid bigint not null,
+    code varchar(50) not null,
+    value text
+);
+
+-- Which accounts have their data initialised for a declaration period.
+create table t_taxcentre_data_init (
+    id bigint primary key,
+    period int not null,
+    accountid int not null,
+    isinit boolean not null,
+    unique (period, accountid)
+);

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
+using BriveLin.Global;
+using Dapper;
+using Npgsql;
+
+namespace Tests.TaxCentre
+{
+    /// <summary>
+    /// The database that .ci/run made (the "BriveLin" connection string of App.config), for the rows
+    /// a test starts from and the ones it reads back. Each test owns its account ids and clears them
+    /// first, so a database used before does no harm.
+    /// </summary>
+    static class Db
+    {
+        static NpgsqlConnection Connection() =>
+            new NpgsqlConnection(ConfigurationManager.ConnectionStrings[BaseClassDAL.ConnectionStringName].ConnectionString);
+
+        public static void Execute(string sql, object param = null)
+        {
+            using (var db = Connection()) db.Execute(sql, param);
+        }
+
+        public static List<T> Query<T>(string sql, object param = null)
+        {
+            using (var db = Connection()) return db.Query<T>(sql, param).ToList();
+        }
+
+        public static void Reset(params int[] accounts) => Execute(@"
+            delete from t_taxcentre_report_field where reportid in (select id from t_taxcentre_report where accountid=any(@a));
+            delete from t_taxcentre_report where accountid=any(@a);
+            delete from t_taxcentre_category_initdata where accountid=any(@a);
+            delete from category where accountid=any(@a);
+            delete from legalperson where accountid=any(@a);
+            delete from t_account_tax_category where accountid=any(@a);
+            delete from t_account_tax_base where accountid=any(@a);
+            delete from t_account_employee where accountid=any(@a);
+            delete from t_tax_obsolete_records where accountid=any(@a);
+            delete from t_taxcentre_data_init where accountid=any(@a);
+            delete from account where id=any(@a);", new { a = accounts });
+
+        public static void Account(int id, bool deleted = false) =>
+            Execute("insert into account(id,code,name,isdeleted) values (@id,@code,@name,@deleted)",
+                new { id, code = "A" + id, name = "客户" + id, deleted });
+
+        public static void Category(int accountid, long id, string code, DateTime start, DateTime end, int period = 0, bool deleted = false) =>
+            Execute(@"insert into category(category_id,accountid,period,code,name,startdate,enddate,isdeleted)
+                      values (@id,@accountid,@period,@code,@code,@start,@end,@deleted)",
+                new { id, accountid, period, code, start, end, deleted });
+
+        public static long Report(long categoryid, int accountid, string code, string data, int seq = 0) =>
+            Query<long>("insert into t_taxcentre_report(categoryid,accountid,code,data,seq) values (@categoryid,@accountid,@code,@data,@seq) returning id",
+                new { categoryid, accountid, code, data, seq }).Single();
+    }
+}
