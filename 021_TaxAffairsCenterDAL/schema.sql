@@ -1,6 +1,23 @@
 -- The tax-affairs centre's database (PostgreSQL): the tables that 010_ManagerDAL and
 -- 021_TaxAffairsCenterDAL read and write. .ci/run loads it into a new database.
 
+-- Accounting standards (Standard), taxpayer types (TaxPayerType) and enterprise types (EnterpriseType)
+-- that the accounts name.
+create table standard (
+    id int primary key,
+    name varchar(100) not null
+);
+
+create table taxpayertype (
+    id int primary key,
+    name varchar(100) not null
+);
+
+create table enterprisetype (
+    id int primary key,
+    name varchar(100) not null
+);
+
 -- Client accounts (账套).
 create table account (
     id int primary key,
@@ -14,6 +31,8 @@ create table account (
 );
 
 -- A tax category generated for one account and one declaration period (TTaxcentreCategory).
+-- getdatastatus: 0 not collected, 2 collected; declarestatus: 0 not declared, 2 declared, 3 failed;
+-- cutpaystate: 已缴款 (paid), 未缴款 (unpaid), 无需缴款 (nothing to pay).
 create table category (
     category_id bigint primary key,
     accountid int not null,
@@ -153,4 +172,64 @@ create table t_taxcentre_data_init (
     accountid int not null,
     isinit boolean not null,
     unique (period, accountid)
+);
+
+-- The registration key and identity number (one row).
+create table t_reg_info (
+    id int primary key,
+    regkey varchar(500),
+    identityno varchar(50)
+);
+
+-- ProxyChannelReg: the proxy channel's login (one row).
+create table t_proxy_channel_reg (
+    id varchar(50) primary key,
+    proxytaxno varchar(50),
+    legalidentityno varchar(50),
+    proxyloginpwd varchar(100)
+);
+
+-- TaxFeeManagement: the items of a fee under its serial number; status 1 marks them to be deducted.
+create table t_tax_fee_management (
+    accountid int not null,
+    fee_serial_num varchar(50) not null,
+    pz_num varchar(50),
+    item_idx int not null,
+    happen_date date not null,
+    fee_type varchar(50),
+    transaction_company varchar(200),
+    account_type varchar(100),
+    amount numeric(18,2) not null default 0,
+    remark varchar(500),
+    status int not null default 0,
+    primary key (fee_serial_num, item_idx)
+);
+
+-- Sales invoices (ListSaleInvoice) and their lines (ListSaleInvoiceDetail). status: 0 normal,
+-- 1 voided (作废); sourceimport: 1 航信, 2 百旺, 3 宽孤.
+create table list_sale_invoice (
+    id bigint primary key,
+    accountid int not null,
+    typeid int not null default 0,
+    code varchar(20),
+    no varchar(20),
+    date date not null,
+    purchaser varchar(200),
+    saler varchar(200),
+    saletaxid varchar(50),
+    amount numeric(18,2) not null default 0,
+    taxrate numeric(8,4) not null default 0,
+    tax numeric(18,2) not null default 0,
+    status int not null default 0,
+    sourceimport int not null default 0
+);
+
+create table list_sale_invoice_detail (
+    id bigint primary key,
+    accountid int not null,
+    invoiceid bigint not null,
+    invoiceitem varchar(200),
+    commoditycode varchar(50),
+    amount numeric(18,2) not null default 0,
+    taxamount numeric(18,2) not null default 0
 );

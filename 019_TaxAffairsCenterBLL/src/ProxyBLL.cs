@@ -1,3 +1,4 @@
+using TaxAffairsCenter.DAL;
 using TaxAffairsCenter.IDAL;
 using TaxAffairsCenter.Interface;
 
@@ -7,13 +8,19 @@ namespace TaxAffairsCenter.BLL
     {
         readonly IProxyDAL dal;
 
+        public ProxyBLL()
+        {
+            dal = new ProxyDAL();
+        }
+
         public void SaveOrUpdateBaseInfo(string proxyTaxNo, string proxyLoginPwd, string identityNo)
         {
+            dal.SaveOrUpdateBaseInfo(proxyTaxNo, proxyLoginPwd, identityNo);
         }
 
         public NorsaLin.Entities.ProxyChannelReg GetProxyChannelReg()
         {
-            return null;
+            return dal.GetProxyChannelReg();
         }
     }
 }

@@ -10,14 +10,19 @@ namespace TaxAffairsCenter.BLL
     {
         readonly ISaleInvoiceDAL dal;
 
+        public SaleInvoiceBLL()
+        {
+            dal = new SaleInvoiceDAL();
+        }
+
         public decimal SumAmountYhs(QuerySaleInvoiceDto queryDto)
         {
-            return 0;
+            return dal.SumAmountYhs(queryDto);
         }
 
         public bool HasBaiWangNoGoodsCodeInv(DateTime dateStart, DateTime dateEnd)
         {
-            return true;
+            return dal.HasBaiWangNoGoodsCodeInv(dateStart, dateEnd);
         }
     }
 }

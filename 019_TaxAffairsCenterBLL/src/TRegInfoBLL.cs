@@ -8,13 +8,19 @@ namespace TaxAffairsCenter.BLL
     {
         readonly ITRegInfoDAL dal;
 
+        public TRegInfoBLL()
+        {
+            dal = new TRegInfoDAL();
+        }
+
         public string GetRegKey()
         {
-            return null;
+            return dal.GetRegKey();
         }
 
         public void SaveBaseInfo(string regKey, string identityNo)
         {
+            dal.SaveBaseInfo(regKey, identityNo);
         }
     }
 }

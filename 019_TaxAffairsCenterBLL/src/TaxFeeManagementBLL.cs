@@ -11,36 +11,44 @@ namespace TaxAffairsCenter.BLL
     {
         private ITaxFeeManagementDAL dal;
 
+        public TaxFeeManagementBLL()
+        {
+            dal = new TaxFeeManagementDAL();
+        }
+
         public void DeleteFeeDetail(string feeSerialNum, int itemIdx)
         {
+            dal.DeleteFeeDetail(feeSerialNum, itemIdx);
         }
 
         public void DeleteFeeInfo(string feeSerialNum)
         {
+            dal.DeleteFeeInfo(feeSerialNum);
         }
 
         public List<Entity.TaxFeeManagement> GetAllFeeDetails(int cusId)
         {
-            return null;
+            return dal.GetAllFeeDetails(cusId);
         }
 
         public List<Entity.TaxFeeManagement> GetFeeDetails(int cusId, string feeType, DateTime startDate, DateTime endDate)
         {
-            return null;
+            return dal.GetFeeDetails(cusId, feeType, startDate, endDate);
         }
 
         public Entity.TaxFeeManagement GetFeeDetail(int cusId, string feeType, DateTime startDate, DateTime endDate)
         {
-            return null;
+            return dal.GetFeeDetail(cusId, feeType, startDate, endDate);
         }
 
         public void SaveFeeInfo(string feeSerialNum, List<Entity.TaxFeeManagement> feeItemInfos)
         {
+            dal.SaveFeeInfo(feeSerialNum, feeItemInfos);
         }
 
         public bool UpdateToBeDeduced(DateTime startDate, DateTime endDate)
         {
-            return true;
+            return dal.UpdateToBeDeduced(startDate, endDate);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using ZZBS.Bszs;
 using TaxAffairsCenter.Entities.Dto;
 
@@ -11,34 +12,32 @@ namespace TaxAffairsCenter.Common
     public class ProxyChannelHelper
     {
         /// <summary>
-        /// Marked obsolete because the taxpayer is already registered; calls still compile but
-        /// warn, and this returns null.
+        /// The taxpayer's base information (纳税人信息) from the bureau; null for one it does not
+        /// know. Marked obsolete because the taxpayer is already registered; calls still compile but warn.
         /// </summary>
         [Obsolete("已经备案了，无需再重复调用")]
         public static ZZBS.Bszs.taxML GetBaseNsrxx(string sh)
         {
-            return null;
+            return Bszs.GetNsrxx(sh);
         }
         #region"客户一键备案登记"
         public static bool RecordCustom(string taxno, string loginPwd, string loginUserName)
         {
-            return true;
+            return Bszs.Record(taxno, loginUserName, loginPwd);
         }
         #endregion
         /// <summary>
-        /// The out message is always null and the result false, so callers must not read a null
-        /// message as success.
+        /// Checks the filed taxpayer's login at the bureau; errMsg tells why it failed, null on success.
         /// </summary>
         public static bool CheckLogin(string password, string loginWay, out string errMsg)
         {
-            errMsg = null;
-            return false;
+            return Bszs.Login(password, loginWay, out errMsg);
         }
         
         //获取申报信息 ||income || nsrsbh || year || month
         public static List<Ysxx> GetSbxxs(string nsrsbh, int year, int month, bool isFromJs = false)
         {
-            return null;
+            return Bszs.QueryDeclarations(nsrsbh, year, month).Select(ToYsxx).ToList();
         }
         /// <summary>
         /// 获取申报信息
@@ -47,7 +46,8 @@ namespace TaxAffairsCenter.Common
         /// <returns></returns>
         public static List<Ysxx> GatherTaxCategories(string nsrsbh, bool isFromJs = false)
         {
-            return null;
+            // Every declaration the bureau holds for the taxpayer, one for each tax kind.
+            return Bszs.QueryDeclarations(nsrsbh, 0, 0).Select(ToYsxx).Distinct(new TaxKindComparer()).ToList();
         }
         /// <summary>
         /// 获取对应的导出信息
@@ -56,7 +56,7 @@ namespace TaxAffairsCenter.Common
         /// <returns></returns>
         public static List<dqdehdxxGridlb> GetDqdeHdxx(taxML taxML)
         {
-            return null;
+            return Bszs.QueryAssessments(taxML.nsrsbh);
         }
         /// <summary>
         /// 下载申报信息
@@ -65,7 +65,17 @@ namespace TaxAffairsCenter.Common
         /// <returns></returns>
         public static bool DownloadDeclareInfo(taxML taxML)
         {
-            return true;
+            return Bszs.Download(taxML);
+        }
+
+        static Ysxx ToYsxx(sbxxGridlb row)
+        {
+            return new Ysxx
+            {
+                zsxmDm = row.zsxmDm, zsxmmc = row.zsxmmc, skssqq = row.skssqq, skssqz = row.skssqz, sbqx = row.sbqx,
+                nsqxdm = row.nsqxDm, nsqxmc = row.nsqxmc, sbzt = row.sbzt, jkzt = row.jkzt, ybtse = row.ybtse,
+                yzpzzlDm = row.yzpzzlDm, pzxh = row.pzxh
+            };
         }
         /// <summary>
         /// Declarations count as duplicates when their taxkind matches, for use with Distinct or a

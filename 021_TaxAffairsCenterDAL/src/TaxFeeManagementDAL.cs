@@ -4,6 +4,9 @@ using BriveLin.Entities.TaxAffairsCenter;
 using TaxAffairsCenter.IDAL;
 using System.Transactions;
 using System.Data.SqlClient;
+using System.Data;
+using System.Linq;
+using Dapper;
 
 namespace TaxAffairsCenter.DAL
 {
@@ -13,33 +16,72 @@ namespace TaxAffairsCenter.DAL
     public class TaxFeeManagementDAL : BriveLin.Global.BaseClassDAL, ITaxFeeManagementDAL
     {
       
+        const string selectSql = @"select accountid,fee_serial_num,pz_num,item_idx,happen_date,fee_type,transaction_company,
+                                   account_type,amount,remark from t_tax_fee_management ";
+
+        const string byTypeAndDates = "where accountid=@accountId and fee_type=@feeType and happen_date between @startDate and @endDate order by happen_date,fee_serial_num,item_idx";
+
+        public List<BriveLin.Entities.TaxAffairsCenter.TaxFeeManagement> GetAllFeeDetails(int accountId)
+        {
+            var sql = selectSql + "where accountid=@accountId order by happen_date,fee_serial_num,item_idx";
+            return DBSql.Query<TaxFeeManagement>(sql, new { accountId = accountId }, commandType: CommandType.Text).ToList();
+        }
+
         /// <summary>
-        /// Always returns null for any account.
+        /// The first item of the fee type within the dates; null when there is none.
         /// </summary>
-        public List<BriveLin.Entities.TaxAffairsCenter.TaxFeeManagement> GetAllFeeDetails(int accountId) {   return null;    }
-       
+        public TaxFeeManagement GetFeeDetail(int accountId, string feeType, DateTime startDate, DateTime endDate)
+        {
+            return GetFeeDetails(accountId, feeType, startDate, endDate).FirstOrDefault();
+        }
+
         /// <summary>
-        /// Returns null for every fee type and date range, the same result as no match.
+        /// The items of the fee type that happened within the dates, both days included.
         /// </summary>
-        public TaxFeeManagement GetFeeDetail(int accountId, string feeType, DateTime startDate, DateTime endDate)   {    return null;  } 
-      
+        public List<TaxFeeManagement> GetFeeDetails(int accountId, string feeType, DateTime startDate, DateTime endDate)
+        {
+            return DBSql.Query<TaxFeeManagement>(selectSql + byTypeAndDates,
+                new { accountId = accountId, feeType = feeType, startDate = startDate.Date, endDate = endDate.Date }, commandType: CommandType.Text).ToList();
+        }
+
+        public void DeleteFeeDetail(string feeSerialNum, int itemIdx)
+        {
+            var sql = "delete from t_tax_fee_management where fee_serial_num=@feeSerialNum and item_idx=@itemIdx";
+            DBSql.Execute(sql, new { feeSerialNum = feeSerialNum, itemIdx = itemIdx }, commandType: CommandType.Text);
+        }
+
+        public void DeleteFeeInfo(string feeSerialNum)
+        {
+            DBSql.Execute("delete from t_tax_fee_management where fee_serial_num=@feeSerialNum", new { feeSerialNum = feeSerialNum }, commandType: CommandType.Text);
+        }
+
         /// <summary>
-        /// Returns null, not an empty list, even when the range is valid.
+        /// The items become the serial number's whole content, in one transaction: when one fails, the
+        /// serial keeps what it had.
         /// </summary>
-        public List<TaxFeeManagement> GetFeeDetails(int accountId, string feeType, DateTime startDate, DateTime endDate) {  return null;    } 
-      
-        public void DeleteFeeDetail(string feeSerialNum, int itemIdx) { }
-       
-        public void DeleteFeeInfo(string feeSerialNum){}
-        
+        public void SaveFeeInfo(string feeSerialNum, List<TaxFeeManagement> feeItemInfos)
+        {
+            foreach (var item in feeItemInfos)
+                item.Fee_Serial_Num = feeSerialNum;
+            using (var scope = new TransactionScope())
+            using (var db = DBSql)
+            {
+                db.Open();
+                db.Execute("delete from t_tax_fee_management where fee_serial_num=@feeSerialNum", new { feeSerialNum = feeSerialNum }, commandType: CommandType.Text);
+                var sql = @"insert into t_tax_fee_management(accountid,fee_serial_num,pz_num,item_idx,happen_date,fee_type,transaction_company,account_type,amount,remark)
+                            values (@accountid,@Fee_Serial_Num,@Pz_Num,@Item_Idx,@Happen_Date,@Fee_Type,@Transaction_Company,@Account_Type,@Amount,@Remark)";
+                db.Execute(sql, feeItemInfos, commandType: CommandType.Text);
+                scope.Complete();
+            }
+        }
+
         /// <summary>
-        /// Takes the serial number and all its item rows together; nothing is stored.
+        /// Marks the items that happened within the dates to be deducted; false when there were none.
         /// </summary>
-        public void SaveFeeInfo(string feeSerialNum, List<TaxFeeManagement> feeItemInfos) { }
-      
-        /// <summary>
-        /// Always returns true, so a caller cannot tell from the result whether any row changed.
-        /// </summary>
-        public bool UpdateToBeDeduced(DateTime startDate, DateTime endDate)  {   return true;  }
+        public bool UpdateToBeDeduced(DateTime startDate, DateTime endDate)
+        {
+            var sql = "update t_tax_fee_management set status=1 where happen_date between @startDate and @endDate";
+            return DBSql.Execute(sql, new { startDate = startDate.Date, endDate = endDate.Date }, commandType: CommandType.Text) > 0;
+        }
     }
 }

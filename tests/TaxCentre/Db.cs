@@ -15,6 +15,11 @@ namespace Tests.TaxCentre
     /// </summary>
     static class Db
     {
+        /// <summary>
+        /// The tests on the database run one after the other: some of them count every account.
+        /// </summary>
+        public const string Collection = "TaxCentre database";
+
         static NpgsqlConnection Connection() =>
             new NpgsqlConnection(ConfigurationManager.ConnectionStrings[BaseClassDAL.ConnectionStringName].ConnectionString);
 
@@ -39,16 +44,26 @@ namespace Tests.TaxCentre
             delete from t_account_employee where accountid=any(@a);
             delete from t_tax_obsolete_records where accountid=any(@a);
             delete from t_taxcentre_data_init where accountid=any(@a);
+            delete from t_tax_fee_management where accountid=any(@a);
+            delete from list_sale_invoice_detail where accountid=any(@a);
+            delete from list_sale_invoice where accountid=any(@a);
             delete from account where id=any(@a);", new { a = accounts });
 
-        public static void Account(int id, bool deleted = false) =>
-            Execute("insert into account(id,code,name,isdeleted) values (@id,@code,@name,@deleted)",
-                new { id, code = "A" + id, name = "客户" + id, deleted });
+        public static void Account(int id, bool deleted = false, int? standardid = null) =>
+            Execute("insert into account(id,code,name,standardid,isdeleted) values (@id,@code,@name,@standardid,@deleted)",
+                new { id, code = "A" + id, name = "客户" + id, standardid, deleted });
 
-        public static void Category(int accountid, long id, string code, DateTime start, DateTime end, int period = 0, bool deleted = false) =>
-            Execute(@"insert into category(category_id,accountid,period,code,name,startdate,enddate,isdeleted)
-                      values (@id,@accountid,@period,@code,@code,@start,@end,@deleted)",
-                new { id, accountid, period, code, start, end, deleted });
+        public static void Category(int accountid, long id, string code, DateTime start, DateTime end, int period = 0, bool deleted = false,
+                                    int getdatastatus = 0, int declarestatus = 0, string cutpaystate = null, decimal ybtse = 0) =>
+            Execute(@"insert into category(category_id,accountid,period,code,name,startdate,enddate,isdeleted,getdatastatus,declarestatus,cutpaystate,ybtse)
+                      values (@id,@accountid,@period,@code,@code,@start,@end,@deleted,@getdatastatus,@declarestatus,@cutpaystate,@ybtse)",
+                new { id, accountid, period, code, start, end, deleted, getdatastatus, declarestatus, cutpaystate, ybtse });
+
+        public static void Invoice(int accountid, long id, string code, string no, DateTime date, decimal amount,
+                                   int status = 0, int sourceimport = 0, string saletaxid = "91440300TEST") =>
+            Execute(@"insert into list_sale_invoice(id,accountid,code,no,date,saletaxid,amount,status,sourceimport)
+                      values (@id,@accountid,@code,@no,@date,@saletaxid,@amount,@status,@sourceimport)",
+                new { id, accountid, code, no, date, saletaxid, amount, status, sourceimport });
 
         public static long Report(long categoryid, int accountid, string code, string data, int seq = 0) =>
             Query<long>("insert into t_taxcentre_report(categoryid,accountid,code,data,seq) values (@categoryid,@accountid,@code,@data,@seq) returning id",

@@ -11,14 +11,19 @@ namespace TaxAffairsCenter.BLL.BatchOperation
     {
         private IBatchDeclareDAL dal;
 
+        public BatchDeclareBLL()
+        {
+            dal = new BatchDeclareDAL();
+        }
+
         public List<Entities.DeclareStatusDataDto> GetDeclareStatusData(int period, int? accountid = null)
         {
-            return null;
+            return dal.GetDeclareStatusData(period, accountid);
         }
 
         public List<TTaxcentreCategory> GetPeriodCategories(int period, int accountid)
         {
-            return null;
+            return dal.GetPeriodCategories(period, accountid);
         }
     }
 }

@@ -11,19 +11,24 @@ namespace TaxAffairsCenter.BLL.BatchOperation
     {
         private IProportionDataDAL dal;
 
+        public ProportionDataBLL()
+        {
+            dal = new ProportionDataDAL();
+        }
+
         public List<ProportionDataDto> GetChargeUpData(int period)
         {
-            return null;
+            return dal.GetChargeUpData(period);
         }
 
         public List<ProportionDataDto> GetCusComposeData()
         {
-            return null;
+            return dal.GetCusComposeData();
         }
 
         public List<ProportionDataDto> GetDeclareStateData(int period)
         {
-            return null;
+            return dal.GetDeclareStateData(period);
         }
     }
 }
