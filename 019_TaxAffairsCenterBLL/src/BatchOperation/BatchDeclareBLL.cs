@@ -1,24 +1,29 @@
 using System.Collections.Generic;
 using TaxAffairsCenter.Interface.BatchOperation;
-using Entities = BriveLin.Entities.BatchOperation;
 using BriveLin.Entities.TaxAffairsCenter;
 using TaxAffairsCenter.DAL.BatchOperation;
 using TaxAffairsCenter.IDAL.BatchOperation;
 
 namespace TaxAffairsCenter.BLL.BatchOperation
 {
+    using Entities = BriveLin.Entities.BatchOperation;
     public class BatchDeclareBLL : IBatchDeclareBLL
     {
         private IBatchDeclareDAL dal;
 
+        public BatchDeclareBLL()
+        {
+            dal = new BatchDeclareDAL();
+        }
+
         public List<Entities.DeclareStatusDataDto> GetDeclareStatusData(int period, int? accountid = null)
         {
-            return null;
+            return dal.GetDeclareStatusData(period, accountid);
         }
 
         public List<TTaxcentreCategory> GetPeriodCategories(int period, int accountid)
         {
-            return null;
+            return dal.GetPeriodCategories(period, accountid);
         }
     }
 }
