@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using NorsaLin.Entities.Admin;
+using NorsaLin.Entities.Base;
+using BriveLin.Entities.Admin;
 
 namespace Manager.Entities
 {

@@ -1,9 +1,11 @@
+using System.ComponentModel;
+
 namespace NorsaLin.Entities.EntityBase
 {
     /// <summary>
     /// Repeats Id and IsDeleted and adds AccountId; it does not derive from Entity.
     /// </summary>
-    public abstract class AccountEntity<TKey> : IEntity<TKey>
+    public abstract class AccountEntity<TKey> : IEntity<TKey>, INotifyPropertyChanging, INotifyPropertyChanged
     {
         public TKey Id { get; set; }
 
@@ -13,5 +15,27 @@ namespace NorsaLin.Entities.EntityBase
         public int AccountId { get; set; }
 
         public bool IsDeleted { get; set; }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// Raised by a setter before it stores value under propertyName.
+        /// </summary>
+        protected virtual void OnPropertyChanging<T>(string propertyName, T value)
+        {
+            PropertyChanging?.Invoke(this, new PropertyChangingEventArgs(propertyName));
+        }
+
+        protected virtual void OnPropertyChanged<T>(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
+        }
+
+        protected virtual void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 }

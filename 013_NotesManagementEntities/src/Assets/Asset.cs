@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using NorsaLin.Entities.Admin;
 using NorsaLin.Entities.Transition;
+using BriveLin.Entities.Finance.Assets;
 
 namespace NotesManagement.Entities.Assets
 {

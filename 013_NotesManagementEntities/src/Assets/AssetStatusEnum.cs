@@ -10,6 +10,10 @@ namespace NotesManagement.Entities.Assets
         Unknown, // 未知
         Normal, // 正常资产
         Clean, // 清理资产
+        /// <summary>
+        /// 帐内, the number that Asset.Status stores for it (帐内 - 0, 帐外 - 1).
+        /// </summary>
+        帐内 = 0,
     }
 
 

@@ -1,4 +1,4 @@
-using NotesManagement.Entities.FeeBill;
+using Finance.Entities.FeeBill;
 
 namespace NotesManagement.IDAL.FeeBill
 {

@@ -1,5 +1,5 @@
-using NotesManagement.Entities.FeeBill;
-using NotesManagement.Entities.FeeBill.Dto;
+using Finance.Entities.FeeBill;
+using Finance.Entities.FeeBill.Dto;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using NotesManagement.Entities.SocialInsurance;
+using Finance.Entities.SocialInsurance;
 using System.Collections.Generic;
 
 namespace NotesManagement.IDAL.SocialInsurance

@@ -1,4 +1,4 @@
-using NotesManagement.Entities.SocialInsurance;
+using Finance.Entities.SocialInsurance;
 
 namespace NotesManagement.IDAL.SocialInsurance
 {

@@ -1,6 +1,6 @@
 using NorsaLin.Entities.Transition;
-using NotesManagement.Entities.SocialInsurance;
-using NotesManagement.Entities.SocialInsurance.Dto;
+using Finance.Entities.SocialInsurance;
+using Finance.Entities.SocialInsurance.Dto;
 using System.Collections.Generic;
 
 namespace NotesManagement.IDAL.SocialInsurance

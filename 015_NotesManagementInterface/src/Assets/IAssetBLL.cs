@@ -2,6 +2,14 @@ using System;
 using System.Collections.Generic;
 using NotesManagement.Entities.Assets;
 using NotesManagement.Entities.Assets.Dto;
+using AssetAuxiliary = BriveLin.Entities.Finance.Assets.AssetAuxiliary;
+using AssetTransfer = BriveLin.Entities.Finance.Assets.AssetTransfer;
+using AssetValue = BriveLin.Entities.Finance.Assets.AssetValue;
+using DepreciateCondition = BriveLin.Entities.Finance.Assets.DepreciateCondition;
+using DepreciateDetail = BriveLin.Entities.Finance.Assets.DepreciateDetail;
+using DepreciateDetailDto = BriveLin.Entities.Finance.Assets.Dto.DepreciateDetailDto;
+using GetAssetInput = BriveLin.Entities.Finance.Assets.Dto.GetAssetInput;
+using Repair = BriveLin.Entities.Finance.Assets.Repair;
 
 namespace NotesManagement.Interface.Assets
 {

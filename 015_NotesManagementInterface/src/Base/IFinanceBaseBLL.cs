@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using NorsaLin.Entities.Transition;
 using NotesManagement.Entities.Assets;
+using AssetChange = BriveLin.Entities.Finance.Assets.AssetChange;
+using AssetType = BriveLin.Entities.Finance.Assets.AssetType;
+using DepreciateMethod = BriveLin.Entities.Finance.Assets.DepreciateMethod;
 
 namespace NotesManagement.Interface.Base
 {

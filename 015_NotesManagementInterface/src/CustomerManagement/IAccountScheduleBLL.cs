@@ -1,4 +1,4 @@
-using NotesManagement.Entities.CustomerManagement;
+using Finance.Entities.CustomerManagement;
 using System;
 
 namespace NotesManagement.Interface.CustomerManagement

@@ -1,4 +1,4 @@
-using NotesManagement.Entities.FeeBill;
+using Finance.Entities.FeeBill;
 using System.Collections.Generic;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
-using NotesManagement.Entities.SocialInsurance;
-using NotesManagement.Entities.SocialInsurance.Dto;
+using Finance.Entities.SocialInsurance;
+using Finance.Entities.SocialInsurance.Dto;
 using System.Collections.Generic;
 
 namespace NotesManagement.Interface.SocialInsurance

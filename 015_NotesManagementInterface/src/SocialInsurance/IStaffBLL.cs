@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using NotesManagement.Entities.SocialInsurance;
+using Finance.Entities.SocialInsurance;
 
 namespace NotesManagement.Interface.SocialInsurance
 {

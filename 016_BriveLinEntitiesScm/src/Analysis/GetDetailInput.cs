@@ -1,8 +1,6 @@
 using System;
 using NorsaLin.Entities.EntityBase;
 using System.Collections.Generic;
-using NorsaLin.Entities.Config;
-using NorsaLin.Entities.Docs;
 using NorsaLin.Entities.Base;
 
 namespace BriveLin.Entities.Scm.Analysis

@@ -1,7 +1,5 @@
 using System;
 using NorsaLin.Entities.EntityBase;
-using NorsaLin.Entities.Config;
-using NorsaLin.Entities.Docs;
 
 namespace BriveLin.Entities.Scm.Analysis
 {

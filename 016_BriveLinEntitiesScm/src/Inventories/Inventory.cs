@@ -8,10 +8,9 @@ namespace BriveLin.Entities.Scm.Inventories
     {
         public double LockQuantity { get; set; }
         /// <summary>
-        /// Has no setter, so only a constructor of this class can assign it. Changing LockQuantity
-        /// does not write to it.
+        /// 可用数量: Quantity less LockQuantity.
         /// </summary>
-        public double AvailQuantity { get; }
+        public double AvailQuantity { get { return Quantity - LockQuantity; } }
         public double CostPrice { get; set; }
         public DateTime LastUpdate { get; set; }
         public int Age { get; }

@@ -27,10 +27,8 @@ namespace BriveLin.Entities.Scm.Invoices
         /// </summary>
         public decimal Remain
         {
-            // Always 0 for every purchase invoice line, independent of Discount, Tax or TaxTotal.
-            // The property is read-only, so assignments fail to compile. Summing Remain over an
-            // invoice's Items therefore always totals 0, even when the collection is empty.
-            get { return 0; }
+            // Amount (from OrderItemBase) less Discount, as on the order lines; it has no setter.
+            get { return Amount - Discount; }
         }
 
         /// <summary>

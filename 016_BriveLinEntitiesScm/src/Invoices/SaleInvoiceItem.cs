@@ -42,11 +42,8 @@ namespace BriveLin.Entities.Scm.Invoices
         /// </summary>
         public decimal Remain
         {
-            // This getter always yields 0, whatever Amount, Discount, Tax or TaxTotal hold on the
-            // line. It has no setter, so callers cannot assign an open balance here. Any sum of
-            // Remain across sales lines comes out as 0 regardless of how many lines there are. It
-            // is a read-only computed value rather than data carried by the item.
-            get { return 0; }
+            // Amount less Discount, as on the order lines; it has no setter.
+            get { return Amount - Discount; }
         }
 
         /// <summary>

@@ -6,9 +6,9 @@ namespace BriveLin.Entities.Scm.Manufactures
 {
     /// <summary>
     /// Finished-goods line of a manufacturing order, tied to the order by OrderId and to a stock
-    /// item by StockId. Price, Price2 and Price3 have only getters and always return 0. The line's
-    /// cost is carried in CostPrice (double) and Amount (decimal), which are set independently.
-    /// Nothing here computes one from the other.
+    /// item by StockId. Price, Price2 and Price3 are Amount over each quantity (0 for a zero
+    /// quantity). CostPrice (double) and Amount (decimal) are set independently; nothing here
+    /// computes one from the other.
     /// </summary>
     public class FinishedItem : PureItemBase
     {
@@ -44,7 +44,7 @@ namespace BriveLin.Entities.Scm.Manufactures
         /// <summary>
         /// 价格
         /// </summary>
-        public double Price { get { return 0; } }
+        public double Price { get { return Quantity != 0 ? (double)Amount / Quantity : 0; } }
 
         /// <summary>
         /// 第二数量
@@ -53,7 +53,7 @@ namespace BriveLin.Entities.Scm.Manufactures
         /// <summary>
         /// 第二数量价格
         /// </summary>
-        public double Price2 { get { return 0; } }
+        public double Price2 { get { return Quantity2 != 0 ? (double)Amount / Quantity2 : 0; } }
 
         /// <summary>
         /// 第三数量
@@ -62,7 +62,7 @@ namespace BriveLin.Entities.Scm.Manufactures
         /// <summary>
         /// 第三数量价格
         /// </summary>
-        public double Price3 { get { return 0; } }
+        public double Price3 { get { return Quantity3 != 0 ? (double)Amount / Quantity3 : 0; } }
 
         /// <summary>
         /// 成本单价

@@ -12,9 +12,9 @@ namespace BriveLin.Entities.Scm.OrderEntityBase
 
         public decimal Discount { get; set; }
         /// <summary>
-        /// Getter-only with no setter, so it keeps its default value.
+        /// 折后金额: Amount less Discount, as on the order lines.
         /// </summary>
-        public decimal Remain { get; }
+        public decimal Remain { get { return Amount - Discount; } }
         public decimal Tax { get; set; }
     }
 }

@@ -34,10 +34,10 @@ namespace BriveLin.Entities.Scm.OrderEntityBase
         /// </summary>
         public double Quantity { get; set; }
         /// <summary>
-        /// Price, Price2 and Price3 are getter-only and never set in this class, so they read as
-        /// zero unless a derived class supplies values.
+        /// Price, Price2 and Price3 are Amount over Quantity, Quantity2 and Quantity3; a zero
+        /// quantity gives 0.
         /// </summary>
-        public double Price { get; }
+        public double Price { get { return Quantity != 0 ? (double)Amount / Quantity : 0; } }
         /// <summary>
         /// 辅助数量4
         /// O 版 
@@ -47,7 +47,7 @@ namespace BriveLin.Entities.Scm.OrderEntityBase
         /// <summary>
         /// Price paired with Quantity2.
         /// </summary>
-        public double Price2 { get ; }
+        public double Price2 { get { return Quantity2 != 0 ? (double)Amount / Quantity2 : 0; } }
         /// <summary>
         /// 辅助数量5
         /// </summary>
@@ -55,7 +55,7 @@ namespace BriveLin.Entities.Scm.OrderEntityBase
         /// <summary>
         /// Price paired with Quantity3.
         /// </summary>
-        public double Price3 { get ; }
+        public double Price3 { get { return Quantity3 != 0 ? (double)Amount / Quantity3 : 0; } }
         /// <summary>
         /// 含税金额
         /// 

@@ -160,5 +160,23 @@ namespace BriveLin.Entities.Scm.OutSource
 
 
         #endregion
+
+        #region Validation and change tracking
+
+        /// <summary>
+        /// Every setter asks its hook (true stores the value; all accept here, a derived class may
+        /// refuse), clears Validated and records the value in ChangeTracker.
+        /// </summary>
+        public bool Validated { get; set; }
+        public ObjectChangeTracker ChangeTracker { get; } = new ObjectChangeTracker();
+
+        protected virtual bool OnVendorIdValidating(long value) { return true; }
+        protected virtual bool OnSourceIdValidating(long value) { return true; }
+        protected virtual bool OnAmountValidating(decimal value) { return true; }
+        protected virtual bool OnFeeValidating(decimal value) { return true; }
+        protected virtual bool OnPrintedValidating(Int32 value) { return true; }
+        protected virtual bool OnVoucherIdValidating(Int64? value) { return true; }
+
+        #endregion
     }
 }

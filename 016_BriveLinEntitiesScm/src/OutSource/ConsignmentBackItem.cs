@@ -116,5 +116,22 @@ namespace BriveLin.Entities.Scm.OutSource
         #region Extend Property
 
         #endregion
+
+        #region Validation and change tracking
+
+        /// <summary>
+        /// Every setter asks its hook (true stores the value; all accept here, a derived class may
+        /// refuse), clears Validated and records the value in ChangeTracker.
+        /// </summary>
+        public bool Validated { get; set; }
+        public ObjectChangeTracker ChangeTracker { get; } = new ObjectChangeTracker();
+
+        protected virtual bool OnOrderIdValidating(long value) { return true; }
+        protected virtual bool OnUnitPriceValidating(double value) { return true; }
+        protected virtual bool OnFeeValidating(decimal value) { return true; }
+        protected virtual bool OnMemoValidating(String value) { return true; }
+        protected virtual bool OnLineNoValidating(Int32 value) { return true; }
+
+        #endregion
     }
 }

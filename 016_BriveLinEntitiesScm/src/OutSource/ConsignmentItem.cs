@@ -73,5 +73,20 @@ namespace BriveLin.Entities.Scm.OutSource
 
 
         #endregion
+
+        #region Validation and change tracking
+
+        /// <summary>
+        /// Every setter asks its hook (true stores the value; all accept here, a derived class may
+        /// refuse), clears Validated and records the value in ChangeTracker.
+        /// </summary>
+        public bool Validated { get; set; }
+        public ObjectChangeTracker ChangeTracker { get; } = new ObjectChangeTracker();
+
+        protected virtual bool OnOrderIdValidating(Int64 value) { return true; }
+        protected virtual bool OnMemoValidating(String value) { return true; }
+        protected virtual bool OnLineNoValidating(Int32 value) { return true; }
+
+        #endregion
     }
 }

@@ -5,7 +5,6 @@ using BriveLin.Entities.Scm.OrderEntityBase;
 using NorsaLin.Entities.Enum;
 using NorsaLin.Entities.Base;
 using NorsaLin.Entities;
-using BriveLin.Entities.Scm.Stocks;
 
 namespace BriveLin.Entities.Scm.Purchases
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using NorsaLin.Entities.Enum;
 using NorsaLin.Entities.Base;
 using NorsaLin.Entities;
-using BriveLin.Entities.Scm.Stocks;
 
 namespace BriveLin.Entities.Scm.Purchases
 {

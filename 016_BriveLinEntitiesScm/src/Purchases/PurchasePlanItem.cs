@@ -22,11 +22,8 @@ namespace BriveLin.Entities.Scm.Purchases
         string reserver4;
         long stockId;
         double quantity;
-        double price;
         double quantity2;
-        double price2;
         double quantity3;
-        double price3;
         /// <summary>
         /// Money fields use decimal while quantities, prices and rates use double, so any
         /// calculation that mixes them needs an explicit conversion between the two types.
@@ -191,11 +188,11 @@ namespace BriveLin.Entities.Scm.Purchases
         /// </summary>
         public double Price
         {
-            // Price, Price2 and Price3 expose getters only, so code outside this class cannot
-            // assign them through these properties.
+            // Price, Price2 and Price3 are Amount over each quantity, 0 for a zero quantity; they
+            // have no setters.
             get
             {
-                return this.price;
+                return this.quantity != 0 ? (double)this.Amount / this.quantity : 0;
             }
         }
 
@@ -222,7 +219,7 @@ namespace BriveLin.Entities.Scm.Purchases
         {
             get
             {
-                return this.price2;
+                return this.quantity2 != 0 ? (double)this.Amount / this.quantity2 : 0;
             }
         }
 
@@ -249,7 +246,7 @@ namespace BriveLin.Entities.Scm.Purchases
         {
             get
             {
-                return this.price3;
+                return this.quantity3 != 0 ? (double)this.Amount / this.quantity3 : 0;
             }
         }
 

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using BriveLin.Entities.Scm.OrderEntityBase;
 using NorsaLin.Entities.EntityBase;
-using NorsaLin.Entities.Util;
-using NorsaLin.Entities.Attributes;
-using NorsaLin.Entities.Scm;
-using NorsaLin.Entities.Scm.Enum;
 using NorsaLin.Entities.Enum;
 using NorsaLin.Entities.Base;
 
@@ -48,7 +45,7 @@ namespace BriveLin.Entities.Scm.Sales
         /// 合计单体税
         /// </summary>
 
-        public Decimal TaxTotal { get { return 0m; } }
+        public Decimal TaxTotal { get { return Items == null ? 0 : Items.Sum(p => p.Tax); } }
         /// <summary>
         /// 税额抵扣标志
         /// </summary>
@@ -68,7 +65,7 @@ namespace BriveLin.Entities.Scm.Sales
         /// 合计
         /// </summary>
 
-        public Decimal Total { get { return 0m; } }
+        public Decimal Total { get { return Items == null ? 0 : Items.Sum(p => p.Total); } }
         /// <summary>
         /// 账期
         /// </summary>

@@ -21,9 +21,9 @@ namespace BriveLin.Entities.Scm.Sales
         /// </summary>
         public decimal Discount { get; set; }
         /// <summary>应付款
-        /// <remarks>Total - Discount</remarks>
+        /// <remarks>Amount - Discount</remarks>
         /// </summary>
-        public decimal Remain { get; private set; }
+        public decimal Remain { get { return Amount - Discount; } }
         /// <summary>税率
         /// </summary>
         public double TaxRate { get; set; }
@@ -31,9 +31,9 @@ namespace BriveLin.Entities.Scm.Sales
         /// </summary>
         public decimal Tax { get; set; }
         /// <summary>价税合计
-        /// <remarks>Total + Tax</remarks>
+        /// <remarks>Remain + Tax</remarks>
         /// </summary>
-        public decimal TaxTotal { get; private set; }
+        public decimal TaxTotal { get { return Remain + Tax; } }
         /// <summary>代垫运费
         /// </summary>
         public int? FeeDirect { get; set; }
@@ -44,9 +44,9 @@ namespace BriveLin.Entities.Scm.Sales
         /// </summary>
         public decimal OtherFee { get; set; }
         /// <summary>总计
-        /// <remarks>= Total + Tax + FeeDirect + Freight + OtherFee</remarks>
+        /// <remarks>= TaxTotal + Freight + OtherFee</remarks>
         /// </summary>
-        public decimal Total { get; private set; }
+        public decimal Total { get { return TaxTotal + Freight + OtherFee; } }
         /// <summary>促销品
         /// </summary>
         public bool IsGift { get; set; }

@@ -1,12 +1,13 @@
 using BriveLin.Entities.Scm.OrderEntityBase;
 using NorsaLin.Entities.Base;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace BriveLin.Entities.Scm.Sales
 {
     /// <summary>
-    /// TaxTotal and Total have private setters, so only SalePlan code can change them, while
-    /// Freight and OtherFee stay freely settable.
+    /// TaxTotal and Total sum the Items' Tax and Total, as on PurchasePlan; Freight and OtherFee
+    /// stay freely settable.
     /// </summary>
     public class SalePlan : OrderBase
     {
@@ -15,10 +16,10 @@ namespace BriveLin.Entities.Scm.Sales
         /// Quantity is a double while money fields are decimal.
         /// </summary>
         public double Quantity { get; set; }
-        public decimal TaxTotal { get; private set; }
+        public decimal TaxTotal { get { return Items == null ? 0 : Items.Sum(p => p.Tax); } }
         public decimal Freight { get; set; }
         public decimal OtherFee { get; set; }
-        public decimal Total { get; private set; }
+        public decimal Total { get { return Items == null ? 0 : Items.Sum(p => p.Total); } }
         public int Printed { get; set; }
         public bool IsEnded { get; set; }
         public virtual Client Client { get; set; }

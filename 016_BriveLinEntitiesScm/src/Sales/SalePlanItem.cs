@@ -1,9 +1,5 @@
 using BriveLin.Entities.Scm.OrderEntityBase;
 using NorsaLin.Entities.EntityBase;
-using NorsaLin.Entities.Util;
-using NorsaLin.Entities.Attributes;
-using NorsaLin.Entities.Scm;
-using NorsaLin.Entities.Scm.Enum;
 using NorsaLin.Entities.Base;
 using System;
 
@@ -60,7 +56,7 @@ namespace BriveLin.Entities.Scm.Sales
         /// 单价
         /// </summary>
 
-        public Double Price { get { return 0; } }
+        public Double Price { get { return Quantity != 0 ? (double)Amount / Quantity : 0; } }
         /// <summary>
         /// 单位2数量
         /// </summary>
@@ -70,7 +66,7 @@ namespace BriveLin.Entities.Scm.Sales
         /// 单位2单价
         /// </summary>
 
-        public Double Price2 { get { return 0; } }
+        public Double Price2 { get { return Quantity2 != 0 ? (double)Amount / Quantity2 : 0; } }
         /// <summary>
         /// 单位3数量
         /// </summary>
@@ -80,7 +76,7 @@ namespace BriveLin.Entities.Scm.Sales
         /// 单位3单价
         /// </summary>
 
-        public Double Price3 { get { return 0; } }
+        public Double Price3 { get { return Quantity3 != 0 ? (double)Amount / Quantity3 : 0; } }
         /// <summary>
         /// 金额
         /// </summary>
@@ -120,7 +116,7 @@ namespace BriveLin.Entities.Scm.Sales
         /// 折后金额
         /// </summary>
 
-        public Decimal Remain { get { return 0m; } }
+        public Decimal Remain { get { return Amount - Discount; } }
         /// <summary>
         /// 税率
         /// </summary>
@@ -135,7 +131,7 @@ namespace BriveLin.Entities.Scm.Sales
         /// 含税金额
         /// </summary>
 
-        public Decimal TaxTotal { get { return 0m; } }
+        public Decimal TaxTotal { get { return Remain + Tax; } }
         /// <summary>
         /// 运费
         /// </summary>
@@ -150,7 +146,7 @@ namespace BriveLin.Entities.Scm.Sales
         /// 合计
         /// </summary>
 
-        public Decimal Total { get { return 0m; } }
+        public Decimal Total { get { return TaxTotal + Freight + OtherFee; } }
         /// <summary>
         /// 备注
         /// </summary>

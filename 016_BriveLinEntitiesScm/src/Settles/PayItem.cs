@@ -1,6 +1,5 @@
 using System;
 using NorsaLin.Entities.EntityBase;
-using NorsaLin.Entities.Extension;
 
 namespace BriveLin.Entities.Scm.Settles
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using BriveLin.Entities.Scm.Settles.Dto;
 using NorsaLin.Entities.Base;
-using NorsaLin.Entities.Configs;
 using NorsaLin.Entities.EntityBase;
 
 namespace BriveLin.Entities.Scm.Settles

@@ -1,6 +1,6 @@
 namespace NotesManagement.Entities.Invoice.Dto
 {
-    using NotesManagement.Entities.Invocie.SaleInvs.ListSaleInvoiceDetail;
+    using static NotesManagement.Entities.Invocie.SaleInvs.ListSaleInvoiceDetail;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
 

@@ -1,5 +1,4 @@
 using System;
-using BriveLin.Common.Entity;
 using NotesManagement.Entities.Invoice.IncomeCheck.Dto;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -375,7 +374,7 @@ namespace NotesManagement.Entities.Invoice.IncomeCheck
             get
             {
 
-                return null;
+                return deductionCheckedInvoiceStatisInfo?.count;
             }
         }
 
@@ -387,7 +386,7 @@ namespace NotesManagement.Entities.Invoice.IncomeCheck
             get
             {
 
-                return null;
+                return deductionCheckedInvoiceStatisInfo?.tax;
             }
         }
 
@@ -399,7 +398,7 @@ namespace NotesManagement.Entities.Invoice.IncomeCheck
             get
             {
 
-                return null;
+                return noDeductionCheckedInvoiceStatisInfo?.count;
             }
         }
 
@@ -411,7 +410,7 @@ namespace NotesManagement.Entities.Invoice.IncomeCheck
             get
             {
 
-                return null;
+                return noDeductionCheckedInvoiceStatisInfo?.tax;
             }
         }
 

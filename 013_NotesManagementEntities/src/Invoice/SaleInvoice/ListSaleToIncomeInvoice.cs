@@ -3,7 +3,7 @@ namespace NotesManagement.Entities.Invoice.SaleInvoice
     /// <summary>
     /// Sales invoice linked to an income invoice by adding one id to the base invoice record.
     /// </summary>
-    public class ListSaleToIncomeInvoice : NotesManagement.Entities.Invocie.SaleInvs.ListSaleInvoice {
+    public class ListSaleToIncomeInvoice : BriveLin.Entities.DetailsList.ListSaleInvoice {
 
         private long incomeinvoiceidField;
 

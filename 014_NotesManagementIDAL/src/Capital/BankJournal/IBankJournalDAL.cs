@@ -1,7 +1,7 @@
 using NotesManagement.Entities.Capital.BankJournal;
 using NotesManagement.Entities.Capital.BankJournal.Dto;
-using NotesManagement.Entities.Capital.BankStatement;
 using System.Collections.Generic;
+using Finance.Entities.RawVoucher.BankJournal;
 
 namespace NotesManagement.IDAL.Capital.BankJournal
 {

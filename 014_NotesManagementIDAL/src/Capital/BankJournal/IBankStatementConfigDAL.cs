@@ -1,4 +1,5 @@
 using NotesManagement.Entities.Capital.BankJournal;
+using Finance.Entities.RawVoucher.BankJournal;
 
 namespace NotesManagement.IDAL.Capital.BankJournal
 {

@@ -1,6 +1,7 @@
 using NotesManagement.Entities.Capital.BankJournal;
 using System;
 using System.Collections.Generic;
+using Finance.Entities.RawVoucher.BankJournal;
 
 namespace NotesManagement.IDAL.Capital.BankJournal
 {

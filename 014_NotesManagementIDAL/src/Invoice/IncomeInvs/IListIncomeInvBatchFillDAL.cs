@@ -1,5 +1,6 @@
 using NotesManagement.Entities.Invoice.IncomeInvs;
 using System.Collections.Generic;
+using BriveLin.Entities.DetailsList.IncomeInvoice;
 
 namespace NotesManagement.IDAL.Invoice.IncomeInvs
 {

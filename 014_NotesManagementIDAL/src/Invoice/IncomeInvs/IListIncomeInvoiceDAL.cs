@@ -3,6 +3,9 @@ using NotesManagement.Entities.Invoice.Dto;
 using NotesManagement.Entities.Invoice.IncomeInvs;
 using System.Collections.Generic;
 using System.Linq;
+using ListIncomeInvoice = BriveLin.Entities.DetailsList.IncomeInvoice.ListIncomeInvoice;
+using QueryIncomeInvoiceInput = BriveLin.Entities.DetailsList.Dto.QueryIncomeInvoiceInput;
+using QueryInvoiceSumInput = BriveLin.Entities.DetailsList.Dto.QueryInvoiceSumInput;
 
 namespace NotesManagement.IDAL.Invoice.IncomeInvs
 {

@@ -1,5 +1,6 @@
 using NotesManagement.Entities.Invocie.SaleInvs;
 using System.Collections.Generic;
+using BriveLin.Entities.DetailsList;
 
 namespace NotesManagement.IDAL.Invoice.SaleInvs
 {

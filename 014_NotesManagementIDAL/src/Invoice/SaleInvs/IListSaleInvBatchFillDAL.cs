@@ -1,6 +1,7 @@
 using NotesManagement.Entities.Invocie.SaleInvs;
 using System;
 using System.Collections.Generic;
+using ListSaleInvoice = BriveLin.Entities.DetailsList.ListSaleInvoice;
 
 namespace NotesManagement.IDAL.Invoice.SaleInvs
 {

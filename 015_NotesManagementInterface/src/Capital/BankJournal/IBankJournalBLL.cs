@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using NotesManagement.Entities.Capital.BankJournal.Dto;
 using NotesManagement.Entities.Capital.BankJournal;
+using Finance.Entities.RawVoucher.BankJournal;
 
 namespace NotesManagement.Interface.Capital.BankJournal
 {

@@ -1,6 +1,7 @@
 using NotesManagement.Entities.Capital.BankJournal;
 using System.Collections.Generic;
 using System.Collections.Generic;
+using Finance.Entities.RawVoucher.BankJournal;
 
 namespace NotesManagement.Interface.Capital.BankJournal
 {

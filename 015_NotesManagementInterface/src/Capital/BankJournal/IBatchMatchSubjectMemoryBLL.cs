@@ -1,5 +1,6 @@
 using NotesManagement.Entities.Capital.BankJournal;
 using System.Collections.Generic;
+using Finance.Entities.RawVoucher.BankJournal;
 
 namespace NotesManagement.Interface.Capital.BankJournal
 {

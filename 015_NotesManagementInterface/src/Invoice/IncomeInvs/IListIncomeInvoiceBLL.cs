@@ -3,6 +3,10 @@ using System.Linq;
 
 using NotesManagement.Entities.Invoice.Dto;
 using NotesManagement.Entities.Invoice.IncomeInvs;
+using InvoiceQueryDspMain = BriveLin.Entities.DetailsList.Dto.InvoiceQueryDspMain;
+using ListIncomeInvoice = BriveLin.Entities.DetailsList.IncomeInvoice.ListIncomeInvoice;
+using QueryIncomeInvoiceInput = BriveLin.Entities.DetailsList.Dto.QueryIncomeInvoiceInput;
+using QueryInvoiceSumInput = BriveLin.Entities.DetailsList.Dto.QueryInvoiceSumInput;
 
 namespace NotesManagement.Interface.Invoice.IncomeInvs
 {

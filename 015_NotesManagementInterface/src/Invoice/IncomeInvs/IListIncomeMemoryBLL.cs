@@ -1,4 +1,5 @@
 using NotesManagement.Entities.Invoice.IncomeInvs;
+using BriveLin.Entities.DetailsList.IncomeInvoice;
 
 namespace NotesManagement.Interface.Invoice.IncomeInvs
 {

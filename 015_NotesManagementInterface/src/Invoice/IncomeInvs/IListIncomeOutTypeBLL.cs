@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using NotesManagement.Entities.Invoice.IncomeInvs;
+using BriveLin.Entities.DetailsList.IncomeInvoice;
 
 namespace NotesManagement.Interface.Invoice.IncomeInvs
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using NotesManagement.Entities.Invocie.SaleInvs;
+using BriveLin.Entities.DetailsList;
 
 namespace NotesManagement.Interface.Invoice.SaleInvs
 {

@@ -1,9 +1,18 @@
 using NotesManagement.Entities.Invocie.SaleInvs;
-using NotesManagement.Entities.Invocie.Vouchers;
 using NotesManagement.Entities.Invoice.Dto;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using GetDataToReportInput = BriveLin.Entities.DetailsList.Dto.GetDataToReportInput;
+using InvoiceQueryDspMain = BriveLin.Entities.DetailsList.Dto.InvoiceQueryDspMain;
+using ListSaleInvoice = BriveLin.Entities.DetailsList.ListSaleInvoice;
+using QueryInvoiceSumInput = BriveLin.Entities.DetailsList.Dto.QueryInvoiceSumInput;
+using QuerySaleInvoiceInput = BriveLin.Entities.DetailsList.Dto.QuerySaleInvoiceInput;
+using SaleInvoiceMainDetailItemDto = BriveLin.Entities.DetailsList.Dto.SaleInvoiceMainDetailItemDto;
+using SaleInvoiceMainDetailsDto = BriveLin.Entities.DetailsList.Dto.SaleInvoiceMainDetailsDto;
+using SaleInvoiceSumCountDto = BriveLin.Entities.DetailsList.Dto.SaleInvoiceSumCountDto;
+using SaleInvoiceSummary = BriveLin.Entities.DetailsList.Dto.SaleInvoiceSummary;
+using SaleInvoiceVoucherDto = BriveLin.Entities.DetailsList.Dto.SaleInvoiceVoucherDto;
 
 namespace NotesManagement.Interface.Invoice.SaleInvs
 {

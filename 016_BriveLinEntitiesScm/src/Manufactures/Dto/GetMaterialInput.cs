@@ -1,5 +1,4 @@
 using System;
-using NorsaLin.Entities.Interface;
 
 namespace BriveLin.Entities.Scm.Manufactures.Dto
 {

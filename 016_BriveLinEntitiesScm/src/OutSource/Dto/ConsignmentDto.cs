@@ -17,9 +17,9 @@ namespace BriveLin.Entities.Scm.OutSource.Dto
 		public double Quantity { get; set; }
 		public double FinishedQuantity { get; set; }
 		/// <summary>
-		/// Getter-only and never assigned here, so it always reads its default of zero.
+		/// 剩余数量, as on the plan state rows.
 		/// </summary>
-		public double Remain { get; }
+		public double Remain { get { return Quantity - FinishedQuantity; } }
 		public bool IsEnded { get; set; }
 	}
 }

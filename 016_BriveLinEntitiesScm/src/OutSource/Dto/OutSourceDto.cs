@@ -15,10 +15,11 @@ namespace BriveLin.Entities.Scm.OutSource.Dto
         public double Finished { get; set; }
         public decimal Fee { get; set; }
         /// <summary>
-        /// Getter-only with no initializer, so it stays at its default.
+        /// Total and UnitPrice are getter-only with no initializer, so they stay at their default;
+        /// Remain is Quantity less Finished.
         /// </summary>
         public decimal Total { get; }
         public double UnitPrice { get; }
-        public double Remain { get; }
+        public double Remain { get { return Quantity - Finished; } }
     }
 }

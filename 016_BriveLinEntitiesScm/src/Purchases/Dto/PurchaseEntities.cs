@@ -17,19 +17,19 @@ namespace BriveLin.Entities.Scm.Purchases.Dto
 
         public decimal Discount { get; set; }
         /// <summary>
-        /// Get-only auto-property: it can be assigned only in a constructor of this class, so
-        /// object initializers and deserializers cannot set it.
+        /// Remain, TaxTotal and Total chain as on PurchaseItem: Amount - Discount, + Tax, + Freight
+        /// and OtherFee.
         /// </summary>
-        public decimal Remain { get; }
+        public decimal Remain { get { return Amount - Discount; } }
 
         public double TaxRate { get; set; }
         public decimal Tax { get; set; }
-        public decimal TaxTotal { get; }
+        public decimal TaxTotal { get { return Remain + Tax; } }
 
         public int? FeeDirect { get; set; }
         public decimal Freight { get; set; }
         public decimal OtherFee { get; set; }
-        public decimal Total { get; }
+        public decimal Total { get { return TaxTotal + Freight + OtherFee; } }
 
         public bool IsGift { get; set; }
         /// <summary>
@@ -56,9 +56,9 @@ namespace BriveLin.Entities.Scm.Purchases.Dto
         public double Quantity { get; set; }
         public double FinishedQuantity { get; set; }
         /// <summary>
-        /// Get-only, like Remain on the item class; callers cannot assign it.
+        /// 剩余数量, as on SalePlanStateDto.
         /// </summary>
-        public double Remain { get; }
+        public double Remain { get { return Quantity - FinishedQuantity; } }
 
         public bool IsEnded { get; set; }
     }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using NorsaLin.Entities.Base;
 using BriveLin.Entities.Scm.OrderEntityBase;
 using NorsaLin.Entities.Enum;
@@ -33,12 +34,9 @@ namespace BriveLin.Entities.Scm.Sales.Dto
         public long? PayTypeId { get; set; }
 
         /// <summary>
-        /// Tax total for the whole order. The setter is private, so callers outside this class
-        /// can't set it and it keeps its default of zero on a new instance. Nothing shown here
-        /// assigns it; it is only filled in from code inside this class or by a serializer or
-        /// mapper that can reach a private setter.
+        /// Tax total for the whole order: the sum of the lines' Tax, as on Sale.
         /// </summary>
-        public decimal TaxTotal { get; private set; }
+        public decimal TaxTotal { get { return Items == null ? 0 : Items.Sum(p => p.Tax); } }
         /// <summary>
         /// 物流方式Id
         /// </summary>
@@ -54,7 +52,7 @@ namespace BriveLin.Entities.Scm.Sales.Dto
         /// <summary>
         /// 合计
         /// </summary>
-        public decimal Total { get; private set; }
+        public decimal Total { get { return Items == null ? 0 : Items.Sum(p => p.Total); } }
         /// <summary>
         /// 付款截至日期
         /// </summary>

@@ -31,7 +31,7 @@ namespace BriveLin.Entities.Scm.Sales.Dto
         /// <summary>
         /// 应付金额
         /// </summary>
-        public decimal Remain { get; private set; }
+        public decimal Remain { get { return Amount - Discount; } }
 
         /// <summary>
         /// Tax rate for the line, held as a double like DiscountRate, so it needs a cast to combine
@@ -44,10 +44,9 @@ namespace BriveLin.Entities.Scm.Sales.Dto
         public decimal Tax { get; set; }
 
         /// <summary>
-        /// Line tax total. It has a private setter, like Remain and Total, so outside code can only
-        /// read it.
+        /// Line tax total, Remain + Tax; Total adds Freight and OtherFee, as on SaleItem.
         /// </summary>
-        public decimal TaxTotal { get; private set; }
+        public decimal TaxTotal { get { return Remain + Tax; } }
 
         /// <summary>
         /// Logistics method id. It is nullable, so a line may have no method set.
@@ -64,7 +63,7 @@ namespace BriveLin.Entities.Scm.Sales.Dto
         /// <summary>
         /// 合计价
         /// </summary>
-        public decimal Total { get; private set; }
+        public decimal Total { get { return TaxTotal + Freight + OtherFee; } }
         /// <summary>
         /// 赠品类型  
         /// </summary>

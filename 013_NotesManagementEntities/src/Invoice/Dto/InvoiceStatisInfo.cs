@@ -1,0 +1,9 @@
+namespace NotesManagement.Entities.Invoice.Dto
+{
+    /// <summary>
+    /// 发票统计信息
+    /// </summary>
+    public class InvoiceStatisInfo
+    {
+    }
+}
