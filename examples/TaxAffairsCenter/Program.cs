@@ -70,7 +70,7 @@ namespace TaxAffairsCenter.Example
             });
             Console.WriteLine("J21 tax categories of 8001: " + string.Join(", ", categories.GetAccountTaxCagetory(8001).Select(c => c.code + " " + c.name)));
             var taxBase = new TAccountTaxBaseBLL();
-            taxBase.UpdateAccountTaxBase(new AccountTaxBase { accountid = 8001, declaremethod = "1", username = "8001user", userpassword = "8001pwd" });
+            taxBase.UpdateAccountTaxBase(new BriveLin.Entities.TaxAffairsCenter.AccountTaxBase { accountid = 8001, declaremethod = "1", username = "8001user", userpassword = "8001pwd" });
             taxBase.UpdateDjxh(8001, "10114403000080010001");
             var employees = new TAccountEmployeeBLL();
             employees.AddAccountEmployee(new AccountEmployee { accountid = 8001, month = 202401, quantity = 12 });

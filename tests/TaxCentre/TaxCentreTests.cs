@@ -88,7 +88,7 @@ namespace Tests.TaxCentre
             var bll = new TAccountTaxBaseBLL();
             Assert.Null(bll.GetAccountTaxBase(9004));
 
-            bll.UpdateAccountTaxBase(new AccountTaxBase { accountid = 9004, declaremethod = "网上申报", username = "u1", approvalamount = 1200.50m });
+            bll.UpdateAccountTaxBase(new BriveLin.Entities.TaxAffairsCenter.AccountTaxBase { accountid = 9004, declaremethod = "网上申报", username = "u1", approvalamount = 1200.50m });
             var saved = bll.GetAccountTaxBase(9004);
             saved.declaremethod = "上门申报";
             saved.ishightech = true;
