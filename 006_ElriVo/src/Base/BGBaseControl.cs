@@ -13,14 +13,11 @@ namespace ElriVo.Base
     {
         #region 重新定义了更改后的变量
 
-        /// <summary>
-        /// These backing fields are never read by the properties below, which return fixed values.
-        /// </summary>
         int _Radius;
-        bool _BorderShow;
-        Color _BorderColor;
-        float _BorderWidth;
-        LinePosition[] _LinePosition;
+        bool _BorderShow = true;
+        Color _BorderColor = Color.FromArgb(200, 200, 200);
+        float _BorderWidth = 1F;
+        LinePosition[] _LinePosition = new LinePosition[] { LinePosition.All };
 
         #endregion
 
@@ -30,7 +27,7 @@ namespace ElriVo.Base
         /// <value>控件边框圆角的半径.</value>
         [Description("控件边框圆角")]
         [Category("自定义-外观")]
-        public int Radius { get { return 0; } set { } }
+        public int Radius { get { return this._Radius; } set { this._Radius = value; this.Invalidate(); } }
 
         /// <summary>
         /// 仅适用于Radius=0时程序自画的边框，但对内部使用此控件的控件无效
@@ -39,19 +36,14 @@ namespace ElriVo.Base
         /// 	<c>true</c> if [draw display area]; otherwise, <c>false</c>.
         /// </value>
         [Category("自定义-外观"), Description("绘制显示区域（Radius=0时生效，防止滚动条出现时左右画线太多造成的花屏）")]
-        public bool DrawDisplayArea { get { return true; } set { } }//绘制显示区域
+        public bool DrawDisplayArea { get { return this.yo; } set { this.yo = value; this.Invalidate(); } }//绘制显示区域
 
-
-
-        /// <summary>
-        /// Not referenced by any member shown in this class.
-        /// </summary>
-        bool yo;
+        bool yo = true;
         /// <summary>
         /// 显示边框
         /// </summary>
         [Description("显示边框"), Category("自定义-外观")]
-        public bool BorderShow { get { return true; } set { } }
+        public bool BorderShow { get { return this._BorderShow; } set { this._BorderShow = value; this.Invalidate(); } }
 
         /// <summary>
         /// 获得或设置控件边框的颜色
@@ -59,10 +51,11 @@ namespace ElriVo.Base
         [Category("自定义-外观"), Description("边框颜色")]
         public Color BorderColor
         {
-            // Always reports Color.Empty, whatever was assigned before.
-            get { return Color.Empty; }
+            get { return this._BorderColor; }
             set
             {
+                this._BorderColor = value;
+                this.Invalidate();
             }
         }
 
@@ -72,9 +65,8 @@ namespace ElriVo.Base
         [Description("边框宽度"), Category("自定义-外观")]
         public float BorderWidth
         {
-            // Always reports zero width; the setter keeps nothing.
-            get { return 0; }
-            set { }
+            get { return this._BorderWidth; }
+            set { this._BorderWidth = value; this.Invalidate(); }
         }
 
 
@@ -86,14 +78,14 @@ namespace ElriVo.Base
         [Category("自定义-外观"), Description("获得或设置控件的边框位置")]
         public LinePosition[] BorderLinePosition
         {
-            // Returns null, not an empty array, so callers must null-check before iterating.
             get
             {
-                return null;
+                return this._LinePosition;
             }
-            // Assigned arrays are discarded, including the designer's DefaultValue of All.
             set
             {
+                this._LinePosition = value;
+                this.Invalidate();
             }
         }
 
@@ -103,7 +95,7 @@ namespace ElriVo.Base
         public BGBaseControl()
             : base()
         {
-
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.SupportsTransparentBackColor, true);
         }
 
         /// <summary>
@@ -111,6 +103,36 @@ namespace ElriVo.Base
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
+            base.OnPaint(e);
+            if (!this.BorderShow || this.BorderWidth <= 0 || this.BorderLinePosition == null || this.BorderLinePosition.Length == 0)
+            {
+                return;
+            }
+            Graphics g = e.Graphics;
+            g.SmoothingMode = SmoothingMode.HighQuality;
+            Rectangle rect = this.DrawDisplayArea && this.Radius == 0 ? this.DisplayRectangle : this.ClientRectangle;
+            rect = new Rectangle(rect.X, rect.Y, rect.Width - 1, rect.Height - 1);
+            using (Pen pen = new Pen(this.BorderColor, this.BorderWidth))
+            {
+                if (System.Array.IndexOf(this.BorderLinePosition, LinePosition.All) >= 0)
+                {
+                    using (GraphicsPath path = ElriVo.Base.GraphicHelper.GetRoundedRect(rect, this.Radius))
+                    {
+                        g.DrawPath(pen, path);
+                    }
+                    return;
+                }
+                foreach (LinePosition position in this.BorderLinePosition)
+                {
+                    switch (position)
+                    {
+                        case LinePosition.Left: g.DrawLine(pen, rect.Left, rect.Top, rect.Left, rect.Bottom); break;
+                        case LinePosition.Right: g.DrawLine(pen, rect.Right, rect.Top, rect.Right, rect.Bottom); break;
+                        case LinePosition.Top: g.DrawLine(pen, rect.Left, rect.Top, rect.Right, rect.Top); break;
+                        case LinePosition.Bottom: g.DrawLine(pen, rect.Left, rect.Bottom, rect.Right, rect.Bottom); break;
+                    }
+                }
+            }
         }
 
     }

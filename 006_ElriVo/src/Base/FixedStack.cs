@@ -8,7 +8,7 @@ namespace ElriVo.Base
     /// </summary>
     public class FixedStack<T>
     {
-        LinkedList<T> lst;
+        LinkedList<T> lst = new LinkedList<T>();
         int maxLength;
         /// <summary>
         /// Keeps at most ten items.
@@ -23,12 +23,9 @@ namespace ElriVo.Base
             this.maxLength = maxLength;
         }
 
-        /// <summary>
-        /// Always reports zero, independent of the list's contents.
-        /// </summary>
         public int Count()
         {
-            return 0;
+            return this.lst.Count;
         }
 
 
@@ -49,14 +46,20 @@ namespace ElriVo.Base
         }
 
         /// <summary>
-        /// Pushed items are not stored, so Count and the limit stay unaffected.
+        /// 入栈；超过最大长度时丢弃最早的项
         /// </summary>
         public void Push(T m)
         {
+            this.lst.AddFirst(m);
+            while (this.lst.Count > this.maxLength && this.lst.Count > 0)
+            {
+                this.lst.RemoveLast();
+            }
         }
 
         public void Clear()
         {
+            this.lst.Clear();
         }
     }
 }

@@ -41,6 +41,8 @@ namespace ElriVo.Dialogs
 
         private void QuestionDialog_Load(object sender, EventArgs e)
         {
+            // 文本没有改变标签大小时，按钮也要按当前大小摆好
+            this.informationLbl_SizeChanged(this.informationLbl, e);
         }
         /// <summary>
         ///  质询窗，默认title是“提醒”

@@ -95,7 +95,7 @@ namespace ElriVo.MimeVik
                 {
                     _IsMouseOver = true;
                     IntPtr hDC = GetWindowDC(Handle);
-                    using (Graphics g = Graphics.FromHdc(hDC))
+                    using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
                         // Here left holds the width and right holds the height, used as the far x
                         // and y of the outline.
@@ -103,9 +103,13 @@ namespace ElriVo.MimeVik
                         int right = Height;
                         GraphicsPath path = new GraphicsPath();
                         // The outline is four quarter arcs joined by straight edges, traced
-                        // clockwise from the top-left corner. With radius 0 the arcs are
-                        // zero-sized, which leaves a plain rectangle. The right and bottom edges
+                        // clockwise from the top-left corner; without a radius it is a plain
+                        // rectangle, as GDI+ refuses zero-size arcs. The right and bottom edges
                         // sit at Width - 1 and Height - 1 so the line stays inside the window.
+                        if (radius <= 0)
+                            path.AddRectangle(new Rectangle(0, 0, left - 1, right - 1));
+                        else
+                        {
                         path.AddArc(0, 0, radius, radius, 180, 90);
                         path.AddLine(radius, 0, left - radius, 0);
                         path.AddArc(left - radius - 1, 0, radius, radius, 270, 90);
@@ -114,6 +118,7 @@ namespace ElriVo.MimeVik
                         path.AddLine(left - radius, right - 1, radius, right - 1);
                         path.AddArc(0, right - radius - 1, radius, radius, 90, 90);
                         path.AddLine(0, right - radius - 1, 0, radius);
+                        }
                         // A centred pen puts half of BorderWidth outside the path, so wide borders
                         // are partly clipped at the window edge.
                         Pen p = new Pen(_HotColor, _BorderWidth) { Alignment = PenAlignment.Center };
@@ -126,11 +131,16 @@ namespace ElriVo.MimeVik
                     _IsMouseOver = false;
 
                     IntPtr hDC = GetWindowDC(Handle);
-                    using (Graphics g = Graphics.FromHdc(hDC))
+                    using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
                         int left = Width;
                         int right = Height;
                         GraphicsPath path = new GraphicsPath();
+                        // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
+                        if (radius <= 0)
+                            path.AddRectangle(new Rectangle(0, 0, left - 1, right - 1));
+                        else
+                        {
                         path.AddArc(0, 0, radius, radius, 180, 90);
                         path.AddLine(radius, 0, left - radius, 0);
                         path.AddArc(left - radius - 1, 0, radius, radius, 270, 90);
@@ -139,6 +149,7 @@ namespace ElriVo.MimeVik
                         path.AddLine(left - radius, right - 1, radius, right - 1);
                         path.AddArc(0, right - radius - 1, radius, radius, 90, 90);
                         path.AddLine(0, right - radius - 1, 0, radius);
+                        }
                         Pen p = new Pen(_BorderColor, _BorderWidth) { Alignment = PenAlignment.Center };
                         g.DrawPath(p, path);
                     }
@@ -162,11 +173,16 @@ namespace ElriVo.MimeVik
                 _IsMouseOver = false;
 
                 IntPtr hDC = GetWindowDC(Handle);
-                using (Graphics g = Graphics.FromHdc(hDC))
+                using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                 {
                     int left = Width;
                     int right = Height;
                     GraphicsPath path = new GraphicsPath();
+                    // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
+                    if (radius <= 0)
+                        path.AddRectangle(new Rectangle(0, 0, left - 1, right - 1));
+                    else
+                    {
                     path.AddArc(0, 0, radius, radius, 180, 90);
                     path.AddLine(radius, 0, left - radius, 0);
                     path.AddArc(left - radius - 1, 0, radius, radius, 270, 90);
@@ -175,6 +191,7 @@ namespace ElriVo.MimeVik
                     path.AddLine(left - radius, right - 1, radius, right - 1);
                     path.AddArc(0, right - radius - 1, radius, radius, 90, 90);
                     path.AddLine(0, right - radius - 1, 0, radius);
+                    }
                     Pen p = new Pen(_BorderColor, _BorderWidth) { Alignment = PenAlignment.Center };
                     g.DrawPath(p, path);
                 }
@@ -183,7 +200,8 @@ namespace ElriVo.MimeVik
         }
 
         /// <summary>
-        /// 重绘消息.
+        /// 重绘消息. Where there is no window DC (GetWindowDC returns NULL, as under X11), the
+        /// border is drawn through the control's own window.
         /// </summary>
         /// <param name="m">参数</param>
         protected override void WndProc(ref Message m)
@@ -203,11 +221,16 @@ namespace ElriVo.MimeVik
                     // such DC must be handed back with ReleaseDC after the Graphics is disposed.
                     IntPtr hDC = GetWindowDC(Handle);
 
-                    using (Graphics g = Graphics.FromHdc(hDC))
+                    using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
                         int left = Width;
                         int right = Height;
                         GraphicsPath path = new GraphicsPath();
+                        // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
+                        if (radius <= 0)
+                            path.AddRectangle(new Rectangle(0, 0, left - 1, right - 1));
+                        else
+                        {
                         path.AddArc(0, 0, radius, radius, 180, 90);
                         path.AddLine(radius, 0, left - radius, 0);
                         path.AddArc(left - radius - 1, 0, radius, radius, 270, 90);
@@ -216,6 +239,7 @@ namespace ElriVo.MimeVik
                         path.AddLine(left - radius, right - 1, radius, right - 1);
                         path.AddArc(0, right - radius - 1, radius, radius, 90, 90);
                         path.AddLine(0, right - radius - 1, 0, radius);
+                        }
                         // The colour follows _IsMouseOver so that a repaint while hovered keeps
                         // the hot border instead of reverting to BorderColor.
                         Pen p = new Pen(_IsMouseOver ? _HotColor : _BorderColor, _BorderWidth) { Alignment = PenAlignment.Center };

@@ -16,6 +16,28 @@ namespace ElriVo.MimeVik
     }
 
     /// <summary>
+    /// Mono的DataGridView与.NET的两处差异：DataGridViewTextBoxCell.InitializeEditingControl总是换上
+    /// （并释放原来的）它自己的文本编辑框，而Mono的BeginEdit自己会应用样式和值，所以自定义编辑控件的单元格
+    /// 在Mono上不调用它；列标题的单击不经过OnCellMouseClick，到不了标题单元格
+    /// </summary>
+    internal static class MonoGrid
+    {
+        internal static readonly bool IsMono = System.Type.GetType("Mono.Runtime") != null;
+    }
+
+    public partial class BGDataGridView
+    {
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            // 与.NET一致：标题单击交给标题单元格（全选勾选框）
+            DataGridViewCheckBoxHeaderCell header = MonoGrid.IsMono && e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].HeaderCell as DataGridViewCheckBoxHeaderCell : null;
+            if (header != null)
+                header.MouseClickInternal(e);
+            base.OnColumnHeaderMouseClick(e);
+        }
+    }
+
+    /// <summary>
     /// 操作列按钮点击事件
     /// </summary>
     public delegate void ActionButtonEventHander(object sender, ActionButtonEventArgs e);

@@ -183,6 +183,7 @@ namespace ElriVo.MimeVik
             // Fill is set here and declared as the default on the property below, so the designer
             // does not write it out again.
             this.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            this.Scroll += BGDataGridView_ScrollPanel;
         }
 
         #region 标头复选框状态刷新
@@ -534,6 +535,8 @@ namespace ElriVo.MimeVik
 
         private void BGDataGridView_ScrollPanel(object sender, ScrollEventArgs e)
         {
+            // 滚动后单元格位置改变，下拉列表不再对齐，先隐藏
+            this.HideAllListView();
         }
 
         protected override void OnCellMouseMove(DataGridViewCellMouseEventArgs e)
@@ -674,6 +677,15 @@ namespace ElriVo.MimeVik
         /// <param name="e"></param>
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
+            // 操作列：按点击位置找到按钮，触发ActionButtonClick和按钮自己的回调
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewOperationColumn)
+            {
+                DataGridViewOperationColumn opColumn = (DataGridViewOperationColumn)Columns[e.ColumnIndex];
+                SpecialActionButtonSetting special = opColumn.SpecialActionButtonSettings == null ? null : opColumn.SpecialActionButtonSettings.FirstOrDefault(s => s.RowIndex == e.RowIndex);
+                Rectangle cellRect = this.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                DataGridViewEx.DataGridViewHelper.DataGridViewPaintHelper.DrawBtnClick(this, special != null ? special.ActionButtonSettings : opColumn.ActionButtonSettings,
+                    e.RowIndex, e.ColumnIndex, new Point(cellRect.X + e.X, cellRect.Y + e.Y), ActionButtonClick);
+            }
             if (!UseHoverColor)
             {
                 //一般单元格列修改为选中状态，其他单元格状态固定
@@ -692,7 +704,7 @@ namespace ElriVo.MimeVik
                     }
                 }
                 //添加全选列
-                if (e.ColumnIndex == 0 && e.RowIndex == -1 && Columns[0].Name != "_____________")
+                if (e.ColumnIndex == 0 && e.RowIndex == -1 && Columns[0].Name != "_____________" && !(Columns[0].CellTemplate is DataGridViewCheckBoxCell))
                 {
                     DataGridViewCheckBoxColumn columnCheckBox = new DataGridViewCheckBoxColumn();
                     columnCheckBox.HeaderText = "";
@@ -761,6 +773,11 @@ namespace ElriVo.MimeVik
             }
 
 
+            if (PaintMoneyCell(e) || PaintMergedCell(e))
+            {
+                base.OnCellPainting(e);
+                return;
+            }
             #endregion
             #region 表格表头的绘制
             if (e.RowIndex < 0 && e.ColumnIndex >= 0)
@@ -1129,7 +1146,105 @@ namespace ElriVo.MimeVik
 
                 e.FormattingApplied = true;
             }
+            else if (e.RowIndex >= 0 && _numberColumnFormats.ContainsKey(e.ColumnIndex) && e.Value != null && e.Value != DBNull.Value)
+            {
+                decimal number;
+                if (decimal.TryParse(Convert.ToString(e.Value), out number))
+                {
+                    NumberColumnFormat format = _numberColumnFormats[e.ColumnIndex];
+                    // 零值按ShowZero决定是否显示；百分比先乘100再加%，前缀（如货币符号）加在最前
+                    e.Value = number == 0 && !ShowZero ? ""
+                        : (format.Prefix ?? "") + (format.Percent ? number * 100 : number).ToString("N" + format.Digit) + (format.Percent ? "%" : "");
+                    e.FormattingApplied = true;
+                }
+            }
             base.OnCellFormatting(e);
+        }
+
+        /// <summary>
+        /// 中国式金额列：表头画单位格（亿…元角分），单元格按单位格逐位画数字
+        /// </summary>
+        private bool PaintMoneyCell(DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.ColumnIndex < 0 || !_ChineseMoneyColumnNames.Contains(Columns[e.ColumnIndex].Name))
+                return false;
+            if (e.RowIndex < 0)
+            {
+                if (_TopHeaders.Any(h => h.Index == e.ColumnIndex))
+                    return false;
+                DataGridViewEx.DataGridViewHelper.DataGridViewPaintHelper.DrawChineseMoneyHeader(this, e.Graphics, e.CellBounds, e.RowIndex, e.ColumnIndex,
+                    e.CellStyle.Font, e.CellStyle.ForeColor, e.CellStyle.BackColor, _HeaderGridColor, Color.Red,
+                    _TopMoneyHeaderTitleHeight, _TopMoneyHeaderTitleFont, _BottomMoneyHeaderTitleFont, _EachMoneyUnitWidth);
+            }
+            else
+            {
+                DataGridViewEx.DataGridViewHelper.DataGridViewPaintHelper.DrawChineseMoneyCell(this, e.Graphics, e.CellBounds, e.RowIndex, e.ColumnIndex,
+                    e.CellStyle.Font, e.CellStyle.ForeColor, e.CellStyle.BackColor, _HeaderGridColor, Color.Red, _EachMoneyUnitWidth);
+            }
+            e.Handled = true;
+            return true;
+        }
+
+        /// <summary>
+        /// 合并单元格：MergeCols为一行内横向合并，MergeRows为一列内纵向合并。
+        /// 每个被合并的单元格只画背景和合并区的外框，再把合并文本按整个区域排版、裁剪到本单元格内
+        /// </summary>
+        private bool PaintMergedCell(DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return false;
+            Rectangle area = e.CellBounds;
+            MergeContentSetting merge = _MergeCols.FirstOrDefault(m => m.RowIndex == e.RowIndex && e.ColumnIndex >= m.ColIndex && e.ColumnIndex < m.ColIndex + m.Span);
+            bool last;
+            if (merge != null)
+            {
+                for (int i = merge.ColIndex; i < e.ColumnIndex; i++)
+                    area.X -= Columns[i].Visible ? Columns[i].Width : 0;
+                area.Width = 0;
+                for (int i = merge.ColIndex; i < merge.ColIndex + merge.Span && i < Columns.Count; i++)
+                    area.Width += Columns[i].Visible ? Columns[i].Width : 0;
+                last = e.ColumnIndex == merge.ColIndex + merge.Span - 1;
+            }
+            else
+            {
+                merge = _MergeRows.FirstOrDefault(m => m.ColIndex == e.ColumnIndex && e.RowIndex >= m.RowIndex && e.RowIndex < m.RowIndex + m.Span);
+                if (merge == null)
+                    return false;
+                for (int i = merge.RowIndex; i < e.RowIndex; i++)
+                    area.Y -= Rows[i].Visible ? Rows[i].Height : 0;
+                area.Height = 0;
+                for (int i = merge.RowIndex; i < merge.RowIndex + merge.Span && i < Rows.Count; i++)
+                    area.Height += Rows[i].Visible ? Rows[i].Height : 0;
+                last = e.RowIndex == merge.RowIndex + merge.Span - 1;
+            }
+            using (SolidBrush back = new SolidBrush(e.CellStyle.BackColor))
+            using (Pen grid = new Pen(this.GridColor))
+            {
+                e.Graphics.FillRectangle(back, e.CellBounds);
+                // 合并区内部不画分隔线，只画区域的右边和底边
+                if (merge.RowIndex == e.RowIndex && _MergeCols.Contains(merge))
+                {
+                    e.Graphics.DrawLine(grid, e.CellBounds.Left, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+                    if (last)
+                        e.Graphics.DrawLine(grid, e.CellBounds.Right - 1, e.CellBounds.Top, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+                }
+                else
+                {
+                    e.Graphics.DrawLine(grid, e.CellBounds.Right - 1, e.CellBounds.Top, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+                    if (last)
+                        e.Graphics.DrawLine(grid, e.CellBounds.Left, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+                }
+            }
+            using (SolidBrush fore = new SolidBrush(e.CellStyle.ForeColor))
+            using (StringFormat format = new StringFormat { Alignment = merge.MergeTextAlignment, LineAlignment = StringAlignment.Center })
+            {
+                Region clip = e.Graphics.Clip;
+                e.Graphics.SetClip(e.CellBounds);
+                e.Graphics.DrawString(merge.MergeText, merge.MergeTextFont ?? e.CellStyle.Font, fore, area, format);
+                e.Graphics.Clip = clip;
+            }
+            e.Handled = true;
+            return true;
         }
         /// <summary>
         /// 重写ProcessCmdKey方法
@@ -1307,6 +1422,18 @@ namespace ElriVo.MimeVik
         /// </summary>
         private void Beautify()
         {
+            // 全选列：CheckBoxColumnIndex指定的列，未指定时为第一个复选框列
+            DataGridViewColumn column = CheckBoxColumnIndex >= 0 && CheckBoxColumnIndex < Columns.Count
+                ? Columns[CheckBoxColumnIndex]
+                : Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.CellTemplate is DataGridViewCheckBoxCell);
+            if (column == null || column.HeaderCell == headerCheckBox)
+                return;
+            headerCheckBox.BeautifyCheckBox = this.BeautifyCheckBox;
+            headerCheckBox.HeaderGridColor = this.HeaderGridColor;
+            headerCheckBox.Value = column.HeaderCell.Value;
+            column.HeaderCell = headerCheckBox;
+            headerCheckBox.OnCheckBoxClicked -= HeaderCheckBox_OnCheckBoxClicked;
+            headerCheckBox.OnCheckBoxClicked += HeaderCheckBox_OnCheckBoxClicked;
         }
         /// <summary>
         /// 寻找列表中的支持全选的Check类型列
@@ -1351,9 +1478,9 @@ namespace ElriVo.MimeVik
         {
             foreach (DataGridViewRow row in Rows)
             {
-                // Writes 1 or 0 into the column at CheckBoxColumnIndex. RefreshEdit then redraws
-                // an open editor with the new value.
-                row.Cells[CheckBoxColumnIndex].Value = e.CheckedState ? 1 : 0;
+                // Writes the state into the column that holds the header check box. RefreshEdit then
+                // redraws an open editor with the new value.
+                row.Cells[headerCheckBox.ColumnIndex].Value = e.CheckedState;
             }
             this.RefreshEdit();
         }
@@ -1379,6 +1506,7 @@ namespace ElriVo.MimeVik
         /// <param name="e"></param>
         void Dgv_TextKeyDown(object sender, KeyEventArgs e)
         {
+            CellKeyDown?.Invoke(this, e);
             // Number columns are those registered through SetNumberFormat. Only digits, the
             // decimal point, and editing and navigation keys get through. Every other key press is
             // suppressed.
@@ -1401,6 +1529,7 @@ namespace ElriVo.MimeVik
         }
         void Dgv_TextKeyPress(object sender, KeyPressEventArgs e)
         {
+            CellKeyPress?.Invoke(this, e);
             if (_numberColumnFormats.ContainsKey(this.CurrentCell.ColumnIndex))
             {
                 // Character 8 is backspace. A second '.' is rejected when the text already
@@ -1424,6 +1553,7 @@ namespace ElriVo.MimeVik
         /// <param name="e"></param>
         void Dgv_TextKeyUp(object sender, KeyEventArgs e)
         {
+            CellKeyUp?.Invoke(this, e);
             if (!_lvList.ContainsKey(this.CurrentCell.ColumnIndex))
                 return;
 
@@ -1490,6 +1620,7 @@ namespace ElriVo.MimeVik
                 this.HideAllListView();
                 // Marks the cell dirty afterwards so the change is reported as user input.
                 this.NotifyCurrentCellDirty(true);
+                ListViewClicked?.Invoke(this, new ListViewEventArgs(lvi, Columns[this.CurrentCell.ColumnIndex].Name, this.CurrentCell.ColumnIndex));
             }
         }
 
@@ -1540,6 +1671,7 @@ namespace ElriVo.MimeVik
             // BringToFront keeps the list above the editing control and the other cells it
             // overlaps.
             lv.BringToFront();
+            ListViewChanged?.Invoke(this, new ListViewEventArgs(((Control)sender).Text, Columns[this.CurrentCell.ColumnIndex].Name, this.CurrentCell.ColumnIndex));
         }
         #endregion
 
@@ -1610,6 +1742,7 @@ namespace ElriVo.MimeVik
                     cell.Value = dataDecimal;
                 // Only the first mapping for the current column is processed on a double click,
                 // unlike the Enter path, which walks all mappings.
+                ListViewClicked?.Invoke(this, new ListViewEventArgs(lvi, Columns[this.CurrentCell.ColumnIndex].Name, this.CurrentCell.ColumnIndex));
                 break;
             }
 

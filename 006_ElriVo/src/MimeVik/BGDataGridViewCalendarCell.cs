@@ -23,7 +23,8 @@ namespace ElriVo.MimeVik
         /// </summary>
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            if (!MonoGrid.IsMono)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             BGDataGridViewCalendarEditingControl control = (BGDataGridViewCalendarEditingControl)DataGridView.EditingControl;
             try
             {

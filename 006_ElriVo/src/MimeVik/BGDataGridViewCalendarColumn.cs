@@ -17,6 +17,15 @@ namespace ElriVo.MimeVik
         private Color selectColor;
 
         /// <summary>
+        /// 构造函数：单元格模板为日期单元格
+        /// </summary>
+        public BGDataGridViewCalendarColumn()
+            : base(new BGDataGridViewCalendarCell())
+        {
+            this.timeType = new DateTimePickerType();
+        }
+
+        /// <summary>
         /// 日期类型
         /// </summary>
         public DateTimePickerType TimeType

@@ -83,10 +83,37 @@ namespace ElriVo.MimeVik
 		#region Instance Method
 		protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates dataGridViewElementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
 		{
+			base.Paint(graphics, clipBounds, cellBounds, rowIndex, dataGridViewElementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+			// 勾选框居中于表头单元格
+			checkBoxSize = new Size(14, 14);
+			_cellLocation = cellBounds.Location;
+			checkBoxLocation = new Point(cellBounds.Location.X + (cellBounds.Width - checkBoxSize.Width) / 2,
+				cellBounds.Location.Y + (cellBounds.Height - checkBoxSize.Height) / 2);
+			_cbState = _checked ? CheckBoxState.CheckedNormal : CheckBoxState.UncheckedNormal;
+			Paint(graphics, cellBounds.Size, checkBoxSize, _BeautifyCheckBox);
 		}
 
 		protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
 		{
+			// e.Location为相对单元格的坐标，勾选框的位置为相对表格的坐标
+			Point p = new Point(e.X + _cellLocation.X, e.Y + _cellLocation.Y);
+			if (p.X >= checkBoxLocation.X && p.X <= checkBoxLocation.X + checkBoxSize.Width
+				&& p.Y >= checkBoxLocation.Y && p.Y <= checkBoxLocation.Y + checkBoxSize.Height)
+			{
+				_checked = !_checked;
+				OnCheckBoxClicked?.Invoke(this, new DataGridViewCheckboxHeaderEventArgs { CheckedState = _checked });
+				if (this.DataGridView != null)
+					this.DataGridView.InvalidateCell(this);
+			}
+			base.OnMouseClick(e);
+		}
+
+		/// <summary>
+		/// 表格转来的单击（Mono的表格不把标题单击交给标题单元格）
+		/// </summary>
+		internal void MouseClickInternal(DataGridViewCellMouseEventArgs e)
+		{
+			OnMouseClick(e);
 		}
 
 		/// <summary>
@@ -94,6 +121,27 @@ namespace ElriVo.MimeVik
 		/// </summary>
 		public void Paint(Graphics graphics, Size cellSize, Size checkBoxSize, bool beautify)
 		{
+			Rectangle box = new Rectangle(checkBoxLocation, checkBoxSize.Width > 0 && checkBoxSize.Width < cellSize.Width ? checkBoxSize : new Size(14, 14));
+			if (!beautify)
+			{
+				ControlPaint.DrawCheckBox(graphics, box, _checked ? ButtonState.Checked : ButtonState.Normal);
+				return;
+			}
+			// 扁平风格：白底、HeaderGridColor边框，选中时填充并画勾
+			Color color = _HeaderGridColor.IsEmpty ? Color.FromArgb(32, 157, 250) : _HeaderGridColor;
+			using (SolidBrush back = new SolidBrush(_checked ? color : Color.White))
+			using (Pen border = new Pen(color))
+			{
+				graphics.FillRectangle(back, box);
+				graphics.DrawRectangle(border, box);
+			}
+			if (_checked)
+			{
+				using (Pen tick = new Pen(Color.White, 2))
+				{
+					graphics.DrawLines(tick, new[] { new Point(box.X + 3, box.Y + box.Height / 2), new Point(box.X + box.Width / 2 - 1, box.Bottom - 4), new Point(box.Right - 3, box.Y + 3) });
+				}
+			}
 		}
 		#endregion
 	}

@@ -25,11 +25,45 @@ namespace ElriVo.MimeVik
 
 		public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
 		{
-
+			if (!MonoGrid.IsMono)
+				base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+			BGDataGridViewCustomControl<T> ctl = this.DataGridView.EditingControl as BGDataGridViewCustomControl<T>;
+			if (ctl == null)
+				return;
+			// 列的数据源交给宿主控件，再把单元格的值放进去
+			BGDataGridViewCustomColumn<T> column = this.OwningColumn as BGDataGridViewCustomColumn<T>;
+			if (column != null)
+				column.LoadDataSource(ctl.CustomControl);
+			BGDataGridViewCustomValueBox box = this.Value as BGDataGridViewCustomValueBox;
+			ctl.CustomControl.EditingControlFormattedValue = box != null ? box.Value : null;
+			ctl.EditingControlValueChanged = false;
 		}
 		protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
 		{
-
+			base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, null, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
+			if (cellBounds.Width <= 2 || cellBounds.Height <= 2)
+				return;
+			// 用列的显示控件（没有时新建一个T）按单元格的值画出外观，作为单元格的图像
+			BGDataGridViewCustomColumn<T> column = this.OwningColumn as BGDataGridViewCustomColumn<T>;
+			Control display = column == null ? null : column.DisplayControl;
+			if (display == null && column != null)
+			{
+				display = column.DisplayControl = new T();
+				column.LoadDataSource((T)display);
+			}
+			if (display == null)
+				return;
+			BGDataGridViewCustomValueBox box = value as BGDataGridViewCustomValueBox;
+			((BGCustomColumnControlInterface)display).EditingControlFormattedValue = box != null ? box.Value : null;
+			display.Size = new Size(cellBounds.Width - 1, cellBounds.Height - 1);
+			if (renderingBitmap == null || renderingBitmap.Size != display.Size)
+			{
+				if (renderingBitmap != null)
+					renderingBitmap.Dispose();
+				renderingBitmap = new Bitmap(display.Width, display.Height);
+			}
+			display.DrawToBitmap(renderingBitmap, new Rectangle(Point.Empty, display.Size));
+			graphics.DrawImage(renderingBitmap, cellBounds.Location);
 		}
 
 		/// <summary>
@@ -108,6 +142,33 @@ namespace ElriVo.MimeVik
 		object customDataSource;
 		System.Windows.Forms.Control displayControl;
 		#endregion
+
+		public BGDataGridViewCustomColumn()
+			: base(new BGDataGridViewCustomCell<T>())
+		{
+		}
+
+		/// <summary>
+		/// 绘制单元格用的显示控件不在窗体上，随列一起释放
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && displayControl != null)
+				displayControl.Dispose();
+			base.Dispose(disposing);
+		}
+
+		/// <summary>
+		/// 把CustomDataSource交给宿主控件：CustomDataSourceField为控件上接收数据源的属性名（默认DataSource）
+		/// </summary>
+		internal void LoadDataSource(T control)
+		{
+			if (customDataSource == null)
+				return;
+			System.Reflection.PropertyInfo property = typeof(T).GetProperty(string.IsNullOrEmpty(customDataSourceField) ? "DataSource" : customDataSourceField);
+			if (property != null && property.CanWrite && property.PropertyType.IsInstanceOfType(customDataSource))
+				property.SetValue(control, customDataSource, null);
+		}
 
 		#region public property
 		public string CustomRealValueField
@@ -211,22 +272,34 @@ namespace ElriVo.MimeVik
 
 		void BGDropDownListM_OnSelectedValueChanged(object sender, BGDropDown.DropDownEventArgs e)
 		{
+			// 通知宿主：值已改变
+			if (valueChangedEvent != null)
+				valueChangedEvent();
 		}
 
+		/// <summary>
+		/// 获得焦点时直接展开下拉列表
+		/// </summary>
 		public void ActionsWhenGetFocus()
 		{
+			this.Focus();
+			this.OnClick(EventArgs.Empty);
 		}
 
 		#endregion
 
+		/// <summary>
+		/// 选中的key
+		/// </summary>
 		public object EditingControlFormattedValue
 		{
 			get
 			{
-				return null;
+				return this.SelectedValue;
 			}
 			set
 			{
+				this.SelectedValue = value == null ? null : Convert.ToString(value);
 			}
 		}
 
@@ -261,33 +334,52 @@ namespace ElriVo.MimeVik
 
 		public BGDataGridViewCustomControl()
 		{
+			customControl = new T();
+			customControl.Dock = DockStyle.Fill;
+			customControl.ValueChangedEvent = SubmitValue;
+			this.Controls.Add(customControl);
 		}
 
 
+		/// <summary>
+		/// 宿主控件的值改变：标记已修改并通知表格当前单元格为脏
+		/// </summary>
 		void SubmitValue()
 		{
+			valueChanged = true;
+			if (dataGridView != null)
+				dataGridView.NotifyCurrentCellDirty(true);
 		}
 
 		#region IDataGridViewEditingControl => DataGridViewExt
 		#region Fileds
+		/// <summary>
+		/// 单元格的值：装着宿主控件当前值的BGDataGridViewCustomValueBox
+		/// </summary>
 		public object EditingControlFormattedValue
 		{
 			get
 			{
-				return null;
+				return new BGDataGridViewCustomValueBox { Value = customControl.EditingControlFormattedValue };
 			}
 			set
 			{
+				BGDataGridViewCustomValueBox box = value as BGDataGridViewCustomValueBox;
+				customControl.EditingControlFormattedValue = box != null ? box.Value : value;
 			}
 		}
 
 		public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
 		{
+			this.Font = customControl.Font = dataGridViewCellStyle.Font;
+			customControl.ForeColor = dataGridViewCellStyle.ForeColor;
+			if (dataGridViewCellStyle.BackColor.A == 255)
+				this.BackColor = customControl.BackColor = dataGridViewCellStyle.BackColor;
 		}
 
 		public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
 		{
-			return null;
+			return EditingControlFormattedValue;
 		}
 
 		public int EditingControlRowIndex
@@ -313,6 +405,7 @@ namespace ElriVo.MimeVik
 
 		public void PrepareEditingControlForEdit(bool selectAll)
 		{
+			customControl.ActionsWhenGetFocus();
 		}
 
 		/// <summary>

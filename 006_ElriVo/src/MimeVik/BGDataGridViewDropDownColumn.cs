@@ -15,6 +15,11 @@ namespace ElriVo.MimeVik
     /// </summary>
     public class BGDataGridViewDropDownColumn : DataGridViewColumn
     {
+        public BGDataGridViewDropDownColumn()
+            : base(new BGDataGridViewDropDownCell())
+        {
+        }
+
         [Description("特殊按钮点击绑定方法")]
         public BGDropDownCommon.SpecialButtonClickHandle SpecialButtonClick
         {
@@ -187,19 +192,29 @@ namespace ElriVo.MimeVik
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BGDataGridViewDropDownControl()
         {
+            OnSelectedIndexChanged += BGDataGridViewDropDownControl_OnSelectedIndexChanged;
         }
 
+        /// <summary>
+        /// A selection from the list marks the value changed and the cell dirty.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void BGDataGridViewDropDownControl_OnSelectedIndexChanged(object sender, BGDropDown.DropDownEventArgs e)
         {
+            EditingControlValueChanged = true;
+            if (EditingControlDataGridView != null)
+                EditingControlDataGridView.NotifyCurrentCellDirty(true);
         }
 
+        /// <summary>
+        /// The selected key; the cell stores it as its value.
+        /// </summary>
         public object EditingControlFormattedValue
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get { return SelectedValue ?? ""; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set;
+            set { SelectedValue = Convert.ToString(value); }
         }
 
         /// <summary>
@@ -215,6 +230,10 @@ namespace ElriVo.MimeVik
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
         {
+            Font = dataGridViewCellStyle.Font;
+            ForeColor = dataGridViewCellStyle.ForeColor;
+            if (dataGridViewCellStyle.BackColor.A == 255)
+                BackColor = dataGridViewCellStyle.BackColor;
         }
 
         public int EditingControlRowIndex
@@ -238,6 +257,7 @@ namespace ElriVo.MimeVik
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void PrepareEditingControlForEdit(bool selectAll)
         {
+            Focus();
         }
 
         /// <summary>
@@ -274,7 +294,7 @@ namespace ElriVo.MimeVik
         public Cursor EditingPanelCursor
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get { return Cursors.Hand; }
         }
     }
 

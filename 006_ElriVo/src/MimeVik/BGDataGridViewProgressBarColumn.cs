@@ -19,6 +19,14 @@ namespace ElriVo.MimeVik
 
         #endregion
 
+        public BGDataGridViewProgressBarColumn()
+            : base(new BGDataGridViewProgressBarCell())
+        {
+            _ProgressValueColor = Color.FromArgb(32, 157, 250);
+            _ProgressBackColor = Color.FromArgb(235, 238, 245);
+            _ProgressBarHeight = 10;
+        }
+
         #region 属性
 
         [Category("自定义-外观")]

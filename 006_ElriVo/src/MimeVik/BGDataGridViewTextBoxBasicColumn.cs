@@ -53,7 +53,12 @@ namespace ElriVo.MimeVik
 
             set
             {
+                // F1 on the grid opens the lookup: the handler moves with the grid.
+                if (_InnerDataGridView != null)
+                    _InnerDataGridView.PreviewKeyDown -= InnerDataGridView_PreviewKeyDown;
                 _InnerDataGridView = value;
+                if (_InnerDataGridView != null)
+                    _InnerDataGridView.PreviewKeyDown += InnerDataGridView_PreviewKeyDown;
             }
         }
 

@@ -21,7 +21,8 @@ namespace ElriVo.MimeVik
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue,
             DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            if (!MonoGrid.IsMono)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             // The limit is read from the owning column, which must be a
             // BGDataGridViewTextBoxColumn. Under any other column type this cast throws.
             BGDataGridViewTextBoxCell cell = (BGDataGridViewTextBoxCell)this.DataGridView.Rows[rowIndex].Cells[ColumnIndex];
@@ -90,6 +91,12 @@ namespace ElriVo.MimeVik
     /// </summary>
     public class BGDataGridViewTextBoxColumn : DataGridViewColumn
     {
+        public BGDataGridViewTextBoxColumn()
+            : base(new BGDataGridViewTextBoxCell())
+        {
+            this.MaxLength = 50;
+        }
+
         /// <summary>
         /// 文本最大长度
         /// </summary>

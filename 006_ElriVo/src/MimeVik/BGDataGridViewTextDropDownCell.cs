@@ -24,7 +24,8 @@ namespace ElriVo.MimeVik
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            if (!MonoGrid.IsMono)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             // The cast yields null if the grid's editing control is of another type, and the next
             // line would then throw.
             BGDataGridViewTextDropDownControl ctl = this.DataGridView.EditingControl as BGDataGridViewTextDropDownControl;

@@ -12,6 +12,11 @@ namespace ElriVo.MimeVik
     /// </summary>
     public class BGDataGridViewTextDropDownColumn : DataGridViewColumn
     {
+        public BGDataGridViewTextDropDownColumn()
+            : base(new BGDataGridViewTextDropDownCell())
+        {
+        }
+
         #region 对外属性
         /// <summary>
         /// 特殊按钮点击

@@ -236,7 +236,7 @@ namespace ElriVo.MimeVik
                     }
                 }
             }
-            else
+            else if (!this.ButtonVisible)
             {
                 lbIcon.Visible = false;
             }
@@ -259,13 +259,22 @@ namespace ElriVo.MimeVik
         }
 
         /// <summary>
-        /// Outlines a rounded rectangle with the given radius. A radius of 0 gives zero-size arcs,
-        /// so the path is a plain rectangle.
+        /// Outlines a rounded rectangle with the given radius; a radius of 0 gives a plain
+        /// rectangle.
         /// </summary>
         private void DrawBorder(Graphics g, Rectangle rect, bool borderShow, int radius, Color borderColor)
         {
             if (borderShow == false)
             {
+                return;
+            }
+            // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
+            if (radius <= 0)
+            {
+                using (Pen pen = new Pen(borderColor))
+                {
+                    g.DrawRectangle(pen, rect);
+                }
                 return;
             }
             System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
@@ -312,9 +321,9 @@ namespace ElriVo.MimeVik
 
         protected override Padding DefaultPadding
         {
-            // Read by the base constructor before the fields are assigned, when lbIcon may still
-            // be null.
-            get { return new Padding(bool.Equals(lbIcon.Visible, true) ? 24 : 3); }  //默认有Icon,左动3
+            // Read by the base constructor before the fields are assigned, when lbIcon is still
+            // null: the padding is then the one without an icon.
+            get { return new Padding(lbIcon != null && bool.Equals(lbIcon.Visible, true) ? 24 : 3); }  //默认有Icon,左动3
         }
 
         [Browsable(true)]
@@ -329,7 +338,7 @@ namespace ElriVo.MimeVik
             // Text.Length is used, so a string of only spaces counts as content.
             bool has = this.tbText.Text.Length > 0;
             this.lbPlaceHolderText.Visible = !has;
-            this.lbIcon.Visible = has;
+            this.lbIcon.Visible = has || this.ButtonVisible;
 
             if (has == true)
             {
@@ -709,6 +718,12 @@ namespace ElriVo.MimeVik
         /// </summary>
         private void LbIcon_Click(object sender, EventArgs e)
         {
+            // 作为下拉按钮时只通知点击，不清空文字
+            if (this.ButtonVisible)
+            {
+                IconClick?.Invoke(this, new EventArgs());
+                return;
+            }
             this.tbText.Text = "";
             this.tbText.ForeColor = Color.FromArgb(51, 51, 51);
             this.tbText.Focus();
@@ -833,7 +848,23 @@ namespace ElriVo.MimeVik
         /// 是否显示下拉按钮
         /// </summary>
         [Category("自定义-外观"), Description("是否显示下拉按钮")]
-        public bool ButtonVisible { get; set; }
+        public bool ButtonVisible
+        {
+            get { return this._ButtonVisible; }
+            set
+            {
+                // 下拉按钮一直显示在右侧，垂直居中
+                this._ButtonVisible = value;
+                if (value)
+                {
+                    this.lbIcon.Anchor = AnchorStyles.Right;
+                    this.lbIcon.Location = new Point(this.Width - this.lbIcon.Width - 8, (this.Height - this.lbIcon.Height) / 2);
+                    this.tbText.Width = Math.Min(this.tbText.Width, this.lbIcon.Left - this.tbText.Left - 2);
+                }
+                this.lbIcon.Visible = value || this.tbText.Text.Length > 0;
+            }
+        }
+        private bool _ButtonVisible;
 
         /// <summary>
         /// 下拉状态

@@ -52,7 +52,10 @@ namespace ElriVo.MimeVik
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-
+            // 默认的圆角和尖角高度（圆角为0时GDI+画不出弧线）
+            this.Radius = 30;
+            this.TriangleHeight = 10;
+            this.Size = new Size(260, 120);
         }
 
         protected override void OnPaint(PaintEventArgs e)

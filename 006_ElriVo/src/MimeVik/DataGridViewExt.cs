@@ -13,6 +13,37 @@ namespace ElriVo.MimeVik
 		}
 
 		/// <summary>
+		/// 下拉控件的选项列表：只读、无表头无行头、整行选中、只有横线、竖向滚动，白底，悬浮行为蓝底白字
+		/// </summary>
+		internal static DataGridViewExt CreateDropDownList(int itemHeight)
+		{
+			DataGridViewExt list = new DataGridViewExt
+			{
+				AutoGenerateColumns = false,
+				AllowUserToAddRows = false,
+				AllowUserToDeleteRows = false,
+				AllowUserToResizeRows = false,
+				AllowUserToResizeColumns = false,
+				ReadOnly = true,
+				MultiSelect = false,
+				RowHeadersVisible = false,
+				ColumnHeadersVisible = false,
+				BorderStyle = BorderStyle.None,
+				CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal,
+				BackgroundColor = System.Drawing.Color.White,
+				SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+				ScrollBars = ScrollBars.Vertical,
+				Dock = DockStyle.Fill
+			};
+			list.RowTemplate.Height = itemHeight;
+			list.DefaultCellStyle.BackColor = System.Drawing.Color.White;
+			list.DefaultCellStyle.ForeColor = System.Drawing.Color.FromArgb(96, 96, 96);
+			list.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(32, 157, 250);
+			list.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.White;
+			return list;
+		}
+
+		/// <summary>
 		/// 滚动越界后是否回弹
 		/// </summary>
 		public bool ReturnScroll { get; set; }
@@ -22,12 +53,19 @@ namespace ElriVo.MimeVik
 		public bool UserFreeScroll { get; set; }
 
 		/// <summary>
-		/// Returning true tells Windows Forms every command key was handled, so none reach the base
-		/// grid's own key processing.
+		/// 下拉列表的按键（上、下、回车、Esc）先交给KeyDown处理，其余按键照常处理
 		/// </summary>
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			return true;
+			Keys key = keyData & Keys.KeyCode;
+			if (key == Keys.Up || key == Keys.Down || key == Keys.Enter || key == Keys.Escape)
+			{
+				KeyEventArgs e = new KeyEventArgs(keyData);
+				this.OnKeyDown(e);
+				if (e.Handled)
+					return true;
+			}
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 		#endregion

@@ -10,6 +10,11 @@ namespace ElriVo.MimeVik
     /// </summary>
     public class DataGridViewOperationColumn : DataGridViewColumn
     {
+        public DataGridViewOperationColumn()
+            : base(new DataGridViewOperationCell())
+        {
+        }
+
 
         #region 属性
 

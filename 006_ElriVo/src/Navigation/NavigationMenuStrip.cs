@@ -52,6 +52,19 @@ namespace ElriVo.Navigation
 		}
 		private void InitializeComponent()
 		{
+			// 深色竖排侧边菜单，由NavigationMenuRenderer绘制选项背景
+			this.SuspendLayout();
+			this.Renderer = new NavigationMenuRenderer();
+			this.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+			this.Dock = DockStyle.Left;
+			this.GripStyle = ToolStripGripStyle.Hidden;
+			this.AutoSize = false;
+			this.Width = 180;
+			this.Padding = new Padding(0, 10, 0, 0);
+			this.BackColor = Color.FromArgb(4, 51, 72);
+			this.ForeColor = Color.White;
+			this.Font = new Font("微软雅黑", 10F);
+			this.ResumeLayout(false);
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Resources;
 using System.Runtime.CompilerServices;
 
@@ -25,7 +26,11 @@ namespace NotesManagement.Common.Properties
         {
             get
             {
-                return null;
+                if (resourceMan == null)
+                {
+                    resourceMan = new ResourceManager("NotesManagement.Common.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
             }
         }
 
@@ -34,18 +39,27 @@ namespace NotesManagement.Common.Properties
         {
             get
             {
-                return null;
+                return resourceCulture;
             }
             set
             {
+                resourceCulture = value;
             }
+        }
+
+        /// <summary>
+        /// 图片以PNG字节保存在资源中
+        /// </summary>
+        static Bitmap GetBitmap(string name)
+        {
+            return new Bitmap(new MemoryStream((byte[])ResourceManager.GetObject(name, resourceCulture)));
         }
 
         internal static Bitmap Error_64
         {
             get
             {
-                return null;
+                return GetBitmap("Error_64");
             }
         }
 
@@ -53,7 +67,7 @@ namespace NotesManagement.Common.Properties
         {
             get
             {
-                return null;
+                return GetBitmap("Information_64_svg");
             }
         }
     }

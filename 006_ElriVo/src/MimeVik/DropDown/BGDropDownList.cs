@@ -127,14 +127,84 @@ namespace ElriVo.MimeVik.DropDown
 		private BGTextBox tbSearchText;
 		private DataGridViewExt dataGridView;
 		private readonly DataGridViewTextBoxColumn bgddl = new DataGridViewTextBoxColumn();
+		private int _PaddingRight = 8;
+		private int _ItemWidth;
 		/// <summary>
 		/// 主窗口
 		/// </summary>
 		public BGDropDownList()
 		{
+			SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
+				| ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
 			// The range holds start and end pairs as boxed ints: 32 to 32 and 127 to 127, so each
 			// covers a single character.
 			this.FilterCharRange = new object[] { 32, 32, 127, 127 };
+			this._BorderShow = true;
+			this._BorderColor = Color.FromArgb(220, 223, 230);
+			this._ItemBorderColor = Color.FromArgb(240, 240, 240);
+			this._Radius = 4;
+			this._ItemHeight = 30;
+			this._SelectedIndex = -1;
+			this._LinePosition = new LinePosition[] { LinePosition.All };
+			this.BackColor = Color.White;
+			this.ForeColor = Color.FromArgb(51, 51, 51);
+			this.stringFormat.LineAlignment = StringAlignment.Center;
+			this.stringFormat.Trimming = StringTrimming.EllipsisCharacter;
+			this.stringFormat.FormatFlags = StringFormatFlags.NoWrap;
+
+			// 搜索栏：标签和输入框
+			this.lbSearch = new Label { Text = "搜索", AutoSize = false, Size = new Size(40, 28), Location = new Point(4, DropDownList.DateGridHeight), TextAlign = ContentAlignment.MiddleLeft, ForeColor = Color.Gray, BackColor = Color.White };
+			this.tbSearchText = new BGTextBox { Location = new Point(44, DropDownList.DateGridHeight), Size = new Size(DropDownList.DateGridWidth - 48, 28), TextBorderShow = false };
+			this.tbSearchText.TextChanged += this.TbSearchText_TextChanged;
+			this.tbSearchText.InnerTextBox.PreviewKeyDown += this.InnerTextBox_PreviewKeyDown;
+
+			// 选项列表
+			this.dataGridView = DataGridViewExt.CreateDropDownList(this._ItemHeight);
+			this.dataGridView.GridColor = this._ItemBorderColor;
+			this.bgddl.Name = "bgddl";
+			this.bgddl.DataPropertyName = "Value";
+			this.bgddl.ReadOnly = true;
+			this.bgddl.SortMode = DataGridViewColumnSortMode.NotSortable;
+			this.bgddl.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			this.dataGridView.Columns.Add(this.bgddl);
+			this.dataGridView.KeyDown += this.DataGridView_KeyDown;
+			this.dataGridView.CellPainting += this.DataGridView_CellPainting;
+			this.dataGridView.CellClick += this.DataGridView_CellClick;
+			this.dataGridView.CellMouseEnter += this.DataGridView_CellMouseEnter;
+			this.dataGridView.CellMouseLeave += this.DataGridView_CellMouseLeave;
+
+			this.plScroll = new BGScrollPanel { Location = new Point(0, DropDownList.DateGridHeight), Size = new Size(DropDownList.DateGridWidth, this._ItemHeight * DropDownList.DataGridMinRowCount) };
+			this.plScroll.Controls.Add(this.dataGridView);
+
+			this.panel = new BGPanel { BackColor = Color.White, ShowBorder = true, Radius = 0, Size = new Size(DropDownList.DateGridWidth, this.plScroll.Height), Margin = Padding.Empty, Padding = Padding.Empty };
+			this.panel.Controls.Add(this.plScroll);
+			this.panel.Controls.Add(this.lbSearch);
+			this.panel.Controls.Add(this.tbSearchText);
+			this.panel.SizeChanged += this.TextBox_SizeOverflow;
+
+			this.toolStripControlHost = new ToolStripControlHost(this.panel) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = this.panel.Size };
+			this.toolStripDropDown.Padding = Padding.Empty;
+			this.toolStripDropDown.Items.Add(this.toolStripControlHost);
+			this.toolStripDropDown.Closed += this.Tsdd_Closed;
+			this.toolStripDropDown.VisibleChanged += this.ToolStripDropDown_VisibleChanged;
+			// 下拉宽度跟随控件宽度，容器大小跟随面板
+			this.SizeChanged += (s, e) =>
+			{
+				this.panel.Width = Math.Max(Math.Max(DropDownList.DateGridWidth, this.ItemWidth), this.Width);
+				this.plScroll.Width = this.panel.Width;
+			};
+		}
+
+		/// <summary>
+		/// 下拉菜单不是子控件，随控件一起释放
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				this.toolStripDropDown.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		#region 内部事件
@@ -145,6 +215,9 @@ namespace ElriVo.MimeVik.DropDown
 		/// <param name="e"></param>
 		private void InnerTextBox_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
+			// 搜索框中：上下键移到列表，回车选中当前行（无当前行时选第一个可见行）
+			if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
+				this.DataGridView_KeyDown(this.dataGridView, new KeyEventArgs(e.KeyData));
 		}
 		/// <summary>
 		/// 下拉列表框上的键盘事件
@@ -153,6 +226,25 @@ namespace ElriVo.MimeVik.DropDown
 		/// <param name="e"></param>
 		private void DataGridView_KeyDown(object sender, KeyEventArgs e)
 		{
+			if (e.KeyCode == Keys.Escape)
+			{
+				this.toolStripDropDown.Close();
+				e.Handled = true;
+				return;
+			}
+			if (this.visibleRowIndexList.Count == 0 || (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down && e.KeyCode != Keys.Enter))
+				return;
+			int position = this.dataGridView.CurrentRow == null ? -1 : this.visibleRowIndexList.IndexOf(this.dataGridView.CurrentRow.Index);
+			if (e.KeyCode == Keys.Enter)
+			{
+				this.setSelectedValue(this.visibleRowIndexList[Math.Max(0, position)]);
+			}
+			else
+			{
+				position = Math.Max(0, Math.Min(this.visibleRowIndexList.Count - 1, position + (e.KeyCode == Keys.Down ? 1 : -1)));
+				this.dataGridView.CurrentCell = this.dataGridView.Rows[this.visibleRowIndexList[position]].Cells[0];
+			}
+			e.Handled = true;
 		}
 		/// <summary>
 		/// 下拉列表的字体样式
@@ -162,9 +254,37 @@ namespace ElriVo.MimeVik.DropDown
 		/// 
 		private void DataGridView_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
 		{
+			if (e.RowIndex < 0 || this._DataSource == null || e.RowIndex >= this._DataSource.Length)
+				return;
+			// 特殊按钮行用自己的颜色和字体，选中（悬浮）时用悬浮色
+			BGDropButtonStyle style = this._SpecialButtonStyles == null ? null : this._SpecialButtonStyles.FirstOrDefault(s => s.Value == this._DataSource[e.RowIndex].Key);
+			if (style != null)
+			{
+				e.CellStyle.BackColor = style.BackColor;
+				e.CellStyle.ForeColor = style.ForeColor;
+				e.CellStyle.SelectionBackColor = style.BackColorHover ?? style.BackColor;
+				e.CellStyle.SelectionForeColor = style.ForeColorHover ?? style.ForeColor;
+				if (style.Font != null)
+					e.CellStyle.Font = style.Font;
+			}
 		}
 		private void TbSearchText_TextChanged(object sender, EventArgs e)
 		{
+			// 按搜索文字过滤选项；特殊按钮在AllowSearchSpecialButtons为false时一直显示
+			if (this._DataSource == null)
+				return;
+			string search = this.tbSearchText.Text;
+			this.dataGridView.CurrentCell = null;
+			this.visibleRowIndexList.Clear();
+			for (int i = 0; i < this._DataSource.Length && i < this.dataGridView.Rows.Count; i++)
+			{
+				bool special = this._SpecialButtonStyles != null && this._SpecialButtonStyles.Any(s => s.Value == this._DataSource[i].Key);
+				bool visible = string.IsNullOrEmpty(search) || (special && !this.AllowSearchSpecialButtons)
+					|| (this._DataSource[i].Value ?? "").Contains(search);
+				this.dataGridView.Rows[i].Visible = visible;
+				if (visible)
+					this.visibleRowIndexList.Add(i);
+			}
 		}
 		/// <summary>
 		/// 下拉菜单显示状态改变
@@ -173,23 +293,46 @@ namespace ElriVo.MimeVik.DropDown
 		/// <param name="e"></param>
 		private void ToolStripDropDown_VisibleChanged(object sender, EventArgs e)
 		{
-
+			if (!this.toolStripDropDown.Visible)
+			{
+				this.Invalidate();
+				return;
+			}
+			// 打开时当前行定位到选中项，焦点给搜索框或列表
+			this.toolStripControlHost.Size = this.panel.Size;
+			if (this._SelectedIndex >= 0 && this._SelectedIndex < this.dataGridView.Rows.Count && this.dataGridView.Rows[this._SelectedIndex].Visible)
+				this.dataGridView.CurrentCell = this.dataGridView.Rows[this._SelectedIndex].Cells[0];
+			if (this._SearchBox)
+				this.tbSearchText.InnerTextBox.Focus();
+			else
+				this.dataGridView.Focus();
 		}
 		private void DataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-
+			if (e.RowIndex >= 0)
+				this.setSelectedValue(e.RowIndex);
 		}
 		private void setSelectedValue(int rowIndex)
 		{
-
+			if (this._DataSource == null || rowIndex < 0 || rowIndex >= this._DataSource.Length)
+				return;
+			// 特殊按钮行先询问SpecialButtonClick，返回false时不选中
+			BGDropButtonStyle style = this._SpecialButtonStyles == null ? null : this._SpecialButtonStyles.FirstOrDefault(s => s.Value == this._DataSource[rowIndex].Key);
+			if (style != null && this._SpecialButtonClick != null && !this._SpecialButtonClick(style, this._SelectedValue, this._SelectedText))
+				return;
+			this.SelectedIndex = rowIndex;
+			this.toolStripDropDown.Close();
 		}
 		private void DataGridView_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
 		{
-
+			// 悬浮行作为当前行，以选中色显示
+			if (e.RowIndex >= 0 && this.dataGridView.Rows[e.RowIndex].Visible)
+				this.dataGridView.CurrentCell = this.dataGridView.Rows[e.RowIndex].Cells[0];
 		}
 		private void DataGridView_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
 		{
-
+			if (e.RowIndex >= 0)
+				this.dataGridView.Rows[e.RowIndex].Selected = false;
 		}
 		#endregion
 		#region 重写
@@ -355,6 +498,29 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DrawBorder(Graphics g, Rectangle rect, bool borderShow, int radius, Color borderColor)
 		{
+			Rectangle area = new Rectangle(rect.X, rect.Y, rect.Width - 1, rect.Height - 1);
+			using (GraphicsPath path = ElriVo.Base.GraphicHelper.GetRoundedRect(area, radius))
+			using (SolidBrush back = new SolidBrush(this.BackColor))
+			{
+				g.FillPath(back, path);
+				if (!borderShow || this.BorderLinePosition == null)
+					return;
+				using (Pen pen = new Pen(borderColor))
+				{
+					if (this.BorderLinePosition.Contains(LinePosition.All))
+					{
+						g.DrawPath(pen, path);
+						return;
+					}
+					foreach (LinePosition position in this.BorderLinePosition)
+					{
+						if (position == LinePosition.Left) g.DrawLine(pen, area.Left, area.Top, area.Left, area.Bottom);
+						if (position == LinePosition.Right) g.DrawLine(pen, area.Right, area.Top, area.Right, area.Bottom);
+						if (position == LinePosition.Top) g.DrawLine(pen, area.Left, area.Top, area.Right, area.Top);
+						if (position == LinePosition.Bottom) g.DrawLine(pen, area.Left, area.Bottom, area.Right, area.Bottom);
+					}
+				}
+			}
 		}
 		/// <summary>
 		/// 绘制图标
@@ -362,6 +528,20 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DrawImage(Graphics g, Image image)
 		{
+			// 右侧图标垂直居中；没有图标时画一个向下的箭头（下拉打开时向上）
+			if (image != null)
+			{
+				g.DrawImage(image, this.Width - this.PaddingRight - image.Width, (this.Height - image.Height) / 2, image.Width, image.Height);
+				return;
+			}
+			int x = this.Width - this.PaddingRight - 8, y = this.Height / 2;
+			bool open = this.toolStripDropDown.Visible;
+			using (Pen pen = new Pen(Color.FromArgb(192, 196, 204), 1.5F))
+			{
+				g.DrawLines(pen, open
+					? new[] { new Point(x, y + 2), new Point(x + 4, y - 2), new Point(x + 8, y + 2) }
+					: new[] { new Point(x, y - 2), new Point(x + 4, y + 2), new Point(x + 8, y - 2) });
+			}
 		}
 		/// <summary>
 		/// 画文本
@@ -371,7 +551,34 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void DrawText(Graphics g, string text)
 		{
+			Rectangle rect = new Rectangle(this.Padding.Left + 6, 0, Math.Max(0, this.Width - this.Padding.Left - 6 - this.PaddingRight - 16), this.Height);
+			using (SolidBrush brush = new SolidBrush(this.ForeColor))
+			{
+				g.DrawString(this.filterText(text), this.Font, brush, rect, this.stringFormat);
+			}
+		}
 
+		/// <summary>
+		/// 去掉FilterStrings中的字符串和FilterCharRange范围（开始、结束字符成对）内的字符
+		/// </summary>
+		private string filterText(string text)
+		{
+			if (string.IsNullOrEmpty(text))
+				return "";
+			if (this.FilterStrings != null)
+			{
+				foreach (string filter in this.FilterStrings.Where(f => !string.IsNullOrEmpty(f)))
+					text = text.Replace(filter, "");
+			}
+			if (this.FilterCharRange != null)
+			{
+				for (int i = 0; i + 1 < this.FilterCharRange.Length; i += 2)
+				{
+					int start = Convert.ToInt32(this.FilterCharRange[i]), end = Convert.ToInt32(this.FilterCharRange[i + 1]);
+					text = new string(text.Where(c => c < start || c > end).ToArray());
+				}
+			}
+			return text;
 		}
 		#endregion
 
@@ -386,9 +593,25 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			// Returning true reports every command key as handled, so none of them reaches the
-			// parent form while this control has focus.
-			return true;
+			// While the drop-down is open, the list keys go to the list and Tab is blocked; when it
+			// is closed, Down or Enter opens it and every other key is processed as usual.
+			Keys key = keyData & Keys.KeyCode;
+			if (this.toolStripDropDown.Visible)
+			{
+				if (key == Keys.Up || key == Keys.Down || key == Keys.Enter || key == Keys.Escape)
+				{
+					this.DataGridView_KeyDown(this.dataGridView, new KeyEventArgs(keyData));
+					return true;
+				}
+				if (key == Keys.Tab)
+					return true;
+			}
+			else if (this.Focused && (key == Keys.Down || key == Keys.Enter))
+			{
+				this.OnClick(EventArgs.Empty);
+				return true;
+			}
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 		#endregion
 
@@ -400,6 +623,9 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void TextBox_SizeOverflow(object sender, EventArgs e)
 		{
+			// 搜索框不超出下拉面板
+			this.tbSearchText.Width = Math.Max(20, this.panel.Width - this.tbSearchText.Left - 4);
+			this.toolStripControlHost.Size = this.panel.Size;
 		}
 
 		/// <summary>
@@ -412,8 +638,8 @@ namespace ElriVo.MimeVik.DropDown
 			get
 			{
 				// Text is read-only and always mirrors SelectedText, so the painted text follows
-				// the selection, not any assigned Text.
-				return this.SelectedText;
+				// the selection, not any assigned Text. No selection reads as an empty string.
+				return this.SelectedText ?? "";
 			}
 		}
 
@@ -426,7 +652,8 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.visibleRowIndexList.Where(i => this._DataSource != null && i < this._DataSource.Length)
+					.Select(i => new KeyValuePair<int, string>(i, this._DataSource[i].Value)).ToArray();
 			}
 		}
 
@@ -451,6 +678,15 @@ namespace ElriVo.MimeVik.DropDown
 			set
 			{
 				this._DataSource = value;
+				// 列表绑定数据源，全部选项可见；原选中值不在新数据中时清空选中
+				this.dataGridView.DataSource = value;
+				this.visibleRowIndexList = Enumerable.Range(0, value == null ? 0 : value.Length).ToList();
+				int index = value == null ? -1 : Array.FindIndex(value, p => p.Key == this._SelectedValue);
+				this._SelectedIndex = index;
+				this._SelectedText = index >= 0 ? value[index].Value : null;
+				if (index < 0)
+					this._SelectedValue = null;
+				this.Invalidate();
 			}
 		}
 		/// <summary>
@@ -474,7 +710,19 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-
+				// -1或超出范围时清空选中；选中项改变时触发两个事件
+				int index = this._DataSource != null && value >= 0 && value < this._DataSource.Length ? value : -1;
+				if (index == this._SelectedIndex && (index < 0 || this._DataSource[index].Key == this._SelectedValue))
+					return;
+				string oldValue = this._SelectedValue;
+				this._SelectedIndex = index;
+				this._SelectedValue = index >= 0 ? this._DataSource[index].Key : null;
+				this.SelectedText = index >= 0 ? this._DataSource[index].Value : null;
+				BGDropDown.DropDownEventArgs args = new BGDropDown.DropDownEventArgs { SelectedValue = this._SelectedValue, SelectedText = this._SelectedText };
+				this.OnSelectedIndexChanged?.Invoke(this, args);
+				if (oldValue != this._SelectedValue)
+					this.OnSelectedValueChanged?.Invoke(this, args);
+				this.Invalidate();
 			}
 		}
 
@@ -494,6 +742,8 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				// 按key选中；不在数据源中的值清空选中
+				this.SelectedIndex = this._DataSource == null ? -1 : Array.FindIndex(this._DataSource, p => p.Key == value);
 			}
 		}
 
@@ -534,7 +784,8 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-
+				this.dataGridView.DefaultCellStyle.BackColor = value;
+				this.dataGridView.BackgroundColor = value;
 			}
 		}
 		/// <summary>
@@ -553,6 +804,7 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.dataGridView.DefaultCellStyle.ForeColor = value;
 			}
 		}
 		/// <summary>
@@ -565,13 +817,13 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.Font;
+				return this.dataGridView.DefaultCellStyle.Font ?? this.Font;
 			}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-
+				this.dataGridView.DefaultCellStyle.Font = value;
 			}
 		}
 		private int _PaddingTop;
@@ -628,12 +880,13 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.panel.Radius;
 			}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.panel.Radius = value;
 			}
 		}
 		/// <summary>
@@ -646,12 +899,13 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.bgddl.DefaultCellStyle.Padding.Left;
 			}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.bgddl.DefaultCellStyle.Padding = new Padding(value, 0, 0, 0);
 			}
 		}
 		/// <summary>
@@ -664,12 +918,14 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._PaddingRight;
 			}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this._PaddingRight = value;
+				this.Invalidate();
 			}
 		}
 		/// <summary>
@@ -682,12 +938,16 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this._ItemWidth;
 			}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				// 下拉面板不窄于选项宽度
+				this._ItemWidth = value;
+				this.panel.Width = Math.Max(Math.Max(DropDownList.DateGridWidth, value), this.Width);
+				this.plScroll.Width = this.panel.Width;
 			}
 		}
 		private int _ItemHeight;
@@ -708,6 +968,9 @@ namespace ElriVo.MimeVik.DropDown
 			set
 			{
 				this._ItemHeight = value;
+				this.dataGridView.RowTemplate.Height = value;
+				foreach (DataGridViewRow row in this.dataGridView.Rows)
+					row.Height = value;
 			}
 		}
 
@@ -727,7 +990,8 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-
+				dataGridView.DefaultCellStyle.SelectionBackColor = value;
+				dataGridView.AlternatingRowsDefaultCellStyle.SelectionBackColor = value;
 			}
 		}
 		/// <summary>
@@ -791,6 +1055,7 @@ namespace ElriVo.MimeVik.DropDown
 			set
 			{
 				this._ItemBorderColor = value;
+				this.dataGridView.GridColor = value;
 			}
 		}
 
@@ -824,13 +1089,13 @@ namespace ElriVo.MimeVik.DropDown
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.dataGridView.CellBorderStyle != DataGridViewCellBorderStyle.None;
 			}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-
+				this.dataGridView.CellBorderStyle = value ? DataGridViewCellBorderStyle.SingleHorizontal : DataGridViewCellBorderStyle.None;
 			}
 		}
 

@@ -77,8 +77,8 @@ namespace ElriVo.MimeVik.DropDown
         public override string Text
         {
             // Text always mirrors the selected item's Value; there is no setter, so the displayed
-            // text follows only the selection.
-            get => SelectedText;
+            // text follows only the selection. No selection reads as an empty string.
+            get => SelectedText ?? "";
         }
 
         /// <summary>
@@ -602,9 +602,24 @@ namespace ElriVo.MimeVik.DropDown
         /// <param name="e"></param>
         private void Tsdd_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
+            // 焦点从菜单回到控件
+            this.Focus();
         }
 
         #region overrrides
+
+        /// <summary>
+        /// 下拉菜单不是子控件，随控件一起释放
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this.ContextMenuStrip?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
 
         /// <summary>
         /// 控件默认尺寸，BGDropDownListNew 控件尺寸需要自定义

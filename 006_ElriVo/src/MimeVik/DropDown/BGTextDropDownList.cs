@@ -34,6 +34,169 @@ namespace ElriVo.MimeVik.DropDown
         /// </summary>
         public SpecialBGDataGridViewDropDownList[] SpecialDropDownList { get; set; }
 
+        private bool _ShowDropDownWhenSearch = true;
+        private bool _AllowSearchSpecialButtons = true;
+
+        /// <summary>
+        /// 弹出下拉面板的菜单，面板放在基类的plDropDown中
+        /// </summary>
+        private readonly ToolStripDropDown dropDown = new ToolStripDropDown { Padding = Padding.Empty, DropShadowEnabled = false };
+
+        public BGTextDropDownList()
+        {
+            ItemBackColor = Color.White;
+            ItemForeColor = Color.FromArgb(102, 102, 102);
+            ItemFont = this.Font;
+            ItemHeight = 30;
+            ItemWidth = this.Width;
+            ItemEnterBackColor = Color.FromArgb(32, 157, 250);
+            ItemEnterForeColor = Color.White;
+            ItemBorderColor = Color.FromArgb(228, 231, 237);
+            ItemBorderShow = true;
+            this.ButtonVisible = true;
+            this.loadIcon(Resources.InputDrop);
+
+            panel = new BGPanel { BackColor = Color.White, ShowBorder = true, BorderColor = ItemBorderColor, Radius = 0, Dock = DockStyle.Fill, Margin = Padding.Empty };
+            plScroll = new BGScrollPanel { Dock = DockStyle.Fill, Margin = Padding.Empty };
+            dataGridView = DataGridViewExt.CreateDropDownList(23);
+            dataGridView.GridColor = ItemBorderColor;
+            dataGridView.DefaultCellStyle.ForeColor = ItemForeColor;
+            bgddl = new DataGridViewTextBoxColumn { Name = "bgddl", ReadOnly = true, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill, SortMode = DataGridViewColumnSortMode.NotSortable };
+            dataGridView.Columns.Add(bgddl);
+            dataGridView.Columns.Add(new DataGridViewTextBoxColumn { Name = "bgddlValue", Visible = false });
+            dataGridView.CellClick += (s, e) => selectRow(e.RowIndex);
+            plScroll.Controls.Add(dataGridView);
+            panel.Controls.Add(plScroll);
+            base.plDropDown.Controls.Add(panel);
+            dropDown.Items.Add(new ToolStripControlHost(base.plDropDown) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty });
+            base.plDropDown.SizeChanged += (s, e) => dropDown.Items[0].Size = base.plDropDown.Size;
+            dropDown.VisibleChanged += (s, e) => SetDropDownState(dropDown.Visible ? ControlState.Focused : ControlState.Normal);
+
+            // 点击下拉图标开关列表；输入文字时过滤并打开列表；上下键和回车在列表中选择
+            this.IconClick += (s, e) =>
+            {
+                if (dropDown.Visible)
+                    dropDown.Close();
+                else
+                    openDropDown();
+            };
+            this.InnerTextBox.TextChanged += InnerTextBox_TextChanged;
+            this.InnerTextBox.KeyDown += InnerTextBox_KeyDown;
+            this.Leave += (s, e) => dropDown.Close();
+        }
+
+        /// <summary>
+        /// 下拉菜单不是子控件，随控件一起释放
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                dropDown.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 按数据源和特殊按钮重建列表：数据行（不含与特殊按钮同名的key）在前，特殊按钮行在后
+        /// </summary>
+        private void fillRows()
+        {
+            dataGridView.Rows.Clear();
+            if (_DataSource == null)
+                return;
+            foreach (KeyValuePair<string, string> item in _DataSource)
+            {
+                if (_SpecialBtnValues == null || !_SpecialBtnValues.Contains(item.Key))
+                    dataGridView.Rows.Add(item.Key, item.Value);
+            }
+            if (_SpecialButtonStyles != null)
+            {
+                foreach (BGDropButtonStyle item in _SpecialButtonStyles)
+                    dataGridView.Rows.Add(item.Value, null);
+            }
+        }
+
+        /// <summary>
+        /// 计算并显示下拉列表
+        /// </summary>
+        private void openDropDown()
+        {
+            showDropDownList();
+            if (base.plDropDown.Visible && panel.Visible)
+            {
+                dropDown.Items[0].Size = base.plDropDown.Size;
+                dropDown.Show(base.plDropDown.Location);
+                InnerTextBox.Focus();
+            }
+        }
+
+        /// <summary>
+        /// 选中第rowIndex行：特殊按钮行交给SpecialButtonClick，数据行设置SelectedValue
+        /// </summary>
+        private void selectRow(int rowIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= dataGridView.Rows.Count)
+                return;
+            DataGridViewRow row = dataGridView.Rows[rowIndex];
+            BGDropButtonStyle style = _SpecialButtonStyles == null ? null : _SpecialButtonStyles.FirstOrDefault(s => s.Value == (string)row.Cells[0].Value && row.Cells[1].Value == null);
+            dropDown.Close();
+            if (style != null)
+            {
+                if (SpecialButtonClick != null)
+                    SpecialButtonClick(style, SelectedValue, Text);
+                return;
+            }
+            SelectedText = (string)row.Cells[0].Value;
+            string value = (string)row.Cells[1].Value;
+            if (value == _SelectedValue)
+                Text = SelectedText;
+            else
+                SelectedValue = value;
+        }
+
+        private void InnerTextBox_TextChanged(object sender, EventArgs e)
+        {
+            // 设置SelectedValue引起的文字变化不过滤
+            if (!__isActiveTextChangedEvent)
+            {
+                __isActiveTextChangedEvent = true;
+                return;
+            }
+            if (!InnerTextBox.Focused)
+                return;
+            // 显示key包含输入文字的行；特殊按钮在AllowSearchSpecialButtons为false时一直显示
+            dataGridView.CurrentCell = null;
+            foreach (DataGridViewRow row in dataGridView.Rows)
+            {
+                bool special = row.Cells[1].Value == null;
+                row.Visible = Text.Length == 0 || (special && !AllowSearchSpecialButtons) || Convert.ToString(row.Cells[0].Value).Contains(Text);
+            }
+            if (ShowDropDownWhenSearch && !dropDown.Visible)
+                openDropDown();
+        }
+
+        private void InnerTextBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            List<DataGridViewRow> visible = dataGridView.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).ToList();
+            if (visible.Count == 0 || (e.KeyCode != Keys.Down && e.KeyCode != Keys.Up && e.KeyCode != Keys.Enter))
+                return;
+            int position = dataGridView.CurrentRow == null ? -1 : visible.IndexOf(dataGridView.CurrentRow);
+            if (e.KeyCode == Keys.Enter)
+            {
+                if (dropDown.Visible)
+                    selectRow(visible[Math.Max(0, position)].Index);
+            }
+            else
+            {
+                if (!dropDown.Visible)
+                    openDropDown();
+                position = Math.Max(0, Math.Min(visible.Count - 1, position + (e.KeyCode == Keys.Down ? 1 : -1)));
+                dataGridView.CurrentCell = visible[position].Cells[0];
+            }
+            e.Handled = e.SuppressKeyPress = true;
+        }
+
         /// <summary>
         /// 当搜索时是否显示下拉框
         /// </summary>
@@ -41,8 +204,8 @@ namespace ElriVo.MimeVik.DropDown
         [Description("当搜索时是否显示下拉框")]
         public bool ShowDropDownWhenSearch
         {
-            get { return true; }
-            set { }
+            get { return _ShowDropDownWhenSearch; }
+            set { _ShowDropDownWhenSearch = value; }
         }
 
         /// <summary>
@@ -53,8 +216,8 @@ namespace ElriVo.MimeVik.DropDown
         [Description("特殊按钮是否参与搜索，false则一直显示，true则跟随文字进行搜索显示")]
         public bool AllowSearchSpecialButtons
         {
-            get { return true; }
-            set { }
+            get { return _AllowSearchSpecialButtons; }
+            set { _AllowSearchSpecialButtons = value; }
         }
 
         /// <summary>
@@ -89,6 +252,7 @@ namespace ElriVo.MimeVik.DropDown
             set
             {
                 _DataSource = value;
+                fillRows();
 
                 if (value != null)
                 {
@@ -340,17 +504,9 @@ namespace ElriVo.MimeVik.DropDown
 
                     // 计算面板大小
                     _DataGridViewMaxHeight = dataGridView.Height - 2 - dataGridView.ColumnHeadersHeight - panel.Radius * 2 - ItemHeight * _SpecialBtnValues.Count;
-                    foreach (DataGridViewRow item in dataGridView.Rows)
-                    {
-                        dataGridView.Rows.Remove(item);
-                    }
-                    // Rebinding here requires DataSource to be set first; a null DataSource throws
-                    // on Where.
-                    dataGridView.DataSource = _DataSource.Where(d => _SpecialBtnValues.Find(bsv => bsv == d.Key) == null).ToArray();
-                    foreach (BGDropButtonStyle item in value)
-                    {
-                        this.dataGridView.Rows.Add(item.Value);
-                    }
+                    // The data rows (without keys equal to a button value) are listed, then one row
+                    // per button.
+                    fillRows();
                 }
             }
         }

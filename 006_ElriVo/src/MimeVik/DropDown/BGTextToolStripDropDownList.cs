@@ -262,6 +262,13 @@ namespace ElriVo.MimeVik.DropDown
 
 
             this.Leave += BGTextDropDownList_Leave;
+            this.IconClick += BGTextDropDownList_IconClick;
+            this.InnerTextBox.Click += InnerTextBox_Click;
+            this.InnerTextBox.GotFocus += InnerTextBox_GotFocus;
+            this.InnerTextBox.Leave += InnerTextBox_Leave;
+            this.InnerTextBox.TextChanged += TbSearchText_TextChanged;
+            // 输入框本身就是搜索框：点击、获得焦点都打开列表
+            this.isInputDropDown = true;
 
 
             stringFormat = new StringFormat()
@@ -336,7 +343,7 @@ namespace ElriVo.MimeVik.DropDown
                     SelectionForeColor = ItemEnterForeColor,
                     Padding = new Padding(0)
                 },
-                ColumnHeadersHeight = 0,
+                ColumnHeadersHeight = 4,
                 AutoGenerateColumns = false,
                 ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing,
                 CellBorderStyle = DataGridViewCellBorderStyle.None,
@@ -354,6 +361,7 @@ namespace ElriVo.MimeVik.DropDown
                 AllowUserToDeleteRows = false,
                 AllowUserToOrderColumns = false,
                 GridColor = ItemBackColor,
+                VirtualMode = true,
                 ReturnScroll = returnScroll,
                 ReturnAnimationDuration = 150,
                 UserFreeScroll = userFreeScroll
@@ -368,6 +376,8 @@ namespace ElriVo.MimeVik.DropDown
            
             dataGridView.Columns.Add(bgddl);
 
+            // 第n行显示可见列表第n项的key
+            dataGridView.CellValueNeeded += (s, e) => e.Value = visibleRowIndexList != null && e.RowIndex < visibleRowIndexList.Count ? DataSource[visibleRowIndexList[e.RowIndex]].Key : "";
             dataGridView.KeyDown += DataGridView_KeyDown;
 
             dataGridView.CellClick += DataGridView_CellClick;
@@ -383,6 +393,19 @@ namespace ElriVo.MimeVik.DropDown
 
             // User painting with double buffering reduces flicker when the control repaints.
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
+        }
+
+        /// <summary>
+        /// 下拉菜单不是子控件，随控件一起释放
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                toolStripDropDown?.Dispose();
+                toolStripControlHost.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void DataGridView_KeyDown(object sender, KeyEventArgs e)
@@ -711,7 +734,12 @@ namespace ElriVo.MimeVik.DropDown
 
         private void TbSearchText_TextChanged(object sender, EventArgs e)
         {
-            
+            // 只处理用户输入：重新过滤并打开列表
+            if (!InnerTextBox.Focused || !ShowDropDownWhenSearch || Text == SelectedText || DataSource == null)
+                return;
+            if (toolStripDropDown != null && toolStripDropDown.Visible)
+                toolStripDropDown.Close();
+            showDropDownList();
         }
 
         private void ToolStripDropDown_VisibleChanged(object sender, EventArgs e)
@@ -794,12 +822,26 @@ namespace ElriVo.MimeVik.DropDown
         }
 
         /// <summary>
-        /// Returning true consumes every command key before normal processing, including Tab and
-        /// shortcut keys.
+        /// While the list is open, Up, Down and Enter go to the list and Esc closes it; every other
+        /// key, and all keys while it is closed, get normal processing.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            return true;
+            Keys key = keyData & Keys.KeyCode;
+            if (toolStripDropDown != null && toolStripDropDown.Visible)
+            {
+                if (key == Keys.Up || key == Keys.Down || key == Keys.Enter)
+                {
+                    DataGridView_KeyDown(dataGridView, new KeyEventArgs(keyData));
+                    return true;
+                }
+                if (key == Keys.Escape)
+                {
+                    toolStripDropDown.Close();
+                    return true;
+                }
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void showSelected(string selectedValue, int selectedIndex, bool selfEvent)

@@ -12,7 +12,7 @@ namespace ElriVo.MimeVik.Page
         #region 变量
 
         /// <summary>
-        /// Declared only; the shown code never assigns or uses it.
+        /// 按钮和每页数量从左往右排列的容器
         /// </summary>
         private readonly FlowLayoutPanel plPage;
         private readonly BGButtonThird btnFirst;
@@ -34,6 +34,20 @@ namespace ElriVo.MimeVik.Page
         public event EventHandler OnPageSizeChanged;
 
         #endregion
+
+        /// <summary>
+        /// 首页、上一页、五个页码、下一页、尾页和每页数量；开始时共1页，在第1页
+        /// </summary>
+        public BGPaginationSimple()
+        {
+            BGPagination.CreateElements(this, Ctl_Click, ddPageSize_OnSelectedValueChanged, out plPage, out btnFirst, out btnPrev,
+                out btnPage1, out btnPage2, out btnPage3, out btnPage4, out btnPage5, out btnNext, out btnLast, out ddPageSize);
+            _PageNumActiveColor = Color.FromArgb(32, 157, 250);
+            _PageNumActiveBackColor = Color.White;
+            _ShowElements = new[] { PaginationElementEnum.FirstPage, PaginationElementEnum.PrevPage, PaginationElementEnum.NextPage, PaginationElementEnum.LastPage };
+            TotalPage = 1;
+            CurrentPage = 1;
+        }
 
         #region 属性
 

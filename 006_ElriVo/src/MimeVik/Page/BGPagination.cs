@@ -12,7 +12,7 @@ namespace ElriVo.MimeVik.Page
         #region 变量
 
         /// <summary>
-        /// Declared only; the shown code never assigns or uses it.
+        /// 按钮和每页数量从左往右排列的容器
         /// </summary>
         private readonly FlowLayoutPanel plPage;
         private readonly BGButtonThird btnFirst;
@@ -34,6 +34,53 @@ namespace ElriVo.MimeVik.Page
         public event EventHandler OnPageSizeChanged;
 
         #endregion
+
+        /// <summary>
+        /// 首页、上一页、五个页码、下一页、尾页和每页数量；开始时共1页，在第1页
+        /// </summary>
+        public BGPagination()
+        {
+            BGPagination.CreateElements(this, Ctl_Click, ddPageSize_OnSelectedValueChanged, out plPage, out btnFirst, out btnPrev,
+                out btnPage1, out btnPage2, out btnPage3, out btnPage4, out btnPage5, out btnNext, out btnLast, out ddPageSize);
+            _PageNumActiveColor = Color.FromArgb(32, 157, 250);
+            _PageNumActiveBackColor = Color.White;
+            _ShowElements = new[] { PaginationElementEnum.FirstPage, PaginationElementEnum.PrevPage, PaginationElementEnum.NextPage, PaginationElementEnum.LastPage };
+            TotalPage = 1;
+            CurrentPage = 1;
+        }
+
+        /// <summary>
+        /// 建立分页控件的按钮和每页数量下拉框，从左往右放进owner；每页数量为10、20、50、100，默认10
+        /// </summary>
+        internal static void CreateElements(Control owner, EventHandler click, BGDropDown.DropDownEventHander pageSizeChanged, out FlowLayoutPanel plPage,
+            out BGButtonThird btnFirst, out BGButtonThird btnPrev, out BGCheckedButton btnPage1, out BGCheckedButton btnPage2, out BGCheckedButton btnPage3,
+            out BGCheckedButton btnPage4, out BGCheckedButton btnPage5, out BGButtonThird btnNext, out BGButtonThird btnLast, out BGDropDownList ddPageSize)
+        {
+            plPage = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.LeftToRight, WrapContents = false, Padding = Padding.Empty };
+            btnFirst = new BGButtonThird { Text = "首页" };
+            btnPrev = new BGButtonThird { Text = "上一页" };
+            btnPage1 = new BGCheckedButton();
+            btnPage2 = new BGCheckedButton();
+            btnPage3 = new BGCheckedButton();
+            btnPage4 = new BGCheckedButton();
+            btnPage5 = new BGCheckedButton();
+            btnNext = new BGButtonThird { Text = "下一页" };
+            btnLast = new BGButtonThird { Text = "尾页" };
+            foreach (Button btn in new Button[] { btnFirst, btnPrev, btnPage1, btnPage2, btnPage3, btnPage4, btnPage5, btnNext, btnLast })
+            {
+                btn.Size = new Size(btn is BGCheckedButton ? 56 : 64, 28);
+                btn.Font = new Font("微软雅黑", 9F);
+                btn.Margin = new Padding(2, 1, 2, 1);
+                btn.Click += click;
+                plPage.Controls.Add(btn);
+            }
+            ddPageSize = new BGDropDownList { Size = new Size(100, 28), Margin = new Padding(2, 1, 2, 1), SearchBox = false };
+            ddPageSize.DataSource = new[] { "10", "20", "50", "100" }.Select(s => new System.Collections.Generic.KeyValuePair<string, string>(s, s + "条/页")).ToArray();
+            ddPageSize.SelectedValue = "10";
+            ddPageSize.OnSelectedValueChanged += pageSizeChanged;
+            plPage.Controls.Add(ddPageSize);
+            owner.Controls.Add(plPage);
+        }
 
         #region 属性
 

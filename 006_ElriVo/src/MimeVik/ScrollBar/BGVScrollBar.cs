@@ -124,6 +124,10 @@ namespace ElriVo.MimeVik.ScrollBar
         public BGVScrollBar()
         {
             InitializeComponent();
+            // 在滑块以外的滚动条上按住鼠标时翻页，滚轮同滑块上的滚轮
+            this.MouseDown += ScrollBarBg_MouseDown;
+            this.MouseUp += ScrollBarBg_MouseUp;
+            this.MouseWheel += ScrollBar_MouseWheel;
         }
 
         #region 方法
@@ -177,8 +181,9 @@ namespace ElriVo.MimeVik.ScrollBar
             int ContentHeight = (int)(ScrollBarAreaHeight % timerScrollUnitHeight == 0
                 ? (double)ContentPanelHeight * (ScrollBarValue) / ScrollBarAreaHeight
                 : (double)(((ScrollBarAreaHeight / this.timerScrollUnitHeight) + 1) * this.timerScrollUnitHeight) * (ScrollBarValue) / ScrollBarAreaHeight);
-            // The computed offset is only sent to the listener; the thumb itself is not moved
-            // here.
+            // The thumb moves to the given position, then the computed offset goes to the
+            // listener.
+            ScrollBar.Top = Math.Max(0, Math.Min(ScrollBarValue, ScrollBarAreaHeight));
             if (ScrollBarScroll != null)
                 ScrollBarScroll(ContentHeight);
 
@@ -216,8 +221,7 @@ namespace ElriVo.MimeVik.ScrollBar
                 Change = ScrollBarAreaHeight + this.ScrollBar.Height - this.ScrollBar.Bottom;
             }
 
-            // Only the listener gets the new position; ScrollBar.Top is left unchanged by the
-            // wheel path.
+            // ScrollBarAndContent moves the thumb and tells the listener.
             ScrollBarAndContent(ScrollBar.Top + Change);
 
         }
@@ -269,7 +273,7 @@ namespace ElriVo.MimeVik.ScrollBar
                 {
                     result = ScrollBarAreaHeight;
                 }
-                // As with the wheel, only the listener is told; the thumb's Top is not set here.
+                // As with the wheel, ScrollBarAndContent moves the thumb and tells the listener.
                 ScrollBarAndContent(result);
             }
         }
@@ -277,7 +281,7 @@ namespace ElriVo.MimeVik.ScrollBar
 
         private void ScrollBar_MouseEnter(object sender, EventArgs e)
         {
-
+            ScrollBarMouseEnter?.Invoke(this, e);
         }
 
         private void ScrollBar_MouseLeave(object sender, EventArgs e)
@@ -287,6 +291,7 @@ namespace ElriVo.MimeVik.ScrollBar
             {
                 this.ScrollTimer.Stop();
             }
+            ScrollBarMouseLeave?.Invoke(this, e);
         }
 
         /// <summary>

@@ -63,6 +63,9 @@ namespace ElriVo.MimeVik.ScrollContainer
         /// </summary>
         public static void InitButtonLocation(BGScrollPanel scrollPanel, int panelHeight, int sliderHeight)
         {
+            // 按可见高度和内容高度重算滑块，滑块回到顶部
+            scrollPanel.vScrollBar.SetScrollBarHeight(panelHeight, System.Math.Max(panelHeight, sliderHeight));
+            scrollPanel.ScrollBarValue = 0;
         }
     }
 }

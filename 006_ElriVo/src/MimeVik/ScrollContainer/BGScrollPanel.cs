@@ -112,7 +112,20 @@ namespace ElriVo.MimeVik.ScrollContainer
         public BGScrollPanel()
         {
             InitializeComponent();
-          
+            this.vScrollBar.ScrollBarScroll = this.vScrollBar_ScrollBarScroll;
+        }
+
+        /// <summary>
+        /// 加到本控件的内容控件放进滚动区域
+        /// </summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (this.plScroll != null && e.Control != this.plScroll && e.Control != this.vScrollBar)
+            {
+                this.plScroll.Controls.Add(e.Control);
+                ResizeNavScrollInfo();
+            }
         }
       
         protected override void OnSizeChanged(EventArgs e)
@@ -130,10 +143,14 @@ namespace ElriVo.MimeVik.ScrollContainer
         public  void ResizeNavScrollInfo()
         {
 
-            // The inner panel is docked Fill, so its height follows this control's height rather
-            // than the scrolled content's extent.
-            MaxScrollHeight = this.plScroll.Height;
+            // The inner panel scrolls its content, so the scrolled extent is its display
+            // rectangle, at least the visible height.
+            MaxScrollHeight = Math.Max(this.plScroll.Height, this.plScroll.DisplayRectangle.Height);
+            if (MaxScrollHeight <= 0)
+                return;
             this.vScrollBar.SetScrollBarHeight(this.Height, MaxScrollHeight);
+            // AutoHiddenScrollBarStyle.Min hides the bar while everything fits.
+            this.vScrollBar.Visible = this.AutoHiddenScrollBarStyle != AutoHiddenScrollBarStyle.Min || MaxScrollHeight > this.plScroll.Height;
 
         }
 
@@ -147,9 +164,13 @@ namespace ElriVo.MimeVik.ScrollContainer
         /// <summary>
         /// Not subscribed to ScrollBarScroll in the shown code and has an empty body.
         /// </summary>
+        /// <summary>
+        /// 滚动条移动后内容向上偏移y
+        /// </summary>
         private void vScrollBar_ScrollBarScroll(int y)
         {
-
+            this.plScroll.AutoScrollPosition = new Point(0, Math.Max(0, y));
+            this._ScrollBarValue = this.vScrollBar.ScrollBarValue;
         }
     }
     internal class MyDesigner : System.Windows.Forms.Design.ControlDesigner

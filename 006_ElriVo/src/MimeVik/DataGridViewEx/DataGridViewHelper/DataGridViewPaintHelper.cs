@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -72,7 +73,47 @@ namespace ElriVo.MimeVik.DataGridViewEx.DataGridViewHelper
                                 //数值，每一个货币单位的宽度
                                 int EachMoneyUnitWidth)
         {
+            using (SolidBrush back = new SolidBrush(headBackColor))
+            using (SolidBrush fore = new SolidBrush(headTextForeColor))
+            using (Pen pen = new Pen(defaultGridPenColor))
+            using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            {
+                g.FillRectangle(back, cellRect);
+                // 上方：列标题
+                Rectangle top = new Rectangle(cellRect.X, cellRect.Y, cellRect.Width, Math.Min(TopMoneyHeaderTitleHeight, cellRect.Height));
+                g.DrawString(dgv.Columns[columnIndex].HeaderText, TopMoneyHeaderTitleFont ?? headTextFont, fore, top, center);
+                g.DrawLine(pen, cellRect.Left, top.Bottom, cellRect.Right - 1, top.Bottom);
+                // 下方：从右往左依次为分、角、元、拾……
+                Rectangle bottom = new Rectangle(cellRect.X, top.Bottom, cellRect.Width, cellRect.Bottom - top.Bottom);
+                DrawMoneyUnits(g, bottom, EachMoneyUnitWidth, defaultGridPenColor, specialGridPenColor,
+                    (i, unit) => g.DrawString(MoneyUnits[i % MoneyUnits.Length].ToString(), BottomMoneyHeaderTitleFont ?? headTextFont, fore, unit, center));
+                g.DrawRectangle(pen, cellRect.X, cellRect.Y, cellRect.Width - 1, cellRect.Height - 1);
+            }
+        }
 
+        /// <summary>
+        /// 金额单位，从最低位（分）往高位排列
+        /// </summary>
+        const string MoneyUnits = "分角元拾佰仟万拾佰仟亿拾佰仟万";
+
+        /// <summary>
+        /// 把区域从右往左按单位宽度切分：每格调用drawUnit，画竖线；元与角之间和每三位整数之间用特殊颜色
+        /// </summary>
+        static void DrawMoneyUnits(Graphics g, Rectangle rect, int unitWidth, Color defaultColor, Color specialColor, Action<int, Rectangle> drawUnit)
+        {
+            if (unitWidth <= 0)
+                return;
+            using (Pen normal = new Pen(defaultColor))
+            using (Pen special = new Pen(specialColor))
+            {
+                for (int i = 0; (i + 1) * unitWidth <= rect.Width; i++)
+                {
+                    Rectangle unit = new Rectangle(rect.Right - (i + 1) * unitWidth, rect.Y, unitWidth, rect.Height);
+                    drawUnit(i, unit);
+                    bool isSpecial = i == 1 || (i > 1 && (i - 1) % 3 == 0);
+                    g.DrawLine(isSpecial ? special : normal, unit.Left, unit.Top, unit.Left, unit.Bottom - 1);
+                }
+            }
         }
 
         /// <summary>
@@ -111,6 +152,33 @@ namespace ElriVo.MimeVik.DataGridViewEx.DataGridViewHelper
                                 //数值，取表格里面默认的
                                 int EachMoneyUnitWidth)
         {
+            object value = dgv.Rows[rowIndex].Cells[columnIndex].Value;
+            string digits = "";
+            bool negative = false;
+            decimal money;
+            if (value != null && value != DBNull.Value && decimal.TryParse(Convert.ToString(value), out money))
+            {
+                // 以分为单位的整数，逐位对应单位格；零值按表格的ShowZero决定是否显示
+                negative = money < 0;
+                long cents = (long)Math.Round(Math.Abs(money) * 100, MidpointRounding.AwayFromZero);
+                BGDataGridView grid = dgv as BGDataGridView;
+                if (cents != 0 || grid == null || grid.ShowZero)
+                    digits = cents.ToString("000");
+            }
+            using (SolidBrush back = new SolidBrush(moneyBackColor))
+            using (SolidBrush fore = new SolidBrush(negative ? Color.Red : moneyTextForeColor))
+            using (Pen pen = new Pen(defaultGridPenColor))
+            using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            {
+                g.FillRectangle(back, cellRect);
+                DrawMoneyUnits(g, cellRect, EachMoneyUnitWidth, defaultGridPenColor, specialGridPenColor, (i, unit) =>
+                {
+                    if (i < digits.Length)
+                        g.DrawString(digits[digits.Length - 1 - i].ToString(), moneyTextFont, fore, unit, center);
+                });
+                g.DrawLine(pen, cellRect.Left, cellRect.Bottom - 1, cellRect.Right - 1, cellRect.Bottom - 1);
+                g.DrawLine(pen, cellRect.Right - 1, cellRect.Top, cellRect.Right - 1, cellRect.Bottom - 1);
+            }
         }
 
         /// <summary>
@@ -132,13 +200,35 @@ namespace ElriVo.MimeVik.DataGridViewEx.DataGridViewHelper
                                                    Point curPosition,
                                                    ActionButtonEventHander ActionButtonClick)
         {
-
-            // Returns true for every input: none of the grid, settings, row or column indexes,
-            // cursor position or click handler is read here, and no handler is raised. A caller
-            // that treats true as "a button was hit and handled" will therefore always take that
-            // path, even for a header row, an out-of-range index or a null settings array. The
-            // header and cell drawing methods in this class likewise leave the Graphics untouched.
-            return true;
+            if (actionButtonSettings == null || actionButtonSettings.Length == 0 || RowIndex < 0 || ColumnIndex < 0)
+                return false;
+            // 按钮的排列与DataGridViewOperationCell绘制时一致：左边距15，间隔10，宽度至少50，单元格放不下时不画按钮
+            Rectangle cellBounds = dgv.GetCellDisplayRectangle(ColumnIndex, RowIndex, false);
+            const int padding = 15, gap = 10;
+            int minWidth = 5 * padding + (actionButtonSettings.Length - 1) * gap;
+            List<Rectangle> rects = new List<Rectangle>();
+            foreach (ActionButtonSetting s in actionButtonSettings)
+            {
+                int width = Math.Max(50, TextRenderer.MeasureText(s.ButtonName, s.ButtonFont).Width + 2 * padding);
+                rects.Add(new Rectangle(0, 0, width, s.ButtonFont.Height));
+                minWidth += width;
+            }
+            if (cellBounds.Width < minWidth)
+                return false;
+            int x = cellBounds.X + padding;
+            for (int i = 0; i < rects.Count; i++)
+            {
+                Rectangle rect = new Rectangle(x, cellBounds.Y + (cellBounds.Height - rects[i].Height) / 2, rects[i].Width, rects[i].Height);
+                if (rect.Contains(curPosition))
+                {
+                    ActionButtonEventArgs args = new ActionButtonEventArgs { ClickedRow = dgv.Rows[RowIndex], ButtonName = actionButtonSettings[i].ButtonName, ColumnIndex = ColumnIndex };
+                    ActionButtonClick?.Invoke(dgv, args);
+                    actionButtonSettings[i].ClickMethod?.Invoke(dgv, args);
+                    return true;
+                }
+                x += rect.Width + gap;
+            }
+            return false;
         }
 
     }

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ElriVo.MimeVik;
+using Xunit;
+
+namespace Tests.ElriVo
+{
+    /// <summary>
+    /// J11: BGDataGridView with its columns, cells and editors.
+    /// </summary>
+    public class GridTests
+    {
+        static readonly KeyValuePair<string, string>[] Kinds =
+        {
+            new KeyValuePair<string, string>("SR", "收入"),
+            new KeyValuePair<string, string>("ZC", "支出")
+        };
+
+        /// <summary>
+        /// A grid of every column family: a new row takes each column's cell, a drop-down cell is
+        /// edited through its own editor, and an operation button raises ActionButtonClick.
+        /// </summary>
+        [Fact]
+        public void Grid_EditsADropDownCellAndRaisesTheOperationButtonClick()
+        {
+            BGDataGridView grid = new BGDataGridView { AllowUserToAddRows = true, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None };
+            grid.Columns.Add(new BGDataGridViewCheckBoxColumn { Name = "sel" });
+            grid.Columns.Add(new BGDataGridViewTextBoxColumn { Name = "no" });
+            grid.Columns.Add(new BGDataGridViewCalendarColumn { Name = "date" });
+            grid.Columns.Add(new BGDataGridViewDropDownColumn { Name = "kind", DropDownList = Kinds });
+            grid.Columns.Add(new BGDataGridViewTextDropDownColumn { Name = "memo", DropDownList = Kinds });
+            grid.Columns.Add(new BGDataGridViewProgressBarColumn { Name = "done" });
+            grid.Columns.Add(new BGDataGridViewCustomColumnDemo { Name = "custom", CustomDataSource = Kinds });
+            grid.Columns.Add(new DataGridViewOperationColumn
+            {
+                Name = "op",
+                Width = 200,
+                ActionButtonSettings = new[] { new ActionButtonSetting("查看", new Font("Arial", 9F), Color.SteelBlue) }
+            });
+            grid.Rows.Add(false, "记-001", new DateTime(2024, 3, 1), "SR", "收入", 0.5m, null, null);
+            string clicked = null;
+            Type editor = null, newRowDateCell = null;
+            object kind = null, kindText = null;
+            grid.ActionButtonClick += (s, e) => clicked = e.ButtonName + " " + e.ClickedRow.Cells["no"].Value;
+
+            Ui.Run(grid,
+                () =>
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells["kind"];
+                    grid.BeginEdit(true);
+                    editor = grid.EditingControl.GetType();
+                    ((IDataGridViewEditingControl)grid.EditingControl).EditingControlFormattedValue = "ZC";
+                    grid.EndEdit();
+                },
+                () =>
+                {
+                    Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["op"].Index, 0, false);
+                    Ui.Call(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(grid.Columns["op"].Index, 0, 30, cell.Height / 2,
+                        new MouseEventArgs(MouseButtons.Left, 1, cell.X + 30, cell.Y + cell.Height / 2, 0)));
+                    using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
+                        grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                    newRowDateCell = grid.Rows[grid.NewRowIndex].Cells["date"].GetType();
+                    kind = grid.Rows[0].Cells["kind"].Value;
+                    kindText = ((BGDataGridViewDropDownCell)grid.Rows[0].Cells["kind"]).SelectedText;
+                });
+
+            Assert.Equal("BGDataGridViewDropDownControl", editor.Name);
+            Assert.Equal("ZC", kind);
+            Assert.Equal("支出", kindText);
+            Assert.Equal("查看 记-001", clicked);
+            Assert.Equal(typeof(BGDataGridViewCalendarCell), newRowDateCell);
+        }
+
+        /// <summary>
+        /// Number formats: thousands, digits and a currency prefix; percent; zero shown only with
+        /// ShowZero.
+        /// </summary>
+        [Fact]
+        public void NumberFormat_AddsPrefixDigitsAndPercent_AndHidesZeroUnlessShowZero()
+        {
+            BGDataGridView grid = new BGDataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add("amount", "金额");
+            grid.Columns.Add("rate", "税率");
+            grid.SetNumberFormat("amount", 2, "¥");
+            grid.SetNumberFormat("rate", 1, null, true);
+            grid.Rows.Add(1234567.5m, 0.125m);
+            grid.Rows.Add(0m, 0m);
+            object[] shown = null;
+            Ui.Run(grid, () =>
+            {
+                string first = grid.Rows[0].Cells[0].FormattedValue + " " + grid.Rows[0].Cells[1].FormattedValue;
+                string zero = grid.Rows[1].Cells[0].FormattedValue + "|";
+                grid.ShowZero = true;
+                shown = new object[] { first, zero, grid.Rows[1].Cells[0].FormattedValue };
+            });
+
+            Assert.Equal("¥1,234,567.50 12.5%", shown[0]);
+            Assert.Equal("|", shown[1]);
+            Assert.Equal("¥0.00", shown[2]);
+        }
+
+        /// <summary>
+        /// A number column takes digits and one decimal point; letters and a second point are
+        /// refused, and the grid raises CellKeyPress for each key.
+        /// </summary>
+        [Fact]
+        public void NumberColumn_AcceptsOnlyDigitsAndOnePoint()
+        {
+            BGDataGridView grid = new BGDataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add("amount", "金额");
+            grid.SetNumberFormat("amount");
+            grid.Rows.Add(1.5m);
+            int keyPresses = 0;
+            grid.CellKeyPress += (s, e) => keyPresses++;
+            var refused = new Dictionary<char, bool>();
+            Ui.Run(grid, () =>
+            {
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                grid.BeginEdit(true);
+                TextBox editor = (TextBox)grid.EditingControl;
+                editor.Text = "1.5";
+                foreach (char key in new[] { '7', 'a', '.', '\b' })
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(key);
+                    Ui.Call(editor, "OnKeyPress", e);
+                    refused[key] = e.Handled;
+                }
+                grid.EndEdit();
+            });
+
+            Assert.False(refused['7']);
+            Assert.True(refused['a']);
+            Assert.True(refused['.']);
+            Assert.False(refused['\b']);
+            Assert.Equal(4, keyPresses);
+        }
+
+        /// <summary>
+        /// The header check box of the check box column selects every row, and a second click
+        /// clears them; GetCheckedId reads the selection.
+        /// </summary>
+        [Fact]
+        public void HeaderCheckBox_SelectsAllRowsAndClearsThem()
+        {
+            BGDataGridView grid = new BGDataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add(new BGDataGridViewCheckBoxColumn { Name = "sel" });
+            grid.Columns.Add("no", "凭证号");
+            for (int i = 1; i <= 3; i++)
+                grid.Rows.Add(false, "记-00" + i);
+            List<string> afterFirst = null, afterSecond = null;
+            bool stateAfterFirst = false;
+            Action clickHeaderBox = () =>
+            {
+                Rectangle header = grid.GetCellDisplayRectangle(0, -1, false);
+                Ui.Call(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0));
+            };
+            Ui.Run(grid,
+                clickHeaderBox,
+                () =>
+                {
+                    afterFirst = grid.GetCheckedId<string>("sel", "no");
+                    stateAfterFirst = grid.HeaderCheckBoxState;
+                    clickHeaderBox();
+                },
+                () => afterSecond = grid.GetCheckedId<string>("sel", "no"));
+
+            Assert.Equal(new[] { "记-001", "记-002", "记-003" }, afterFirst);
+            Assert.True(stateAfterFirst);
+            Assert.Empty(afterSecond);
+        }
+    }
+}
