@@ -1480,7 +1480,7 @@ namespace ElriVo.MimeVik
             {
                 // Writes the state into the column that holds the header check box. RefreshEdit then
                 // redraws an open editor with the new value.
-                row.Cells[headerCheckBox.ColumnIndex].Value = e.CheckedState;
+                row.Cells[((DataGridViewCell)sender).ColumnIndex].Value = e.CheckedState;
             }
             this.RefreshEdit();
         }

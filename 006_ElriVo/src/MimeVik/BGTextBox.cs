@@ -129,6 +129,8 @@ namespace ElriVo.MimeVik
             Controls.Add(lbPlaceHolderText);
             Controls.Add(lbIcon);
             Controls.Add(lbMultiIcon);
+            // The placeholder lies over the text box, which was added first and so sits on top.
+            lbPlaceHolderText.BringToFront();
 
             Cursor = Cursors.IBeam;
 

@@ -123,7 +123,8 @@ namespace ElriVo.MimeVik.DropDown
         private void openDropDown()
         {
             showDropDownList();
-            if (base.plDropDown.Visible && panel.Visible)
+            // showDropDownList hides the panel when the list has no rows
+            if (dataGridView.Rows.Count > 0)
             {
                 dropDown.Items[0].Size = base.plDropDown.Size;
                 dropDown.Show(base.plDropDown.Location);

@@ -266,7 +266,12 @@ namespace ElriVo.MimeVik.DropDown
             this.InnerTextBox.Click += InnerTextBox_Click;
             this.InnerTextBox.GotFocus += InnerTextBox_GotFocus;
             this.InnerTextBox.Leave += InnerTextBox_Leave;
-            this.InnerTextBox.TextChanged += TbSearchText_TextChanged;
+            // 只有键入的文字才是搜索条件（选中项写入的文字不是）
+            this.InnerTextBox.KeyUp += (s, e) =>
+            {
+                if (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down && e.KeyCode != Keys.Enter && e.KeyCode != Keys.Escape)
+                    TbSearchText_TextChanged(s, e);
+            };
             // 输入框本身就是搜索框：点击、获得焦点都打开列表
             this.isInputDropDown = true;
 
@@ -734,8 +739,8 @@ namespace ElriVo.MimeVik.DropDown
 
         private void TbSearchText_TextChanged(object sender, EventArgs e)
         {
-            // 只处理用户输入：重新过滤并打开列表
-            if (!InnerTextBox.Focused || !ShowDropDownWhenSearch || Text == SelectedText || DataSource == null)
+            // 键入的文字变了：重新过滤并打开列表
+            if (!ShowDropDownWhenSearch || Text == lastSearchText || DataSource == null)
                 return;
             if (toolStripDropDown != null && toolStripDropDown.Visible)
                 toolStripDropDown.Close();

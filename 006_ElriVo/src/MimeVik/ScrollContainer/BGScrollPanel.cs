@@ -113,19 +113,9 @@ namespace ElriVo.MimeVik.ScrollContainer
         {
             InitializeComponent();
             this.vScrollBar.ScrollBarScroll = this.vScrollBar_ScrollBarScroll;
-        }
-
-        /// <summary>
-        /// 加到本控件的内容控件放进滚动区域
-        /// </summary>
-        protected override void OnControlAdded(ControlEventArgs e)
-        {
-            base.OnControlAdded(e);
-            if (this.plScroll != null && e.Control != this.plScroll && e.Control != this.vScrollBar)
-            {
-                this.plScroll.Controls.Add(e.Control);
-                ResizeNavScrollInfo();
-            }
+            // 滚动区域（PlScrollArea）的内容变化时重算滑块
+            this.plScroll.ControlAdded += (s, e) => ResizeNavScrollInfo();
+            this.plScroll.ControlRemoved += (s, e) => ResizeNavScrollInfo();
         }
       
         protected override void OnSizeChanged(EventArgs e)
