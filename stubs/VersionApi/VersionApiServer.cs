@@ -18,16 +18,16 @@ namespace VersionApi {
     public sealed class VersionApiServer : IDisposable {
         private readonly HttpListener listener = new HttpListener();
         private readonly ConcurrentDictionary<string, byte[]> files = new ConcurrentDictionary<string, byte[]>();
+        private readonly string prefix;
 
         /// <summary>Starts listening on the prefix, for example http://127.0.0.1:5080/.</summary>
         public VersionApiServer(string prefix) {
-            Prefix = prefix.EndsWith("/") ? prefix : prefix + "/";
-            listener.Prefixes.Add(Prefix);
+            this.prefix = prefix.EndsWith("/") ? prefix : prefix + "/";
+            listener.Prefixes.Add(this.prefix);
             listener.Start();
             new Thread(serve) { IsBackground = true }.Start();
         }
 
-        public string Prefix { get; }
 
         /// <summary>The client version the API publishes; null when none is published.</summary>
         public string ServerVersion { get; set; }
@@ -35,7 +35,7 @@ namespace VersionApi {
         /// <summary>Publishes an update package and returns its download URL.</summary>
         public string AddFile(string name, byte[] content) {
             files[name] = content;
-            return Prefix + "files/" + name;
+            return prefix + "files/" + name;
         }
 
         private void serve() {
@@ -57,7 +57,7 @@ namespace VersionApi {
         }
 
         private void answer(HttpListenerRequest request, HttpListenerResponse response) {
-            string path = request.Url.AbsolutePath.Substring(new Uri(Prefix).AbsolutePath.Length);
+            string path = request.Url.AbsolutePath.Substring(new Uri(prefix).AbsolutePath.Length);
             if (path == "GetServerVer") {
                 if (ServerVersion == null) {
                     writeJson(response, 404, new { Message = "An error has occurred.", ExceptionMessage = "No client version is published.", ExceptionType = "System.InvalidOperationException" });
@@ -90,9 +90,7 @@ namespace VersionApi {
             }
             response.ContentType = "application/octet-stream";
             response.ContentLength64 = content.Length - from;
-            if (request.HttpMethod != "HEAD") {
-                response.OutputStream.Write(content, (int)from, (int)(content.Length - from));
-            }
+            response.OutputStream.Write(content, (int)from, (int)(content.Length - from));
         }
 
         private static void writeJson(HttpListenerResponse response, int status, object value) {

@@ -19,8 +19,6 @@ namespace AutoUpdate
     {
         private readonly List<VersionInfo> versions;
         private readonly bool startAtOnce;
-        private readonly Label lblTitle;
-        private readonly TextBox txtNotes;
         private readonly ProgressBar progressBar;
         private readonly Label lblProgress;
         private readonly Button btnUpgrade;
@@ -44,10 +42,10 @@ namespace AutoUpdate
             ClientSize = new Size(480, 360);
 
             Panel header = new Panel { Dock = DockStyle.Top, Height = 40, BackColor = UpgradeInfo.ThemeColor };
-            lblTitle = new Label { Text = "发现新版本 V" + this.versions.Last().ptver, Dock = DockStyle.Fill, ForeColor = Color.White, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(12, 0, 0, 0) };
+            Label lblTitle = new Label { Text = "发现新版本 V" + this.versions.Last().ptver, Dock = DockStyle.Fill, ForeColor = Color.White, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(12, 0, 0, 0) };
             header.Controls.Add(lblTitle);
 
-            txtNotes = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, BackColor = Color.White, Location = new Point(20, 56), Size = new Size(440, 200), Text = getNotes() };
+            TextBox txtNotes = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, BackColor = Color.White, Location = new Point(20, 56), Size = new Size(440, 200), Text = getNotes() };
             progressBar = new ProgressBar { Location = new Point(20, 266), Size = new Size(440, 14), Maximum = 100, Visible = false };
             lblProgress = new Label { Location = new Point(20, 284), Size = new Size(440, 20), Visible = false };
             btnUpgrade = new Button { Text = "立即升级", Size = new Size(96, 30), Location = new Point(256, 314), FlatStyle = FlatStyle.Flat, BackColor = UpgradeInfo.ThemeColor, ForeColor = Color.White, Visible = !startAtOnce };
