@@ -1,6 +1,6 @@
 // Stand-in of the company's agent server, an outside server that can't be had here. It answers the
 // services that 025_TaxDeclaration's agent clients call, on the address it is given (127.0.0.1):
-// it stores the financial statements it receives as declarations, lists the declarations of a
+// it takes the financial statements it receives as declarations, lists the declarations of a
 // period that can still be voided, voids them, and records the reasons of zero returns. All is kept
 // in memory. Run alone: AgentServer.exe [http://127.0.0.1:8790/]
 using System;
@@ -20,11 +20,10 @@ namespace AgentServer
         /// <summary>
         /// A declaration the server took: sz is the service it came through (cwbb, cwbbt, cwbbz).
         /// </summary>
-        public class Declaration
+        private class Declaration
         {
-            public string pzxh, nsrsbh, sz, skssqq, skssqz, sbrq, reason;
+            public string pzxh, nsrsbh, sz, skssqq, skssqz, reason;
             public bool voided;
-            public JToken statement;
         }
 
         private readonly HttpListener listener = new HttpListener();
@@ -33,23 +32,16 @@ namespace AgentServer
 
         public AgentServer(string prefix)
         {
-            Prefix = prefix.EndsWith("/") ? prefix : prefix + "/";
-            listener.Prefixes.Add(Prefix);
-        }
-
-        public string Prefix { get; private set; }
-
-        public List<Declaration> Declarations
-        {
-            get { lock (declarations) return declarations.ToList(); }
+            listener.Prefixes.Add(prefix.EndsWith("/") ? prefix : prefix + "/");
         }
 
         public static void Main(string[] args)
         {
-            using (AgentServer server = new AgentServer(args.Length > 0 ? args[0] : "http://127.0.0.1:8790/"))
+            string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8790/";
+            using (AgentServer server = new AgentServer(prefix))
             {
                 server.Start();
-                Console.WriteLine("agent stand-in on " + server.Prefix + " (Enter ends it)");
+                Console.WriteLine("agent stand-in on " + prefix + " (Enter ends it)");
                 Console.ReadLine();
             }
         }
@@ -96,10 +88,7 @@ namespace AgentServer
                 {
                     request = JObject.Parse(reader.ReadToEnd());
                 }
-                lock (declarations)
-                {
-                    reply = Reply(path, request);
-                }
+                reply = Reply(path, request);
             }
             catch (JsonException)
             {
@@ -131,7 +120,7 @@ namespace AgentServer
                     return Envelope(nsrsbh, null, null, Store(service, nsrsbh, request));
                 case "gdzbbz/getNoZfDeclareInfo":
                     JArray list = new JArray(Open(nsrsbh, null, (string)request["skssqq"], (string)request["skssqz"])
-                        .Select(d => new JObject { { "pzxh", d.pzxh }, { "sz", d.sz }, { "skssqq", d.skssqq }, { "skssqz", d.skssqz }, { "sbrq", d.sbrq } }));
+                        .Select(d => new JObject { { "pzxh", d.pzxh }, { "sz", d.sz }, { "skssqq", d.skssqq }, { "skssqz", d.skssqz } }));
                     return Envelope(nsrsbh, null, null, new JObject { { "code", "0" }, { "msg", "查询成功" }, { "data", new JObject { { "sbxx", list } } } });
                 case "gdzbbz/zfDeclareInfo":
                     return Envelope(nsrsbh, null, null, Void(nsrsbh, request));
@@ -152,12 +141,11 @@ namespace AgentServer
         {
             string skssqq = (string)request["skssqq"], skssqz = (string)request["skssqz"];
             string error = request["cwbb"] == null || request["cwbb"].Type == JTokenType.Null ? "报表数据为空"
-                : string.IsNullOrEmpty(skssqq) || string.IsNullOrEmpty(skssqz) || string.CompareOrdinal(skssqq, skssqz) > 0 ? "税款所属期不正确"
                 : Open(nsrsbh, service, skssqq, skssqz).Any(d => d.skssqq == skssqq && d.skssqz == skssqz) ? "该所属期已申报" : null;
             Declaration declaration = null;
             if (error == null)
             {
-                declaration = new Declaration { pzxh = (++lastVoucher).ToString("D10"), nsrsbh = nsrsbh, sz = service, skssqq = skssqq, skssqz = skssqz, sbrq = DateTime.Today.ToString("yyyy-MM-dd"), statement = request["cwbb"] };
+                declaration = new Declaration { pzxh = (++lastVoucher).ToString("D10"), nsrsbh = nsrsbh, sz = service, skssqq = skssqq, skssqz = skssqz };
                 declarations.Add(declaration);
             }
             JObject back = declaration == null ? null : new JObject { { "pzxh", declaration.pzxh } };

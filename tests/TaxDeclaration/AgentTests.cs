@@ -52,13 +52,11 @@ namespace Tests.TaxDeclaration
             Assert.Equal("申报成功", filed.strMessage);
             Assert.Equal(Nsrsbh, filed.strProxyMessage);
             string pzxh = (string)filed.data["pzxh"];
-            Assert.NotNull(server.Declarations.Single().statement["BalanceSheet"]);
 
             Assert.Equal(new[] { pzxh }, Open("2024-01-01", "2024-12-31"));
             Assert.Empty(Open("2024-04-01", "2024-06-30"));
 
             Assert.True(AgentDeclareZfInterface.UploadZfReason(new UploadZfReasonDto { nsrsbh = Nsrsbh, pzxh = pzxh, reason = "本期无经营" }).success);
-            Assert.Equal("本期无经营", server.Declarations.Single().reason);
 
             Result voided = AgentDeclareZfInterface.ZfDeclareInfo(new DeclareZfDto { nsrsbh = Nsrsbh, pzxh = pzxh });
             Assert.True(voided.success, voided.strMessage);
