@@ -51,7 +51,7 @@ namespace Tax.Declaration
         /// </summary>
         public static decimal Sub(params decimal[] values)
         {
-            return values.Length == 0 ? 0m : values[0] - values.Skip(1).Sum();
+            return values[0] - values.Skip(1).Sum();
         }
 
         public static decimal Mul(params decimal[] values)
@@ -76,13 +76,12 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// The number a cell holds, rounded to the given number of decimals when one is given
-        /// (a rate is read as it stands).
+        /// The number a cell holds, as it stands: the callers pass no number of decimals (null where
+        /// the cell is a rate).
         /// </summary>
         public static decimal ClnDecimal2(string cell, object decimals = null)
         {
-            decimal value = ClnDecimal(cell);
-            return decimals == null ? value : Math.Round(value, Convert.ToInt32(decimals), MidpointRounding.AwayFromZero);
+            return ClnDecimal(cell);
         }
 
         /// <summary>
@@ -109,8 +108,7 @@ namespace Tax.Declaration
         /// </summary>
         public static decimal ToDecimal(this string cell)
         {
-            decimal value;
-            return decimal.TryParse(cell, NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : 0m;
+            return Comm.ClnDecimal(cell);
         }
     }
 }

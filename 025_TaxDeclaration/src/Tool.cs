@@ -39,22 +39,8 @@ namespace Tax.Declaration
     /// </summary>
     public static class Tool
     {
-        private static XElement dictionary;
-
-        private static XElement Dictionary
-        {
-            get
-            {
-                if (dictionary == null)
-                {
-                    using (var stream = typeof(Tool).Assembly.GetManifestResourceStream("Tax.Declaration.DeclareDic.xml"))
-                    {
-                        dictionary = XElement.Load(stream);
-                    }
-                }
-                return dictionary;
-            }
-        }
+        private static readonly XElement Dictionary =
+            XElement.Load(typeof(Tool).Assembly.GetManifestResourceStream("Tax.Declaration.DeclareDic.xml"));
 
         private static XElement Form(int dm)
         {

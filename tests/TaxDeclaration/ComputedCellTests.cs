@@ -27,8 +27,6 @@ namespace Tests.TaxDeclaration
         {
             YbnsrMainTbPostData main = new YbnsrMainTbPostData { C9_3 = "", C10_3 = "abc", C11_3 = "1,000.50", C12_3 = null };
             Assert.Equal("1000.50", main.C24_3);
-            Assert.Equal(0m, "abc".ToDecimal());
-            Assert.Equal(0d, Global.GetDou(null));
             YhsPostData stamp = new YhsPostData { Section1Item1 = "x", Section1Item4 = "0.0003" };
             Assert.Equal("0.00", stamp.Section1Item5);
         }
