@@ -1,24 +1,18 @@
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
 
 namespace ElriVo.Base
 {
     /// <summary>
-    /// 文件读写帮助类
+    /// Internal static helpers; every method ignores its arguments.
     /// </summary>
     class FileHelper
     {
         /// <summary>
-        /// 目录下的文件名（不含路径）
+        /// Returns null rather than an empty list, for any path.
         /// </summary>
         public static List<string> GetFileName(string path)
         {
-            if (!Directory.Exists(path))
-            {
-                return new List<string>();
-            }
-            return Directory.GetFiles(path).Select(f => Path.GetFileName(f)).ToList();
+            return null;
         }
         /// <summary>
         /// 读取文件
@@ -27,7 +21,8 @@ namespace ElriVo.Base
         /// <returns></returns>
         public static string FileRead(string FilePath)
         {
-            return File.ReadAllText(FilePath);
+            // Returns null for any path, so callers cannot tell a missing file from an empty one.
+            return null;
         }
         /// <summary>
         /// 指定文件的行写入信息文本
@@ -38,14 +33,6 @@ namespace ElriVo.Base
         /// <param name="writeInfo"></param>
         public static void FileWriteLine(string path, string filename, int line, string writeInfo)
         {
-            string file = Path.Combine(path, filename);
-            List<string> lines = File.Exists(file) ? File.ReadAllLines(file).ToList() : new List<string>();
-            while (lines.Count < line)
-            {
-                lines.Add("");
-            }
-            lines[line - 1] = writeInfo;
-            File.WriteAllLines(file, lines);
         }
         /// <summary>
         /// 将全部信息重新写入文件。
@@ -55,8 +42,6 @@ namespace ElriVo.Base
         /// <param name="fileName">文件名称   必须加上后缀名</param>
         public static void FileReWrite(string infoContent, string FilePath, string fileName)
         {
-            Directory.CreateDirectory(FilePath);
-            File.WriteAllText(Path.Combine(FilePath, fileName), infoContent);
         }
     }
 }

@@ -24,7 +24,6 @@ namespace ElriVo.MimeVik
             Hook1
         }
 
-        readonly BGDataGridViewCellEventArgs cellEventArgs;
         readonly Type dataType;
         readonly List<KeyValuePair<string, string>> fieldColumnMap;
         readonly HookEnum hook;
@@ -47,7 +46,6 @@ namespace ElriVo.MimeVik
 
         public BGSearchControl(BGDataGridViewCellEventArgs cellEventArgs, Type dataType, List<KeyValuePair<string, string>> fieldColumnMap, HookEnum hook, string cfgPath)
         {
-            this.cellEventArgs = cellEventArgs;
             this.dataType = dataType;
             this.fieldColumnMap = fieldColumnMap;
             this.hook = hook;

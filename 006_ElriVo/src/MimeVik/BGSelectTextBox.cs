@@ -36,9 +36,6 @@ namespace ElriVo.MimeVik
         public event EventHandler TextChanged;
 
         /// <summary>
-        /// 内部文本框
-        /// </summary>
-        /// <summary>
         /// 光标位置
         /// </summary>
         public int SelectionStart
@@ -47,6 +44,9 @@ namespace ElriVo.MimeVik
             set { this.tbText.SelectionStart = value; }
         }
 
+        /// <summary>
+        /// 内部文本框
+        /// </summary>
         public TextBox InnerTextBox
         {
             get { return tbText; }

@@ -869,11 +869,6 @@ namespace ElriVo.MimeVik
         private bool _ButtonVisible;
 
         /// <summary>
-        /// 下拉状态
-        /// </summary>
-        protected ControlState DropDownState { get; private set; }
-
-        /// <summary>
         /// 设置右方图标
         /// </summary>
         protected void loadIcon(Image image)
@@ -882,11 +877,10 @@ namespace ElriVo.MimeVik
         }
 
         /// <summary>
-        /// 设置下拉状态并重绘
+        /// 下拉状态改变时重绘
         /// </summary>
         protected void SetDropDownState(ControlState state)
         {
-            this.DropDownState = state;
             this.Invalidate();
         }
 

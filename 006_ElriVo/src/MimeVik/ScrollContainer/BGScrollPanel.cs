@@ -152,9 +152,6 @@ namespace ElriVo.MimeVik.ScrollContainer
         }
 
         /// <summary>
-        /// Not subscribed to ScrollBarScroll in the shown code and has an empty body.
-        /// </summary>
-        /// <summary>
         /// 滚动条移动后内容向上偏移y
         /// </summary>
         private void vScrollBar_ScrollBarScroll(int y)
