@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace ElriVo.MimeVik.DropDown
 {
@@ -63,6 +64,19 @@ namespace ElriVo.MimeVik.DropDown
         /// 鼠标经过时的背景颜色，为空时用BackColor
         /// </summary>
         public Color? BackColorHover { get; set; }
+
+        /// <summary>
+        /// 按钮行的样式：自己的颜色和字体，选中（悬浮）时用悬浮色
+        /// </summary>
+        internal void ApplyTo(DataGridViewCellStyle cellStyle)
+        {
+            cellStyle.BackColor = BackColor;
+            cellStyle.ForeColor = ForeColor;
+            cellStyle.SelectionBackColor = BackColorHover ?? BackColor;
+            cellStyle.SelectionForeColor = ForeColorHover ?? ForeColor;
+            if (Font != null)
+                cellStyle.Font = Font;
+        }
     }
 
     /// <summary>

@@ -259,14 +259,7 @@ namespace ElriVo.MimeVik.DropDown
 			// 特殊按钮行用自己的颜色和字体，选中（悬浮）时用悬浮色
 			BGDropButtonStyle style = this._SpecialButtonStyles == null ? null : this._SpecialButtonStyles.FirstOrDefault(s => s.Value == this._DataSource[e.RowIndex].Key);
 			if (style != null)
-			{
-				e.CellStyle.BackColor = style.BackColor;
-				e.CellStyle.ForeColor = style.ForeColor;
-				e.CellStyle.SelectionBackColor = style.BackColorHover ?? style.BackColor;
-				e.CellStyle.SelectionForeColor = style.ForeColorHover ?? style.ForeColor;
-				if (style.Font != null)
-					e.CellStyle.Font = style.Font;
-			}
+				style.ApplyTo(e.CellStyle);
 		}
 		private void TbSearchText_TextChanged(object sender, EventArgs e)
 		{
@@ -534,14 +527,7 @@ namespace ElriVo.MimeVik.DropDown
 				g.DrawImage(image, this.Width - this.PaddingRight - image.Width, (this.Height - image.Height) / 2, image.Width, image.Height);
 				return;
 			}
-			int x = this.Width - this.PaddingRight - 8, y = this.Height / 2;
-			bool open = this.toolStripDropDown.Visible;
-			using (Pen pen = new Pen(Color.FromArgb(192, 196, 204), 1.5F))
-			{
-				g.DrawLines(pen, open
-					? new[] { new Point(x, y + 2), new Point(x + 4, y - 2), new Point(x + 8, y + 2) }
-					: new[] { new Point(x, y - 2), new Point(x + 4, y + 2), new Point(x + 8, y - 2) });
-			}
+			ElriVo.Base.GraphicHelper.DrawArrow(g, Color.FromArgb(192, 196, 204), this.Width - this.PaddingRight - 4, this.Height / 2, 4, this.toolStripDropDown.Visible);
 		}
 		/// <summary>
 		/// 画文本

@@ -499,13 +499,7 @@ namespace ElriVo.MimeVik.DropDown
         {
             if (e.RowIndex < 0 || _DataSource == null || e.RowIndex >= _DataSource.Length || !_SpecialBtnValues.Contains(_DataSource[e.RowIndex].Key))
                 return;
-            BGDropButtonStyle style = _SpecialButtonStyles.First(s => s.Value == _DataSource[e.RowIndex].Key);
-            e.CellStyle.BackColor = style.BackColor;
-            e.CellStyle.ForeColor = style.ForeColor;
-            e.CellStyle.SelectionBackColor = style.BackColorHover ?? style.BackColor;
-            e.CellStyle.SelectionForeColor = style.ForeColorHover ?? style.ForeColor;
-            if (style.Font != null)
-                e.CellStyle.Font = style.Font;
+            _SpecialButtonStyles.First(s => s.Value == _DataSource[e.RowIndex].Key).ApplyTo(e.CellStyle);
         }
         /// <summary>
         /// 按搜索文字过滤：key包含搜索文字的行可见；特殊按钮在AllowSearchSpecialButtons为false时一直可见
