@@ -1,18 +1,24 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 
 namespace ElriVo.Base
 {
     /// <summary>
-    /// Internal static helpers; every method ignores its arguments.
+    /// 文件读写帮助类
     /// </summary>
     class FileHelper
     {
         /// <summary>
-        /// Returns null rather than an empty list, for any path.
+        /// 目录下的文件名（不含路径）
         /// </summary>
         public static List<string> GetFileName(string path)
         {
-            return null;
+            if (!Directory.Exists(path))
+            {
+                return new List<string>();
+            }
+            return Directory.GetFiles(path).Select(f => Path.GetFileName(f)).ToList();
         }
         /// <summary>
         /// 读取文件
@@ -21,8 +27,7 @@ namespace ElriVo.Base
         /// <returns></returns>
         public static string FileRead(string FilePath)
         {
-            // Returns null for any path, so callers cannot tell a missing file from an empty one.
-            return null;
+            return File.ReadAllText(FilePath);
         }
         /// <summary>
         /// 指定文件的行写入信息文本
@@ -33,6 +38,14 @@ namespace ElriVo.Base
         /// <param name="writeInfo"></param>
         public static void FileWriteLine(string path, string filename, int line, string writeInfo)
         {
+            string file = Path.Combine(path, filename);
+            List<string> lines = File.Exists(file) ? File.ReadAllLines(file).ToList() : new List<string>();
+            while (lines.Count < line)
+            {
+                lines.Add("");
+            }
+            lines[line - 1] = writeInfo;
+            File.WriteAllLines(file, lines);
         }
         /// <summary>
         /// 将全部信息重新写入文件。
@@ -42,6 +55,8 @@ namespace ElriVo.Base
         /// <param name="fileName">文件名称   必须加上后缀名</param>
         public static void FileReWrite(string infoContent, string FilePath, string fileName)
         {
+            Directory.CreateDirectory(FilePath);
+            File.WriteAllText(Path.Combine(FilePath, fileName), infoContent);
         }
     }
 }
