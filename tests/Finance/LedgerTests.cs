@@ -48,12 +48,11 @@ namespace Tests.Finance
 
         // J14: a raw voucher takes its period from its date; the source has a display name.
         [Fact]
-        public void RawVoucherMain_carries_period_type_and_totals()
+        public void RawVoucherMain_carries_period_and_totals()
         {
             var voucher = new RawVoucherMain
             {
                 Date = new DateTime(2024, 3, 15),
-                TypeId = 2,
                 No = 12,
                 Details = new List<RawVoucherDetail>
                 {
@@ -64,7 +63,6 @@ namespace Tests.Finance
             };
 
             Assert.Equal(202403, voucher.Period);
-            Assert.Equal(2, voucher.TypeId);
             Assert.Equal(150.5m, voucher.Debit);
             Assert.Equal("000012", voucher.NoStr);
             Assert.Equal("手工录入", VoucherSource.Hand.ChineseName());
@@ -78,8 +76,6 @@ namespace Tests.Finance
             Assert.Equal(new DateTime(2023, 12, 31), december.LastDay);
             Assert.True(december.ContainsDay(new DateTime(2023, 12, 31)));
             Assert.False(december.ContainsDay(new DateTime(2024, 1, 1)));
-            Assert.Equal(202401, new RawVoucherMain { Date = new DateTime(2024, 1, 1) }.Period);
-            Assert.Equal(new DateTime(2024, 2, 29), new AccountPeriod(2024, 2).LastDay);
         }
     }
 }

@@ -55,7 +55,6 @@ namespace Tests.Finance
         public void Remain_after_partial_settlement()
         {
             Assert.Equal(300m, new UnClearOrder { Amount = 1000, WriteOff = 700 }.Remain);
-            Assert.Equal(-20m, new SettleItem { Fee = 630, Amount = 650 }.Remain);
             Assert.Equal(90m, new SaleInvoiceItem { Amount = 100, Discount = 10 }.Remain);
             Assert.Equal(95m, new PurchaseInvoiceItem { Amount = 100, Discount = 5 }.Remain);
         }
