@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using BriveLin.Global;
 using Npgsql;
-using MySql.Data.MySqlClient;
 using Dapper;
 using Snowflake.Net;
 using Manager.Entities;
