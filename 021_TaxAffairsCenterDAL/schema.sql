@@ -45,8 +45,7 @@ create table category (
     declarestatus int not null default 0,
     cutpaystate varchar(20),
     ybtse numeric(18,2) not null default 0,
-    isdeleted boolean not null default false,
-    createtime timestamp not null default now()
+    isdeleted boolean not null default false
 );
 
 -- Signing (法人) information of an account, and the templates it is copied from.
@@ -150,9 +149,7 @@ create table t_tax_obsolete_records (
 create table t_taxcentre_report (
     id bigserial primary key,
     categoryid bigint not null,
-    accountid int not null,
     code varchar(50) not null,
-    name varchar(100),
     data text,
     seq int not null default 0
 );
@@ -210,26 +207,17 @@ create table t_tax_fee_management (
 create table list_sale_invoice (
     id bigint primary key,
     accountid int not null,
-    typeid int not null default 0,
     code varchar(20),
     no varchar(20),
     date date not null,
-    purchaser varchar(200),
-    saler varchar(200),
     saletaxid varchar(50),
     amount numeric(18,2) not null default 0,
-    taxrate numeric(8,4) not null default 0,
-    tax numeric(18,2) not null default 0,
     status int not null default 0,
     sourceimport int not null default 0
 );
 
 create table list_sale_invoice_detail (
     id bigint primary key,
-    accountid int not null,
     invoiceid bigint not null,
-    invoiceitem varchar(200),
-    commoditycode varchar(50),
-    amount numeric(18,2) not null default 0,
-    taxamount numeric(18,2) not null default 0
+    commoditycode varchar(50)
 );

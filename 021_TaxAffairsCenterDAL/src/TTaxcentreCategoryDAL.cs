@@ -20,7 +20,7 @@ namespace TaxAffairsCenter.DAL
         static readonly IdWorker worker = new IdWorker(1, 1);
 
         const string selectSql = @"select category_id as id,accountid,period,code,name,startdate,enddate,getdatastatus,
-                                   declarestatus,cutpaystate,ybtse,isdeleted,createtime from category ";
+                                   declarestatus,cutpaystate,ybtse,isdeleted from category ";
 
         /// <summary>
         /// The opening data of a category is what the forms of the account's previous category of the

@@ -33,7 +33,7 @@ namespace TaxAffairsCenter.Example
         {
             var jan1 = new DateTime(2024, 1, 1);
             var jan31 = new DateTime(2024, 1, 31);
-            Sql(@"delete from t_taxcentre_report where accountid in (8001,8002); delete from t_taxcentre_category_initdata where accountid in (8001,8002);
+            Sql(@"delete from t_taxcentre_report where categoryid in (select category_id from category where accountid in (8001,8002)); delete from t_taxcentre_category_initdata where accountid in (8001,8002);
                   delete from category where accountid in (8001,8002); delete from legalperson where accountid in (8001,8002);
                   delete from t_account_tax_category where accountid in (8001,8002); delete from t_account_tax_base where accountid in (8001,8002);
                   delete from t_account_employee where accountid in (8001,8002); delete from t_taxcentre_data_init where accountid in (8001,8002);
@@ -49,7 +49,7 @@ namespace TaxAffairsCenter.Example
                     (800102,8001,202402,'10101','增值税','2024-01-01','2024-01-31',2,0,null,0),
                     (800103,8001,202402,'10109','城市维护建设税','2024-01-01','2024-01-31',0,0,null,0),
                     (800201,8002,202402,'10101','增值税','2024-01-01','2024-01-31',2,2,'无需缴款',0);
-                  insert into t_taxcentre_report(categoryid,accountid,code,name,data,seq) values (800101,8001,'main','主表','{""line1"":3200}',1),(800102,8001,'main','主表',null,1);
+                  insert into t_taxcentre_report(categoryid,code,data,seq) values (800101,'main','{""line1"":3200}',1),(800102,'main',null,1);
                   insert into list_sale_invoice(id,accountid,code,no,date,saletaxid,amount,status,sourceimport) values
                     (800101,8001,'044031900111','00000101','2024-01-05','91440300EXAMPLE1',12000,0,2),
                     (800102,8001,'044031900111','00000102','2024-01-20','91440300EXAMPLE1',8000,0,2),

@@ -34,8 +34,8 @@ namespace Tests.TaxCentre
         }
 
         public static void Reset(params int[] accounts) => Execute(@"
-            delete from t_taxcentre_report_field where reportid in (select id from t_taxcentre_report where accountid=any(@a));
-            delete from t_taxcentre_report where accountid=any(@a);
+            delete from t_taxcentre_report_field where reportid in (select id from t_taxcentre_report where categoryid in (select category_id from category where accountid=any(@a)));
+            delete from t_taxcentre_report where categoryid in (select category_id from category where accountid=any(@a));
             delete from t_taxcentre_category_initdata where accountid=any(@a);
             delete from category where accountid=any(@a);
             delete from legalperson where accountid=any(@a);
@@ -45,7 +45,7 @@ namespace Tests.TaxCentre
             delete from t_tax_obsolete_records where accountid=any(@a);
             delete from t_taxcentre_data_init where accountid=any(@a);
             delete from t_tax_fee_management where accountid=any(@a);
-            delete from list_sale_invoice_detail where accountid=any(@a);
+            delete from list_sale_invoice_detail where invoiceid in (select id from list_sale_invoice where accountid=any(@a));
             delete from list_sale_invoice where accountid=any(@a);
             delete from account where id=any(@a);", new { a = accounts });
 
@@ -65,8 +65,8 @@ namespace Tests.TaxCentre
                       values (@id,@accountid,@code,@no,@date,@saletaxid,@amount,@status,@sourceimport)",
                 new { id, accountid, code, no, date, saletaxid, amount, status, sourceimport });
 
-        public static long Report(long categoryid, int accountid, string code, string data, int seq = 0) =>
-            Query<long>("insert into t_taxcentre_report(categoryid,accountid,code,data,seq) values (@categoryid,@accountid,@code,@data,@seq) returning id",
-                new { categoryid, accountid, code, data, seq }).Single();
+        public static long Report(long categoryid, string code, string data, int seq = 0) =>
+            Query<long>("insert into t_taxcentre_report(categoryid,code,data,seq) values (@categoryid,@code,@data,@seq) returning id",
+                new { categoryid, code, data, seq }).Single();
     }
 }

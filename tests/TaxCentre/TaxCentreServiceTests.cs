@@ -86,7 +86,7 @@ namespace Tests.TaxCentre
             Db.Invoice(9103, 910301, "044031900111", "00001001", Day1, 1000m);
             Db.Invoice(9103, 910302, "044031900111", "00001002", Day31, 250.50m);
             Db.Invoice(9103, 910303, "044031900111", "00001003", Day15, 999m, status: 1, sourceimport: 2);
-            Db.Execute("insert into list_sale_invoice_detail(id,accountid,invoiceid,commoditycode) values (910303,9103,910303,'1010101')");
+            Db.Execute("insert into list_sale_invoice_detail(id,invoiceid,commoditycode) values (910303,910303,'1010101')");
             var bll = new SaleInvoiceBLL();
 
             Assert.Equal(1250.50m, bll.SumAmountYhs(new QuerySaleInvoiceDto { AccountId = 9103, DateStart = Day1, DateEnd = Day31 }));

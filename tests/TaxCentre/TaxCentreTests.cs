@@ -118,7 +118,7 @@ namespace Tests.TaxCentre
         {
             Db.Reset(9005);
             Db.Category(9005, 900501, "10101", new DateTime(2023, 12, 1), new DateTime(2023, 12, 31), 202401);
-            Db.Report(900501, 9005, "main", "{\"line1\":100}");
+            Db.Report(900501, "main", "{\"line1\":100}");
             Db.Category(9005, 900502, "10101", Jan1, Jan31, 202402);
             var bll = new TTaxcentreCategoryBLL();
 
@@ -145,8 +145,8 @@ namespace Tests.TaxCentre
         {
             Db.Reset(9006);
             Db.Category(9006, 900601, "10101", Jan1, Jan31);
-            Db.Report(900601, 9006, "fb1", null, 2);
-            var mainId = Db.Report(900601, 9006, "main", null, 1);
+            Db.Report(900601, "fb1", null, 2);
+            var mainId = Db.Report(900601, "main", null, 1);
             Db.Execute("insert into t_taxcentre_report_field(reportid,code,value) values (@mainId,'line1','0'),(@mainId,'line2','0')", new { mainId });
             var reports = new TTaxcentreReportBLL();
 

@@ -12,7 +12,7 @@ namespace TaxAffairsCenter.DAL.BatchOperation
     public class BatchDeclareDAL: BriveLin.Global.BaseClassDAL, IBatchDeclareDAL
     {
         const string categorySql = @"select category_id as id,accountid,period,code,name,startdate,enddate,getdatastatus,
-                                     declarestatus,cutpaystate,ybtse,isdeleted,createtime from category
+                                     declarestatus,cutpaystate,ybtse,isdeleted from category
                                      where period=@period and isdeleted=false and (@accountid::int is null or accountid=@accountid) order by accountid,code";
 
         /// <summary>

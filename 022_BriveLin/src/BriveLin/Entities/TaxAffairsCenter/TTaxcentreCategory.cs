@@ -23,6 +23,5 @@ namespace BriveLin.Entities.TaxAffairsCenter
         /// </summary>
         public decimal ybtse { get; set; }
         public bool isdeleted { get; set; }
-        public DateTime createtime { get; set; }
     }
 }

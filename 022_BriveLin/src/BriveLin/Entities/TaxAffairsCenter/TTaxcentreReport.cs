@@ -8,9 +8,7 @@ namespace BriveLin.Entities.TaxAffairsCenter
     {
         public long id { get; set; }
         public long categoryid { get; set; }
-        public int accountid { get; set; }
         public string code { get; set; }
-        public string name { get; set; }
         public string data { get; set; }
         public int seq { get; set; }
     }
