@@ -117,7 +117,7 @@ namespace TaxAffairsCenter.Example
 
             // J30-J31: helpers, and the bureau (the stand-in of ZZBS.Bszs, given one taxpayer).
             Console.WriteLine("J30 ID 11010519491231002X valid: " + IdentityNoHelper.CheckIDCard("11010519491231002X") + ", sum " + StringHelper.DataToSum("100.5", "", "20"));
-            Bszs.AddTaxpayer(new taxML { nsrsbh = "91440300EXAMPLE1", nsrmc = "示例商贸有限公司" });
+            Bszs.AddTaxpayer(new taxML { nsrsbh = "91440300EXAMPLE1" });
             Bszs.AddLogin("91440300EXAMPLE1", "1", "8001user", "8001pwd");
             Bszs.AddDeclaration("91440300EXAMPLE1", new sbxxGridlb { zsxmDm = "10101", zsxmmc = "增值税", sbqx = "2024-02-15", ybtse = "0" });
             Bszs.AddDeclaration("91440300EXAMPLE1", new sbxxGridlb { zsxmDm = "10101", zsxmmc = "增值税", sbqx = "2024-03-15", ybtse = "0" });

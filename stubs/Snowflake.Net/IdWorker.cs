@@ -7,29 +7,20 @@ namespace Snowflake.Net
 {
     public class IdWorker
     {
-        public const long Epoch = 1288834974657L;
+        const long Epoch = 1288834974657L;
         const int WorkerIdBits = 5, DatacenterIdBits = 5, SequenceBits = 12;
-        const long MaxWorkerId = -1L ^ (-1L << WorkerIdBits);
-        const long MaxDatacenterId = -1L ^ (-1L << DatacenterIdBits);
         const long SequenceMask = -1L ^ (-1L << SequenceBits);
 
         readonly object _lock = new object();
+        readonly long WorkerId, DatacenterId;
+        long Sequence;
         long _lastTimestamp = -1L;
 
-        public IdWorker(long workerId, long datacenterId, long sequence = 0L)
+        public IdWorker(long workerId, long datacenterId)
         {
-            if (workerId > MaxWorkerId || workerId < 0)
-                throw new ArgumentOutOfRangeException(nameof(workerId));
-            if (datacenterId > MaxDatacenterId || datacenterId < 0)
-                throw new ArgumentOutOfRangeException(nameof(datacenterId));
             WorkerId = workerId;
             DatacenterId = datacenterId;
-            Sequence = sequence;
         }
-
-        public long WorkerId { get; }
-        public long DatacenterId { get; }
-        public long Sequence { get; private set; }
 
         public long NextId()
         {

@@ -13,8 +13,6 @@ namespace ZZBS.Bszs
     public class taxML
     {
         public string nsrsbh { get; set; }
-        public string nsrmc { get; set; }
-        public string djxh { get; set; }
         public List<sbxxGridlb> sbxxGrid { get; set; } = new List<sbxxGridlb>();
     }
 
@@ -43,10 +41,7 @@ namespace ZZBS.Bszs
     public class dqdehdxxGridlb
     {
         public string zsxmDm { get; set; }
-        public string zsxmmc { get; set; }
         public string hdse { get; set; }
-        public string yxqq { get; set; }
-        public string yxqz { get; set; }
     }
 
     /// <summary>

@@ -44,7 +44,7 @@ namespace Tests.TaxCentre
         [Fact]
         public void Bureau_calls_answer_from_the_taxpayers_logins_and_declarations_given()
         {
-            Bszs.AddTaxpayer(new taxML { nsrsbh = "91440300J31", nsrmc = "测试公司" });
+            Bszs.AddTaxpayer(new taxML { nsrsbh = "91440300J31" });
             Bszs.AddLogin("91440300J31", "1", "u31", "pwd31");
             Bszs.AddDeclaration("91440300J31", Declaration("10101", "2024-02-15"));
             Bszs.AddDeclaration("91440300J31", Declaration("10109", "2024-02-15"));
