@@ -19,7 +19,7 @@ namespace TaxAffairsCenter.DAL
     {
         static readonly IdWorker worker = new IdWorker(1, 1);
 
-        const string selectSql = @"select category_id as id,accountid,period,code,name,startdate,enddate,getdatastatus,
+        internal const string selectSql = @"select category_id as id,accountid,period,code,name,startdate,enddate,getdatastatus,
                                    declarestatus,cutpaystate,ybtse,isdeleted from category ";
 
         /// <summary>

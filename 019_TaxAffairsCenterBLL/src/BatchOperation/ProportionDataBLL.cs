@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using TaxAffairsCenter.DAL.BatchOperation;
 using TaxAffairsCenter.IDAL.BatchOperation;
 using TaxAffairsCenter.Interface.BatchOperation;
-using Entities = BriveLin.Entities.BatchOperation;
 
 namespace TaxAffairsCenter.BLL.BatchOperation
 {
+    using Entities = BriveLin.Entities.BatchOperation;
     public class ProportionDataBLL : IProportionDataBLL
     {
         private IProportionDataDAL dal;
@@ -16,7 +16,7 @@ namespace TaxAffairsCenter.BLL.BatchOperation
             dal = new ProportionDataDAL();
         }
 
-        public List<ProportionDataDto> GetChargeUpData(int period)
+        public List<Entities.ProportionDataDto> GetChargeUpData(int period)
         {
             return dal.GetChargeUpData(period);
         }

@@ -11,9 +11,7 @@ namespace TaxAffairsCenter.DAL.BatchOperation
 {
     public class BatchDeclareDAL: BriveLin.Global.BaseClassDAL, IBatchDeclareDAL
     {
-        const string categorySql = @"select category_id as id,accountid,period,code,name,startdate,enddate,getdatastatus,
-                                     declarestatus,cutpaystate,ybtse,isdeleted from category
-                                     where period=@period and isdeleted=false and (@accountid::int is null or accountid=@accountid) order by accountid,code";
+        const string categorySql = TTaxcentreCategoryDAL.selectSql + @"where period=@period and isdeleted=false and (@accountid::int is null or accountid=@accountid) order by accountid,code";
 
         /// <summary>
         /// One row for each account (not deleted), or only for accountid when it is given: its login
