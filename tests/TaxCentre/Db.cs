@@ -15,11 +15,6 @@ namespace Tests.TaxCentre
     /// </summary>
     static class Db
     {
-        /// <summary>
-        /// The tests on the database run one after the other: some of them count every account.
-        /// </summary>
-        public const string Collection = "TaxCentre database";
-
         static NpgsqlConnection Connection() =>
             new NpgsqlConnection(ConfigurationManager.ConnectionStrings[BaseClassDAL.ConnectionStringName].ConnectionString);
 

@@ -13,7 +13,6 @@ namespace Tests.TaxCentre
     /// <summary>
     /// Jobs J26-J29 of the tax-affairs centre on the real database.
     /// </summary>
-    [Collection(Db.Collection)]
     public class TaxCentreServiceTests
     {
         static readonly DateTime Day1 = new DateTime(2099, 1, 1), Day15 = new DateTime(2099, 1, 15), Day31 = new DateTime(2099, 1, 31);

@@ -14,7 +14,6 @@ namespace Tests.TaxCentre
     /// <summary>
     /// Jobs J20-J25 of the tax-affairs centre on the real database.
     /// </summary>
-    [Collection(Db.Collection)]
     public class TaxCentreTests
     {
         static readonly DateTime Jan1 = new DateTime(2024, 1, 1), Jan31 = new DateTime(2024, 1, 31), Mar31 = new DateTime(2024, 3, 31);
