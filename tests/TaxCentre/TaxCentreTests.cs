@@ -14,7 +14,6 @@ namespace Tests.TaxCentre
     /// <summary>
     /// Jobs J20-J25 of the tax-affairs centre on the real database.
     /// </summary>
-    [Collection(Db.Collection)]
     public class TaxCentreTests
     {
         static readonly DateTime Jan1 = new DateTime(2024, 1, 1), Jan31 = new DateTime(2024, 1, 31), Mar31 = new DateTime(2024, 3, 31);
@@ -118,7 +117,7 @@ namespace Tests.TaxCentre
         {
             Db.Reset(9005);
             Db.Category(9005, 900501, "10101", new DateTime(2023, 12, 1), new DateTime(2023, 12, 31), 202401);
-            Db.Report(900501, 9005, "main", "{\"line1\":100}");
+            Db.Report(900501, "main", "{\"line1\":100}");
             Db.Category(9005, 900502, "10101", Jan1, Jan31, 202402);
             var bll = new TTaxcentreCategoryBLL();
 
@@ -145,8 +144,8 @@ namespace Tests.TaxCentre
         {
             Db.Reset(9006);
             Db.Category(9006, 900601, "10101", Jan1, Jan31);
-            Db.Report(900601, 9006, "fb1", null, 2);
-            var mainId = Db.Report(900601, 9006, "main", null, 1);
+            Db.Report(900601, "fb1", null, 2);
+            var mainId = Db.Report(900601, "main", null, 1);
             Db.Execute("insert into t_taxcentre_report_field(reportid,code,value) values (@mainId,'line1','0'),(@mainId,'line2','0')", new { mainId });
             var reports = new TTaxcentreReportBLL();
 
