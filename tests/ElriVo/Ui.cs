@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -53,6 +56,58 @@ namespace Tests.ElriVo
             if (failure != null)
                 throw new Exception("UI step failed", failure);
         }
+
+        /// <summary>
+        /// A click of the mouse's left button at a point of the control (its middle by default), made
+        /// through the X server as a user makes it; it reaches whatever window is in front there.
+        /// </summary>
+        public static void Click(Control control, Point? at = null)
+        {
+            Point point = control.PointToScreen(at ?? new Point(control.Width / 2, control.Height / 2));
+            XDoTool("mousemove --sync " + point.X + " " + point.Y + " click 1");
+        }
+
+        /// <summary>
+        /// Keys typed through the X server (xdotool's names: "Return", "Tab", "ctrl+a").
+        /// </summary>
+        public static void Keys(params string[] keys)
+        {
+            XDoTool("key " + string.Join(" ", keys));
+        }
+
+        /// <summary>
+        /// The control whose window is in front at a point of the screen: the mouse is moved there and
+        /// the X server names the innermost window under it.
+        /// </summary>
+        public static Control ControlAt(Point screen)
+        {
+            XDoTool("mousemove --sync " + screen.X + " " + screen.Y);
+            if (display == IntPtr.Zero)
+                display = XOpenDisplay(IntPtr.Zero);
+            IntPtr window = XDefaultRootWindow(display), root, child;
+            int rootX, rootY, x, y;
+            uint mask;
+            while (XQueryPointer(display, window, out root, out child, out rootX, out rootY, out x, out y, out mask) && child != IntPtr.Zero)
+                window = child;
+            return Control.FromHandle(window);
+        }
+
+        static IntPtr display;
+
+        static void XDoTool(string arguments)
+        {
+            using (Process xdotool = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false }))
+                xdotool.WaitForExit();
+        }
+
+        [DllImport("libX11.so.6")]
+        static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11.so.6")]
+        static extern IntPtr XDefaultRootWindow(IntPtr display);
+
+        [DllImport("libX11.so.6")]
+        static extern bool XQueryPointer(IntPtr display, IntPtr window, out IntPtr root, out IntPtr child, out int rootX, out int rootY, out int x, out int y, out uint mask);
 
         /// <summary>
         /// Runs posted callbacks on the control's own thread.
