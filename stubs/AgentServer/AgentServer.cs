@@ -2,7 +2,7 @@
 // services that 025_TaxDeclaration's agent clients call, on the address it is given (127.0.0.1):
 // it takes the financial statements it receives as declarations, lists the declarations of a
 // period that can still be voided, voids them, and records the reasons of zero returns. All is kept
-// in memory. Run alone: AgentServer.exe [http://127.0.0.1:8790/]
+// in memory.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -33,17 +33,6 @@ namespace AgentServer
         public AgentServer(string prefix)
         {
             listener.Prefixes.Add(prefix.EndsWith("/") ? prefix : prefix + "/");
-        }
-
-        public static void Main(string[] args)
-        {
-            string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8790/";
-            using (AgentServer server = new AgentServer(prefix))
-            {
-                server.Start();
-                Console.WriteLine("agent stand-in on " + prefix + " (Enter ends it)");
-                Console.ReadLine();
-            }
         }
 
         public void Start()

@@ -8,12 +8,11 @@ using System.Linq;
 namespace ZZBS.Bszs
 {
     /// <summary>
-    /// A taxpayer's message to and from the bureau: who it is, and the declarations downloaded for it.
+    /// A taxpayer's message to and from the bureau: who it is.
     /// </summary>
     public class taxML
     {
         public string nsrsbh { get; set; }
-        public List<sbxxGridlb> sbxxGrid { get; set; } = new List<sbxxGridlb>();
     }
 
     /// <summary>
@@ -40,8 +39,6 @@ namespace ZZBS.Bszs
     /// </summary>
     public class dqdehdxxGridlb
     {
-        public string zsxmDm { get; set; }
-        public string hdse { get; set; }
     }
 
     /// <summary>
@@ -124,13 +121,11 @@ namespace ZZBS.Bszs
         }
 
         /// <summary>
-        /// Fills the message with the taxpayer's declarations; false for a taxpayer the bureau does not know.
+        /// Downloads the taxpayer's declarations; false for a taxpayer the bureau does not know.
         /// </summary>
         public static bool Download(taxML taxML)
         {
-            if (GetNsrxx(taxML?.nsrsbh) == null) return false;
-            taxML.sbxxGrid = QueryDeclarations(taxML.nsrsbh, 0, 0);
-            return true;
+            return GetNsrxx(taxML?.nsrsbh) != null;
         }
 
         static IEnumerable<LoginInfo> LoginsOf(string nsrsbh) => logins.TryGetValue(nsrsbh, out var l) ? l : Enumerable.Empty<LoginInfo>();

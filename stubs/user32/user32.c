@@ -20,7 +20,6 @@ static int (*pXQueryTree)(void *, XID, XID *, XID *, XID **, unsigned int *);
 static int (*pXFree)(void *);
 static int (*pXMapRaised)(void *, XID);
 static int (*pXSetInputFocus)(void *, XID, int, unsigned long);
-static int (*pXFlush)(void *);
 static int (*pXSync)(void *, int);
 static XErrorHandlerFn (*pXSetErrorHandler)(XErrorHandlerFn);
 static int x11_failed;
@@ -36,7 +35,6 @@ static int open_display(void) {
     pXFree = dlsym(x11, "XFree");
     pXMapRaised = dlsym(x11, "XMapRaised");
     pXSetInputFocus = dlsym(x11, "XSetInputFocus");
-    pXFlush = dlsym(x11, "XFlush");
     pXSync = dlsym(x11, "XSync");
     pXSetErrorHandler = dlsym(x11, "XSetErrorHandler");
     if (!pXOpenDisplay || !pXQueryTree || !pXFree || !pXMapRaised || !pXSetInputFocus || !pXSync) return 0;

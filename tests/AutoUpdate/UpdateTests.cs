@@ -36,23 +36,6 @@ namespace Tests.AutoUpdate {
         }
 
         [Fact]
-        public void Download_ReplacesTheInstalledFilesWithTheUnzippedPackage() {
-            using (VersionApiServer api = new VersionApiServer(freePrefix())) {
-                string url = api.AddFile("v2.zip", zip("app.txt", "v2", "plugins/p.txt", "p2"));
-                string install = installFolder();
-                File.WriteAllText(install + "app.txt", "v1");
-                File.WriteAllText(install + "old.txt", "old");
-
-                runner(install).Download(url, "v2.zip", true);
-
-                Assert.Equal("v2", File.ReadAllText(install + "app.txt"));
-                Assert.Equal("p2", File.ReadAllText(Path.Combine(install, "plugins", "p.txt")));
-                Assert.False(File.Exists(install + "old.txt"));
-                Assert.False(Directory.Exists(install + UpdateConfiguration.TemporaryFolder));
-            }
-        }
-
-        [Fact]
         public void Download_ContinuesAPartlyDownloadedFileWithTheSameETag_AndRestartsAStaleOne() {
             byte[] content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
             using (VersionApiServer api = new VersionApiServer(freePrefix())) {

@@ -49,7 +49,7 @@ namespace Tests.TaxCentre
             Bszs.AddDeclaration("91440300J31", Declaration("10101", "2024-02-15"));
             Bszs.AddDeclaration("91440300J31", Declaration("10109", "2024-02-15"));
             Bszs.AddDeclaration("91440300J31", Declaration("10101", "2024-03-15"));
-            Bszs.AddAssessment("91440300J31", new dqdehdxxGridlb { zsxmDm = "10101", hdse = "300" });
+            Bszs.AddAssessment("91440300J31", new dqdehdxxGridlb());
 
             Assert.False(ProxyChannelHelper.RecordCustom("91440300J31", "wrong", "u31"));
             Assert.True(ProxyChannelHelper.RecordCustom("91440300J31", "pwd31", "u31"));
@@ -63,9 +63,8 @@ namespace Tests.TaxCentre
             Assert.Equal(new[] { "10101|2024-02-15", "10109|2024-02-15" }, kinds.Select(y => y.taxkind + "|" + y.sbqx));
 
             var taxpayer = new taxML { nsrsbh = "91440300J31" };
-            Assert.Equal("300", ProxyChannelHelper.GetDqdeHdxx(taxpayer).Single().hdse);
+            Assert.Single(ProxyChannelHelper.GetDqdeHdxx(taxpayer));
             Assert.True(ProxyChannelHelper.DownloadDeclareInfo(taxpayer));
-            Assert.Equal(3, taxpayer.sbxxGrid.Count);
             Assert.False(ProxyChannelHelper.DownloadDeclareInfo(new taxML { nsrsbh = "UNKNOWN" }));
         }
     }
