@@ -21,7 +21,9 @@ namespace Tests.ElriVo
 
         /// <summary>
         /// A grid of every column family: a new row takes each column's cell, a drop-down cell is
-        /// edited through its own editor, and an operation button raises ActionButtonClick.
+        /// edited through its own editor, and an operation button raises ActionButtonClick. On the
+        /// screen a merged header's band spans its columns with its text centred and the sub-headers
+        /// under it, and each box of the totals strip stands under its column.
         /// </summary>
         [Fact]
         public void Grid_EditsADropDownCellAndRaisesTheOperationButtonClick()
@@ -45,8 +47,19 @@ namespace Tests.ElriVo
             Type editor = null, newRowDateCell = null;
             object kind = null, kindText = null;
             grid.ActionButtonClick += (s, e) => clicked = e.ButtonName + " " + e.ClickedRow.Cells["no"].Value;
+            grid.MergeHeader(2, 2, "凭证");
+            grid.ColumnHeadersHeight = 56;
+            BGDataGridViewTotalLabel totals = new BGDataGridViewTotalLabel { Dock = DockStyle.Bottom, Height = 28, BGDataGridView = grid,
+                TotalNumContent = new Dictionary<string, string> { { "no", "1" }, { "done", "1" } } };
+            Panel page = new Panel();
+            page.Controls.Add(grid);
+            page.Controls.Add(totals);
+            grid.Dock = DockStyle.Fill;
+            int span = 0, firstWidth = 0;
+            List<int> bandText = null, subText = null, boxEdges = null, columnEdges = null;
+            Color bandEnd = Color.Empty;
 
-            Ui.Run(grid,
+            Ui.Run(page,
                 () =>
                 {
                     grid.CurrentCell = grid.Rows[0].Cells["kind"];
@@ -65,6 +78,21 @@ namespace Tests.ElriVo
                     newRowDateCell = grid.Rows[grid.NewRowIndex].Cells["date"].GetType();
                     kind = grid.Rows[0].Cells["kind"].Value;
                     kindText = ((BGDataGridViewDropDownCell)grid.Rows[0].Cells["kind"]).SelectedText;
+                },
+                () =>
+                {
+                    // pixel rows of the screen: the band's middle, the sub-headers' middle, the strip's boxes
+                    Rectangle first = grid.RectangleToScreen(grid.GetCellDisplayRectangle(2, -1, false));
+                    span = grid.RectangleToScreen(grid.GetCellDisplayRectangle(3, -1, false)).Right - first.X;
+                    firstWidth = first.Width;
+                    Color[] band = ScreenRow(new Point(first.X, first.Y + 15), span);
+                    bandText = Dark(band);
+                    bandEnd = band[span - 4];
+                    subText = Dark(ScreenRow(new Point(first.X, first.Y + 43), span));
+                    Point strip = totals.PointToScreen(Point.Empty);
+                    boxEdges = Dark(ScreenRow(new Point(strip.X, strip.Y + 2), totals.Width));
+                    columnEdges = new[] { "no", "done" }.Select(n => grid.RectangleToScreen(grid.GetCellDisplayRectangle(grid.Columns[n].Index, -1, false)))
+                        .SelectMany(r => new[] { r.Left - strip.X, r.Right - strip.X }).ToList();
                 });
 
             Assert.Equal("BGDataGridViewDropDownControl", editor.Name);
@@ -72,6 +100,32 @@ namespace Tests.ElriVo
             Assert.Equal("支出", kindText);
             Assert.Equal("查看 记-001", clicked);
             Assert.Equal(typeof(BGDataGridViewCalendarCell), newRowDateCell);
+            Assert.InRange(bandText.First() + bandText.Last() - span, -6, 6);
+            Assert.Equal(Color.FromArgb(197, 217, 241).ToArgb(), bandEnd.ToArgb());
+            Assert.Contains(subText, x => x < firstWidth);
+            Assert.Contains(subText, x => x >= firstWidth);
+            Assert.Equal(columnEdges, boxEdges);
+        }
+
+        /// <summary>
+        /// A row of the screen's pixels, as the user sees them.
+        /// </summary>
+        static Color[] ScreenRow(Point at, int width)
+        {
+            using (Bitmap row = new Bitmap(width, 1))
+            {
+                using (Graphics g = Graphics.FromImage(row))
+                    g.CopyFromScreen(at, Point.Empty, row.Size);
+                return Enumerable.Range(0, width).Select(x => row.GetPixel(x, 0)).ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The x of a pixel row's dark (text and line) pixels.
+        /// </summary>
+        static List<int> Dark(Color[] row)
+        {
+            return Enumerable.Range(0, row.Length).Where(x => row[x].R + row[x].G + row[x].B < 300).ToList();
         }
 
         /// <summary>

@@ -788,13 +788,13 @@ namespace ElriVo.MimeVik
                 SolidBrush gridBrush = new SolidBrush(_HeaderGridColor);
                 SolidBrush sbrushHeaderFont = new SolidBrush(this.ColumnHeadersDefaultCellStyle.ForeColor);
 
-                // Only the first column of a merged group has a setting, so the top band is drawn
-                // once from that cell across its span. _TopHeaders is never null here because
+                // Each column of a merged group draws the whole top band clipped to its own cell, so
+                // the next header does not paint over it. _TopHeaders is never null here because
                 // every setter replaces null with an empty list.
-                var topHeader = _TopHeaders.Find(h => h.Index == e.ColumnIndex);
+                var topHeader = _TopHeaders.Find(h => e.ColumnIndex >= h.Index && e.ColumnIndex < h.Index + h.Span);
                 // With row numbers shown, the header of column 0 is painted white with the text
-                // "ID". When merged headers exist, this happens only if column 0 is not itself the
-                // start of a merge.
+                // "ID". When merged headers exist, this happens only if column 0 is not itself
+                // part of a merge.
                 if (ShowLineNo && e.ColumnIndex == 0)
                 {
                     SolidBrush whiteBrush = new SolidBrush(Color.White);
@@ -825,6 +825,9 @@ namespace ElriVo.MimeVik
 
                     //获得被合并标题的长度
                     int mergedSpanWidth = 0;
+                    int mergedLeft = e.CellBounds.X;
+                    for (int i = topHeader.Index; i < e.ColumnIndex; i++)
+                        mergedLeft -= Columns[i].Width;
                     // Sums the widths of the spanned columns, so the top band covers them all.
                     // Spanning columns 2 to 4 with widths 80, 80 and 100 gives 260.
                     // Index + Span must not exceed Columns.Count.
@@ -835,13 +838,13 @@ namespace ElriVo.MimeVik
 
                     //垂直合并的RectangleF
                     RectangleF topRectangle = new RectangleF(
-                        new PointF(e.CellBounds.X, e.CellBounds.Y),
+                        new PointF(mergedLeft, e.CellBounds.Y),
                         new SizeF(mergedSpanWidth, topHeader.TopAreaHeight));
 
                     Rectangle bottomRectangle = new Rectangle(
                         e.CellBounds.X,
                         e.CellBounds.Y + topHeader.TopAreaHeight,
-                        mergedSpanWidth,
+                        e.CellBounds.Width,
                         layerColHeaderHeight - topHeader.TopAreaHeight);
 
                     //顶层方格的字符串中心格式
@@ -853,9 +856,12 @@ namespace ElriVo.MimeVik
                     e.PaintBackground(bottomRectangle, false);
 
                     //合并部分标题填充背景、矩形框和标题文字
+                    Region clip = e.Graphics.Clip;
+                    e.Graphics.SetClip(e.CellBounds);
                     e.Graphics.FillRectangle(sbrushTopColHeaderBack, topRectangle);
-                    e.Graphics.DrawRectangle(System.Drawing.Pens.Gray, topRectangle.X, topRectangle.Y, topRectangle.Width, topRectangle.Height);
+                    e.Graphics.DrawRectangle(System.Drawing.Pens.Gray, topRectangle.X, topRectangle.Y, topRectangle.Width - 1, topRectangle.Height);
                     e.Graphics.DrawString(topHeader.Text, topHeader.TopTextFont, sbrushHeaderFont, topRectangle, strFormat);
+                    e.Graphics.Clip = clip;
 
                     //底部列头填充背景、矩形框和标题文字
                     e.Graphics.FillRectangle(sbrushTopColHeaderBack, bottomRectangle);
@@ -880,20 +886,17 @@ namespace ElriVo.MimeVik
                         e.CellBounds.Top + topHeader.TopAreaHeight - 1);
                     e.Graphics.DrawLine(new Pen(gridBrush),
                         e.CellBounds.Left,
-                        e.CellBounds.Top,
+                        bottomRectangle.Top,
                         e.CellBounds.Left,
                         e.CellBounds.Top + e.CellBounds.Height);
                     e.Graphics.DrawLine(new Pen(gridBrush),
                         e.CellBounds.Right,
-                        e.CellBounds.Top,
+                        bottomRectangle.Top,
                         e.CellBounds.Right,
                         e.CellBounds.Top + e.CellBounds.Height);
                     Font temp = e.CellStyle.Font;
-                    //在底部区域绘制列头文字
-                    e.PaintContent(new Rectangle(e.CellBounds.X,
-                                bottomRectangle.Y,
-                                bottomRectangle.Width,
-                                bottomRectangle.Height));
+                    //在底部区域绘制列头文字（PaintContent总按整个单元格排版，文字会落在合并栏上）
+                    e.Graphics.DrawString(Columns[e.ColumnIndex].HeaderText, temp, sbrushHeaderFont, bottomRectangle, strFormat);
                     // The font is replaced with a copy after content painting, leaving the cell
                     // style with an equivalent font of the same family, size and style.
                     e.CellStyle.Font = new Font(temp.FontFamily,
@@ -1170,7 +1173,7 @@ namespace ElriVo.MimeVik
                 return false;
             if (e.RowIndex < 0)
             {
-                if (_TopHeaders.Any(h => h.Index == e.ColumnIndex))
+                if (_TopHeaders.Any(h => e.ColumnIndex >= h.Index && e.ColumnIndex < h.Index + h.Span))
                     return false;
                 DataGridViewEx.DataGridViewHelper.DataGridViewPaintHelper.DrawChineseMoneyHeader(this, e.Graphics, e.CellBounds, e.RowIndex, e.ColumnIndex,
                     e.CellStyle.Font, e.CellStyle.ForeColor, e.CellStyle.BackColor, _HeaderGridColor, Color.Red,

@@ -166,12 +166,6 @@ namespace ElriVo.MimeVik
         {
             Graphics g = e.Graphics;
 
-            int left = 0;
-
-            Point location = this.Location;
-            // If no column matches, X stays at this sentinel and the label is moved far to the
-            // right.
-            location.X = 999;
             Pen gridPen = new System.Drawing.Pen(Color.Black, 0);
             // A null dictionary is treated as having no keys instead of throwing.
             this.titleCharArr = this.totalNumContent != null ? this.totalNumContent.Keys.ToArray() : new string[0];
@@ -181,26 +175,16 @@ namespace ElriVo.MimeVik
                 for (int i = 0; i < this.BGDataGridView.Columns.Count; i++)
                 {
                     DataGridViewColumn column = this.BGDataGridView.Columns[i];
-                    // Columns are matched by Name and not by header text; columns without a key
-                    // add no width.
-                    if (this.titleCharArr.Contains(column.Name))
+                    // Columns are matched by Name and not by header text; hidden columns get no box.
+                    if (this.titleCharArr.Contains(column.Name) && column.Visible)
                     {
-                        // A box is drawn even for hidden matched columns, but DrawContent skips
-                        // their text.
+                        // Each box stands under its column: the column's place in the grid, taken
+                        // through the screen into this control.
+                        int left = PointToClient(this.BGDataGridView.PointToScreen(this.BGDataGridView.GetColumnDisplayRectangle(i, false).Location)).X;
                         g.DrawRectangle(gridPen, left, 0, column.Width, Height);
                         DrawContent(g, gridPen, left, column, totalNumContent[column.Name]);
-
-                        // Matched columns are packed side by side, so a skipped column between
-                        // them shifts the later boxes left of their grid columns.
-                        left = left + column.Width;
-                        // Ends up just past the last matched column, offset by the row header;
-                        // column 0 gets 1 extra pixel.
-                        location.X = this.BGDataGridView.Left + left - base.Left + this.BGDataGridView.RowHeadersWidth + (i == 0 ? 1 : 0);
                     }
                 }
-                // Calling SetBounds inside OnPaint moves the control during painting, which can
-                // trigger another paint.
-                base.SetBounds(location.X, location.Y, base.Width, base.Height);
                 // Base OnPaint runs only when a grid with columns is linked, so Paint subscribers
                 // are skipped otherwise.
                 base.OnPaint(e);
