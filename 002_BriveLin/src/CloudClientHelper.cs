@@ -26,7 +26,7 @@ namespace BriveLin {
 
         /// <summary>
         /// GETs the url and reads the JSON answer as T; an error answer is read as HttpException and
-        /// thrown with its messages.
+        /// thrown with its messages; one whose body is not that JSON (an HTML 502 page) is rethrown as it came.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static T Get<T>(string url) {
@@ -40,7 +40,11 @@ namespace BriveLin {
             } catch (WebException ex) when (ex.Response != null) {
                 HttpException error;
                 using (WebResponse response = ex.Response) {
-                    error = JsonConvert.DeserializeObject<HttpException>(readBody(response));
+                    try {
+                        error = JsonConvert.DeserializeObject<HttpException>(readBody(response));
+                    } catch (JsonException) {
+                        error = null;
+                    }
                 }
                 if (error == null) {
                     throw;

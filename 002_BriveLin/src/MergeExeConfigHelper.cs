@@ -91,12 +91,15 @@ namespace BriveLin {
 
         /// <summary>
         /// The child of parent with the element's name and, where the element is keyed by a key or
-        /// name attribute (as appSettings entries are), the same key.
+        /// name attribute (as appSettings entries are), the same key; where siblings with no key repeat
+        /// the name (dependentAssembly, dllmap), the one with the same content.
         /// </summary>
         private XmlElement findMatch(XmlElement parent, XmlElement element) {
             string keyName = element.HasAttribute("key") ? "key" : element.HasAttribute("name") ? "name" : null;
-            return findChildrenByTagName(parent, element.Name).OfType<XmlElement>()
-                .FirstOrDefault(o => keyName == null || o.GetAttribute(keyName) == element.GetAttribute(keyName));
+            List<XmlNode> named = findChildrenByTagName(parent, element.Name);
+            bool repeated = keyName == null && (named.Count > 1 || findChildrenByTagName(element.ParentNode, element.Name).Count > 1);
+            return named.OfType<XmlElement>().FirstOrDefault(o => repeated ? o.OuterXml == element.OuterXml
+                : keyName == null || o.GetAttribute(keyName) == element.GetAttribute(keyName));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

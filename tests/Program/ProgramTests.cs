@@ -2,8 +2,10 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BriveLin;
 using ElriVo.Dialogs;
@@ -97,9 +99,12 @@ namespace Tests.Program {
         [Fact]
         public void UpdatedExeConfig_IsMergedIntoTheCurrentOne_KeepingTheUsersValues() {
             string current = Path.Combine(baseDir, "Merge.exe.config");
-            File.WriteAllText(current, "<configuration><appSettings><add key=\"Host\" value=\"mine\" /></appSettings></configuration>");
+            string redirectA = "<dependentAssembly><assemblyIdentity name=\"A\" /><bindingRedirect oldVersion=\"0.0.0.0-2.0.0.0\" newVersion=\"2.0.0.0\" /></dependentAssembly>";
+            string binding = "<runtime><assemblyBinding xmlns=\"urn:schemas-microsoft-com:asm.v1\">" + redirectA + "{0}</assemblyBinding></runtime><dllmap dll=\"user32\" target=\"libuser32.so\" />{1}";
+            File.WriteAllText(current, "<configuration><appSettings><add key=\"Host\" value=\"mine\" /></appSettings>" + string.Format(binding, "", "") + "</configuration>");
             File.WriteAllText(current + ".new", "<configuration><appSettings><add key=\"Host\" value=\"theirs\" mode=\"a\" />" +
-                "<add key=\"Port\" value=\"80\" /></appSettings><startup><supportedRuntime version=\"v4.0\" /></startup></configuration>");
+                "<add key=\"Port\" value=\"80\" /></appSettings><startup><supportedRuntime version=\"v4.0\" /></startup>" +
+                string.Format(binding, redirectA.Replace("\"A\"", "\"B\""), "<dllmap dll=\"gdiplus\" target=\"libgdiplus.so\" />") + "</configuration>");
 
             Assert.Equal(1, new MergeExeConfigHelper().DoUpdConfig());
 
@@ -110,6 +115,11 @@ namespace Tests.Program {
             Assert.Equal("a", merged.SelectSingleNode("//add[@key='Host']/@mode").Value);
             Assert.Equal("80", merged.SelectSingleNode("//add[@key='Port']/@value").Value);
             Assert.NotNull(merged.SelectSingleNode("/configuration/startup/supportedRuntime"));
+            // Repeated siblings with no key: the new redirect and dllmap are added beside the ones there.
+            Assert.Equal(new[] { "A", "B" }, merged.GetElementsByTagName("dependentAssembly").Cast<System.Xml.XmlElement>()
+                .Select(o => string.Join(",", o.GetElementsByTagName("assemblyIdentity").Cast<System.Xml.XmlElement>().Select(i => i.GetAttribute("name")))));
+            Assert.Equal(2, merged.GetElementsByTagName("bindingRedirect").Count);
+            Assert.Equal(2, merged.GetElementsByTagName("dllmap").Count);
             Assert.Equal(0, new MergeExeConfigHelper().DoUpdConfig());
         }
 
@@ -123,6 +133,16 @@ namespace Tests.Program {
                 api.ServerVersion = null;
                 Exception error = Assert.Throws<Exception>(() => CloudClientHelper.GetServerVer());
                 Assert.Equal("No client version is published.", error.Message);
+            }
+            // A gateway's HTML error page is no Web API error body: the original error is thrown.
+            using (HttpListener gateway = new HttpListener()) {
+                gateway.Prefixes.Add("http://127.0.0.1:5081/");
+                gateway.Start();
+                Task<string> call = Task.Run(() => CloudClientHelper.Get<string>("http://127.0.0.1:5081/GetServerVer"));
+                HttpListenerResponse page = gateway.GetContext().Response;
+                page.StatusCode = 502;
+                page.Close(System.Text.Encoding.UTF8.GetBytes("<html><body>502 Bad Gateway</body></html>"), false);
+                Assert.Contains("(502)", Assert.Throws<WebException>(() => call.GetAwaiter().GetResult()).Message);
             }
         }
 
