@@ -40,8 +40,9 @@ namespace Manager.DAL
                        legalperson_template where is_default=true;
                        select firstperiod  from setting_info;";
             // The batch returns three result sets in order: the account's own row, the default
-            // template, then the first period; reads must follow that order.
-            var result = DBSql.QueryMultiple(sql, new { accountid = accountid }, commandType: CommandType.Text);
+            // template, then the first period; reads must follow that order. Disposing the reader
+            // closes the connection where only the first set is read.
+            using var result = DBSql.QueryMultiple(sql, new { accountid = accountid }, commandType: CommandType.Text);
             var legal = result.Read<SignInformationInit>().FirstOrDefault();
             // Only an account with no signing row gets one; an existing row is never overwritten,
             // so repeated calls insert at most once.

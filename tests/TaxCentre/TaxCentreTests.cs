@@ -46,6 +46,10 @@ namespace Tests.TaxCentre
 
             dal.SignNotInit(9002);
             dal.SignNotInit(9002);
+            // Calls on an account that has its row leave no server connection open.
+            var open = Db.Query<long>("select count(*) from pg_stat_activity where datname='brivelin'").Single();
+            for (var i = 0; i < 5; i++) dal.SignNotInit(9002);
+            Assert.Equal(open, Db.Query<long>("select count(*) from pg_stat_activity where datname='brivelin'").Single());
 
             var rows = Db.Query<dynamic>("select name,opposite_account,firstperiod from legalperson where accountid=9002");
             Assert.Single(rows);
