@@ -13,7 +13,7 @@ namespace TaxAffairsCenter.Common
         /// <returns></returns>
         public static bool CheckIDCard(string idNumber)
         {
-            // 18 digits (the last may be the check character X) or the older 15; anything else,
+            // 18 digits 0-9 (the last may be the check character X) or the older 15; anything else,
             // null or empty included, is rejected.
             if (idNumber == null) return false;
             if (idNumber.Length == 18) return CheckIDCard18(idNumber);
@@ -28,7 +28,7 @@ namespace TaxAffairsCenter.Common
         private static bool CheckIDCard18(string idNumber)
         {
             var body = idNumber.Substring(0, 17);
-            if (!body.All(char.IsDigit) || !IsBirthDate(body.Substring(6, 8))) return false;
+            if (!body.All(c => c >= '0' && c <= '9') || !IsBirthDate(body.Substring(6, 8))) return false;
             int[] weights = { 7, 9, 10, 5, 8, 4, 2, 1, 6, 3, 7, 9, 10, 5, 8, 4, 2 };
             var sum = body.Select((c, i) => (c - '0') * weights[i]).Sum();
             return char.ToUpperInvariant(idNumber[17]) == "10X98765432"[sum % 11];
@@ -39,7 +39,7 @@ namespace TaxAffairsCenter.Common
         /// </summary>
         private static bool CheckIDCard15(string idNumber)
         {
-            return idNumber.All(char.IsDigit) && IsBirthDate("19" + idNumber.Substring(6, 6));
+            return idNumber.All(c => c >= '0' && c <= '9') && IsBirthDate("19" + idNumber.Substring(6, 6));
         }
 
         private static bool IsBirthDate(string yyyyMMdd)

@@ -34,6 +34,9 @@ namespace Tests.TaxCentre
             Assert.False(IdentityNoHelper.CheckIDCard("110105490230002"));
             Assert.False(IdentityNoHelper.CheckIDCard("11010549123100X"));
             Assert.False(IdentityNoHelper.CheckIDCard("1101051949123100"));
+            // Full-width digits are not digits, with a check character fitted to one neither.
+            Assert.False(IdentityNoHelper.CheckIDCard("440305900307１２３"));
+            Assert.False(IdentityNoHelper.CheckIDCard("4403061990030755１3"));
             Assert.False(IdentityNoHelper.CheckIDCard(null));
         }
 
