@@ -160,8 +160,9 @@ namespace AgentServer
         private JObject Void(string nsrsbh, JObject request)
         {
             string pzxh = (string)request["pzxh"];
-            List<Declaration> voided = string.IsNullOrEmpty(pzxh)
-                ? Open(nsrsbh, (string)request["sz"], (string)request["skssqq"], (string)request["skssqz"]).ToList()
+            // A voucher number (ZfDeclareInfo) or else a kind (ZfSzDeclareInfo); a blank one matches none.
+            List<Declaration> voided = request["pzxh"] == null
+                ? Open(nsrsbh, (string)request["sz"] ?? "", (string)request["skssqq"], (string)request["skssqz"]).ToList()
                 : Open(nsrsbh, null, null, null).Where(d => d.pzxh == pzxh).ToList();
             if (voided.Count == 0)
             {

@@ -77,6 +77,10 @@ namespace Tests.TaxDeclaration
             Assert.False(again.success);
             Assert.Equal("1", again.strCode);
             Assert.Equal("该所属期已申报", again.strMessage);
+            // A blank voucher number or kind matches no declaration.
+            foreach (Result blank in new[] { AgentDeclareZfInterface.ZfDeclareInfo(new DeclareZfDto { nsrsbh = Nsrsbh, pzxh = "" }),
+                AgentDeclareZfInterface.ZfSzDeclareInfo(new ZfInParam { nsrsbh = Nsrsbh, skssqq = "2024-01-01", skssqz = "2024-03-31" }) })
+                Assert.Equal(new object[] { false, "1", "没有可作废的申报" }, new object[] { blank.success, blank.strCode, blank.strMessage });
 
             Result voided = AgentDeclareZfInterface.ZfSzDeclareInfo(new ZfInParam { nsrsbh = Nsrsbh, sz = "cwbbt", skssqq = "2024-01-01", skssqz = "2024-03-31" });
             Assert.True(voided.success, voided.strMessage);
