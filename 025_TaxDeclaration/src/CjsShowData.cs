@@ -8,7 +8,7 @@ namespace Tax.Declaration
     /// education surcharge) and lists columns 1 to 14 in the same order, with the same properties
     /// computed and the same ones tagged as option elements, so a change to one section's layout
     /// should be matched in the other two. Column 5 = 1 + 2 + 3 + 4 (the base), 7 = 5 × 6 (the
-    /// rate), 14 = 7 - 9 - 11 - 12 - 13 (payable less relief, credit, reduction and paid); column 1
+    /// rate), 14 = 7 - 9 - 10 - 12 - 13 (payable less relief, credit, reduction and paid); column 1
     /// of sections two and three is section one's.
     /// </summary>
     [DspIndex(1)]
@@ -100,7 +100,7 @@ namespace Tax.Declaration
 
         public string SectionOneItem14
         {
-            get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionOneItem7), Comm.ClnDecimal(this.SectionOneItem9), Comm.ClnDecimal(this.SectionOneItem11), Comm.ClnDecimal(this.SectionOneItem12), Comm.ClnDecimal(this.SectionOneItem13)); }); }
+            get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionOneItem7), Comm.ClnDecimal(this.SectionOneItem9), Comm.ClnDecimal(this.SectionOneItem10), Comm.ClnDecimal(this.SectionOneItem12), Comm.ClnDecimal(this.SectionOneItem13)); }); }
         }
 
 		#endregion
@@ -185,7 +185,7 @@ namespace Tax.Declaration
 
 		public string SectionTwoItem14
 		{
-		    get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionTwoItem7), Comm.ClnDecimal(this.SectionTwoItem9), Comm.ClnDecimal(this.SectionTwoItem11), Comm.ClnDecimal(this.SectionTwoItem12), Comm.ClnDecimal(this.SectionTwoItem13)); }); }
+		    get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionTwoItem7), Comm.ClnDecimal(this.SectionTwoItem9), Comm.ClnDecimal(this.SectionTwoItem10), Comm.ClnDecimal(this.SectionTwoItem12), Comm.ClnDecimal(this.SectionTwoItem13)); }); }
 		}
 
 		#endregion
@@ -270,7 +270,7 @@ namespace Tax.Declaration
 
         public string SectionThreeItem14
         {
-            get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionThreeItem7), Comm.ClnDecimal(this.SectionThreeItem9), Comm.ClnDecimal(this.SectionThreeItem11), Comm.ClnDecimal(this.SectionThreeItem12), Comm.ClnDecimal(this.SectionThreeItem13)); }); }
+            get { return Comm.Calc(delegate { return Comm.Sub(Comm.ClnDecimal(this.SectionThreeItem7), Comm.ClnDecimal(this.SectionThreeItem9), Comm.ClnDecimal(this.SectionThreeItem10), Comm.ClnDecimal(this.SectionThreeItem12), Comm.ClnDecimal(this.SectionThreeItem13)); }); }
         }
 
 		#endregion
@@ -278,7 +278,7 @@ namespace Tax.Declaration
 
         /// <summary>
         /// The extra items are the totals of the three sections for the numbers 7, 9, 10, 12, 13 and
-        /// 14; number 10 totals the credit amounts (item 11), the column after its relief code.
+        /// 14.
         /// </summary>
         public string ExtraItem7
         {
@@ -292,7 +292,7 @@ namespace Tax.Declaration
 
         public string ExtraItem10
         {
-            get { return Comm.SumA(new string[] { this.SectionOneItem11, this.SectionTwoItem11, this.SectionThreeItem11 }); }
+            get { return Comm.SumA(new string[] { this.SectionOneItem10, this.SectionTwoItem10, this.SectionThreeItem10 }); }
         }
 
         public string ExtraItem12

@@ -79,7 +79,7 @@ namespace Tests.TaxDeclaration
             CjsShowData surcharges = new CjsShowData
             {
                 SectionOneItem1 = "1000", SectionOneItem3 = "200", SectionOneItem6 = "0.07", SectionOneItem9 = "4", SectionOneItem13 = "10",
-                SectionTwoItem6 = "0.03", SectionTwoItem11 = "6", SectionThreeItem6 = "0.02",
+                SectionTwoItem6 = "0.03", SectionTwoItem10 = "6", SectionTwoItem11 = "0061042802", SectionThreeItem6 = "0.02",
             };
             Assert.Equal(new[] { "1200.00", "84.00", "70.00" }, new[] { surcharges.SectionOneItem5, surcharges.SectionOneItem7, surcharges.SectionOneItem14 });
             Assert.Equal(new[] { "1000", "30.00", "24.00" }, new[] { surcharges.SectionTwoItem1, surcharges.SectionTwoItem7, surcharges.SectionTwoItem14 });
