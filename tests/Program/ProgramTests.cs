@@ -34,7 +34,8 @@ namespace Tests.Program {
                     shown = Application.OpenForms.OfType<WarningDialog>().FirstOrDefault();
                     if (shown != null) {
                         timer.Stop();
-                        shown.Close();
+                        // A click at OK's place, as a user closes it: it reaches OK only while the dialog is in front.
+                        ElriVo.Ui.Click(shown.Controls["btnOK"]);
                     }
                 };
                 timer.Start();
