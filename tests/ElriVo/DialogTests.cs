@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,10 +14,17 @@ namespace Tests.ElriVo
     /// </summary>
     public class DialogTests
     {
+        /// <summary>
+        /// Texts long enough to wrap: the last line of each is in front where the wrapped text puts
+        /// it (not clipped, not covered), the buttons below them, and a click at Cancel's place ends
+        /// Show with Cancel.
+        /// </summary>
         [Fact]
         public void QuestionDialog_ShowsBothTextsAndReturnsTheButtonPressed()
         {
-            string main = null, sub = null;
+            const string main = "确定删除选中的凭证？删除后本期的总账、明细账和各张报表都将按余下的凭证重新计算余额与发生额。";
+            const string sub = "删除后不能恢复。已审核或已记账的凭证请先取消审核和记账，已结账期间的凭证请先反结账，再回到本期删除。删除的凭证号不会重新使用。";
+            Control[] inFront = null;
             DialogResult result = DialogResult.None;
             Thread ui = new Thread(() =>
             {
@@ -27,20 +35,23 @@ namespace Tests.ElriVo
                     if (dialog == null)
                         return;
                     timer.Stop();
-                    main = dialog.MainInfoText;
-                    sub = dialog.InformationText;
-                    ((Button)dialog.Controls["btnCancel"]).PerformClick();
+                    Control mainLbl = dialog.Controls["mainInfoLbl"], subLbl = dialog.Controls["informationLbl"], cancel = dialog.Controls["btnCancel"];
+                    // Above Cancel's middle: the last line of each text, where the text wrapped at the label's width puts it.
+                    Point middle = cancel.PointToScreen(new Point(cancel.Width / 2, cancel.Height / 2));
+                    Func<Control, string, Point> lastLine = (lbl, text) => new Point(middle.X, lbl.PointToScreen(new Point(0,
+                        TextRenderer.MeasureText(text, lbl.Font, new Size(lbl.Width, int.MaxValue), TextFormatFlags.WordBreak).Height - 8)).Y);
+                    inFront = new[] { Ui.ControlAt(lastLine(mainLbl, main)), Ui.ControlAt(lastLine(subLbl, sub)), Ui.ControlAt(middle) };
+                    Ui.Click(cancel);
                 };
                 timer.Start();
-                result = QuestionDialog.Show("确定删除选中的凭证？", "删除后不能恢复");
+                result = QuestionDialog.Show(main, sub);
                 timer.Dispose();
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            Assert.True(ui.Join(TimeSpan.FromSeconds(60)), "QuestionDialog.Show did not return");
+            Assert.True(ui.Join(TimeSpan.FromSeconds(60)), "a click on Cancel did not end QuestionDialog.Show");
 
-            Assert.Equal("确定删除选中的凭证？", main);
-            Assert.Equal("删除后不能恢复", sub);
+            Assert.Equal(new[] { main, sub, "取消" }, inFront.Select(c => c?.Text));
             Assert.Equal(DialogResult.Cancel, result);
         }
 

@@ -9,7 +9,7 @@ namespace ElriVo.Dialogs
     public partial class InformationDialog : DialogBase
     {
         /// <summary>
-        /// Zero means the fixed height around the label has not been measured yet.
+        /// The fixed height around the label, measured before any text makes the label grow.
         /// </summary>
         int diffHeight = 0;
 
@@ -25,6 +25,7 @@ namespace ElriVo.Dialogs
             // override this one.
             this.StartPosition = FormStartPosition.CenterScreen;
             InitializeComponent();
+            this.diffHeight = this.Height - this.informationLbl.Height;
         }
         public static void Show(string content, string title = "提醒")
         {
@@ -72,13 +73,8 @@ namespace ElriVo.Dialogs
         /// </summary>
         private void informationLbl_SizeChanged(object sender, EventArgs e)
         {
-            // The first resize records how much of the form lies outside the label, then keeps
-            // that margin as the label grows. For example, a 371 form around a 100 label stores
-            // 271, and a later 160 label gives a 431 form.
-            if (this.diffHeight == 0)
-            {
-                this.diffHeight = this.Height - this.informationLbl.Height;
-            }
+            // The form keeps the margin it had around the label as the label grows. For example, a
+            // 228 form around a 21 label keeps 207, and a later 84 label gives a 291 form.
             this.Height = this.informationLbl.Height + this.diffHeight;
             // headerPnl is a private field of DialogBase, so it is looked up by name in the
             // control collection.

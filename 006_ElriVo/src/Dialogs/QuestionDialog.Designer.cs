@@ -10,30 +10,29 @@ namespace ElriVo.Dialogs
         /// </summary>
         private void InitializeComponent()
         {
-            this.mainInfoLbl = new System.Windows.Forms.Label();
-            this.informationLbl = new System.Windows.Forms.Label();
+            this.mainInfoLbl = new ElriVo.MimeVik.BGMultiLineLbl();
+            this.informationLbl = new ElriVo.MimeVik.BGMultiLineLbl();
             this.btnOK = new ElriVo.MimeVik.Buttons.BGButtonFirst();
             this.btnCancel = new ElriVo.MimeVik.Buttons.BGButtonThird();
             this.SuspendLayout();
             // 
             // mainInfoLbl
             // 
-            this.mainInfoLbl.AutoSize = true;
             this.mainInfoLbl.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold);
             this.mainInfoLbl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
             this.mainInfoLbl.Location = new System.Drawing.Point(35, 79);
-            this.mainInfoLbl.MaximumSize = new System.Drawing.Size(344, 0);
             this.mainInfoLbl.Name = "mainInfoLbl";
+            this.mainInfoLbl.Size = new System.Drawing.Size(344, 25);
             this.mainInfoLbl.TabIndex = 3;
+            this.mainInfoLbl.SizeChanged += new System.EventHandler(this.informationLbl_SizeChanged);
             // 
             // informationLbl
             // 
-            this.informationLbl.AutoSize = true;
             this.informationLbl.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.informationLbl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
             this.informationLbl.Location = new System.Drawing.Point(35, 112);
-            this.informationLbl.MaximumSize = new System.Drawing.Size(344, 0);
             this.informationLbl.Name = "informationLbl";
+            this.informationLbl.Size = new System.Drawing.Size(344, 21);
             this.informationLbl.TabIndex = 4;
             this.informationLbl.SizeChanged += new System.EventHandler(this.informationLbl_SizeChanged);
             // 

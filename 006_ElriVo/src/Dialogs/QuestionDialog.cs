@@ -1,3 +1,4 @@
+using ElriVo.MimeVik;
 using ElriVo.MimeVik.Buttons;
 using ElriVo.RawFlatForm.BGShadowForm;
 using System;
@@ -9,13 +10,14 @@ namespace ElriVo.Dialogs
     public partial class QuestionDialog : DialogBase
     {
         /// <summary>
-        /// Zero means the margin around the description label has not been measured yet.
+        /// The form's height below the description label, measured before any text makes the labels grow.
         /// </summary>
         int diffHeight = 0;
 
-        private Label informationLbl;
+        // Multi-line labels of a fixed width: Mono does not wrap an AutoSize label at its MaximumSize.
+        private BGMultiLineLbl informationLbl;
         private BGButtonThird btnCancel;
-        private Label mainInfoLbl;
+        private BGMultiLineLbl mainInfoLbl;
         private BGButtonFirst btnOK;
 
         [Category("自定义-外观")]
@@ -36,6 +38,7 @@ namespace ElriVo.Dialogs
         public QuestionDialog()
         {
             InitializeComponent();
+            this.diffHeight = this.Height - this.informationLbl.Bottom;
         }
 
 
@@ -89,13 +92,10 @@ namespace ElriVo.Dialogs
         /// </summary>
         private void informationLbl_SizeChanged(object sender, EventArgs e)
         {
-            // The first resize stores the height outside the label; later resizes keep that margin
-            // so the buttons never overflow.
-            if (diffHeight == 0)
-            {
-                this.diffHeight = this.Height - this.informationLbl.Height;
-            }
-            this.Height = this.informationLbl.Height + this.diffHeight;
+            // The description stays 8 pixels below the main text, and the form keeps its margin below
+            // the description, so the buttons never cover the texts.
+            this.informationLbl.Top = this.mainInfoLbl.Bottom + 8;
+            this.Height = this.informationLbl.Bottom + this.diffHeight;
             // Two buttons of the OK button's width with a 20 pixel gap are centered across the
             // whole form. For example, a 414 form with 100 wide buttons starts at (414 - 200 - 20)
             // / 2 = 97, and Cancel at 217.

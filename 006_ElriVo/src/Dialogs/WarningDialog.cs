@@ -9,7 +9,7 @@ namespace ElriVo.Dialogs
     public partial class WarningDialog : DialogBase
     {
         /// <summary>
-        /// Zero means the margin around the warning label has not been measured yet.
+        /// The form's height outside the warning label, measured before any text makes the label grow.
         /// </summary>
         int diffHeight = 0;
 
@@ -30,6 +30,7 @@ namespace ElriVo.Dialogs
             // Set before InitializeComponent, so the designer code can still override it.
             this.StartPosition = FormStartPosition.CenterScreen;
             InitializeComponent();
+            this.diffHeight = this.Height - this.informationLbl.Height;
         }
 
         /// <summary>
@@ -74,12 +75,7 @@ namespace ElriVo.Dialogs
         /// </summary>
         private void informationLbl_SizeChanged(object sender, EventArgs e)
         {
-            // The first resize stores the height outside the label; later resizes keep that margin
-            // so the button stays inside the form.
-            if (diffHeight == 0)
-            {
-                this.diffHeight = this.Height - this.informationLbl.Height;
-            }
+            // The form keeps its margin around the label, so the button stays below the text.
             this.Height = this.informationLbl.Height + this.diffHeight;
             Control headerPnl = this.Controls["headerPnl"];
             // The button is centered under the header panel, not under the whole form.

@@ -31,6 +31,7 @@ namespace ElriVo.Dialogs
         {
             this.StartPosition = FormStartPosition.CenterScreen;
             InitializeComponent();
+            this.diffHeight = this.Height - this.informationLbl.Height;
         }
 
         public static void Show(string content, string title = "警告", int seconds = 10, string btnText = "确定")
@@ -99,12 +100,7 @@ namespace ElriVo.Dialogs
         /// </summary>
         private void informationLbl_SizeChanged(object sender, EventArgs e)
         {
-            // The first resize stores the height outside the label; later resizes keep that
-            // margin.
-            if (diffHeight == 0)
-            {
-                this.diffHeight = this.Height - this.informationLbl.Height;
-            }
+            // The form keeps its margin around the label.
             this.Height = this.informationLbl.Height + this.diffHeight;
             Control headerPnl = this.Controls["headerPnl"];
             // The OK button is centered under the header panel, found by name since it is private
