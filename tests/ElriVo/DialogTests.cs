@@ -56,6 +56,38 @@ namespace Tests.ElriVo
         }
 
         /// <summary>
+        /// The waiting form's task runs beside the window: while the task waits, the window's thread
+        /// still runs and has the description the task set; when the task ends the form closes.
+        /// </summary>
+        [Fact]
+        public void WaitingForm_ShowsTheTasksDescriptionWhileTheTaskRuns()
+        {
+            bool seenDuringTask = false;
+            Thread ui = new Thread(() =>
+            {
+                ManualResetEvent seen = new ManualResetEvent(false);
+                // As for MyMessageBox below: the completion is posted to this thread.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                WaitingForm form = new WaitingForm((head, desc) => { desc("正在保存凭证"); seenDuringTask = seen.WaitOne(10000); });
+                SynchronizationContext.SetSynchronizationContext(new Ui.ControlContext(form));
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    if (form.Controls["lblDesciption"].Text == "正在保存凭证")
+                        seen.Set();
+                };
+                timer.Start();
+                form.Start();
+                timer.Dispose();
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(TimeSpan.FromSeconds(60)), "the waiting form did not close after its task");
+            Assert.True(seenDuringTask);
+        }
+
+        /// <summary>
         /// 012's message box: message, detail and the error icon at the given place, then it closes
         /// itself after about three seconds.
         /// </summary>

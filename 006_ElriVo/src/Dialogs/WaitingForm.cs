@@ -84,23 +84,16 @@ namespace ElriVo.Dialogs
             // Queuing to the pool lets Shown return, so the form paints before the task begins.
             ThreadPool.QueueUserWorkItem(new WaitCallback(m =>
             {
-                if (this.InvokeRequired == true)
+                try
                 {
-                    try
-                    {
-                        // Invoke marshals runTask back to the UI thread, so the task itself runs
-                        // there and blocks the message loop until it returns; exceptions from it
-                        // are swallowed and no completion is posted.
-                        this.Invoke(new Action(runTask));
-                    }
-                    catch
-                    {
-
-                    }
-                }
-                else
-                {
+                    // The task runs on this pool thread, so the form keeps painting the texts that
+                    // SetHead and SetDescription send to it; exceptions from the task are swallowed
+                    // and no completion is posted.
                     this.runTask();
+                }
+                catch
+                {
+
                 }
             }));
         }
