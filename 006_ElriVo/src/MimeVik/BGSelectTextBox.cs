@@ -10,7 +10,7 @@ using System.Drawing.Imaging;
 namespace ElriVo.MimeVik
 {
     /// <summary>
-    /// Composite control: a borderless inner TextBox sits over a placeholder Label, and the border,
+    /// Composite control: a placeholder Label sits over a borderless inner TextBox, and the border,
     /// icon and split line are drawn in OnPaint.
     /// </summary>
     public class BGSelectTextBox : Control
@@ -189,7 +189,7 @@ namespace ElriVo.MimeVik
             get
             { return _MaxLength; }
             set
-            { _MaxLength = value; }
+            { _MaxLength = value; tbText.MaxLength = value; }
         }
         /// <summary>
         /// 提示信息
@@ -223,6 +223,9 @@ namespace ElriVo.MimeVik
             // with the defaults.
             tbText.Width = (Width - TextPaddingLeft - TextPaddingRight - ImageBoxWidth);
             tbText.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            // The placeholder covers the inner box, over the full height so that its line is not
+            // clipped.
+            lbPlaceHolderText.Bounds = new Rectangle(tbText.Left, 0, tbText.Width, Height);
         }
 
         /// <summary>
@@ -280,7 +283,6 @@ namespace ElriVo.MimeVik
 
             this._ImageAlignment = System.Windows.Forms.LeftRightAlignment.Right;
             this._ImageBoxBackColor = Color.FromArgb(255, 240, 240, 240);
-            // The MaxLength value is only stored here and is never copied to the inner TextBox.
             this._MaxLength = Int32.MaxValue;
 
             this.tbText = new TextBox();
@@ -304,10 +306,9 @@ namespace ElriVo.MimeVik
             tbText.BorderStyle = System.Windows.Forms.BorderStyle.None;
 
             this.Controls.Add(lbPlaceHolderText);
-            // The label is added first and the text box is brought to the front, so the text box
-            // always paints over the label.
+            // The label is brought to the front, so the placeholder shows over the empty text box.
             this.Controls.Add(tbText);
-            tbText.BringToFront();
+            lbPlaceHolderText.BringToFront();
 
             ImageText = "搜索";
             // The constructor sets both a text and an image, and OnPaint draws both in the same
@@ -343,9 +344,9 @@ namespace ElriVo.MimeVik
         /// <param name="e"></param>
         private void TbText_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            // Assumes the inner box has a parent, which is always this control once the
-            // constructor has run.
-            Control nextControl = tbText.Parent.GetNextControl(tbText, true);
+            // The next control in tab order after the inner box is looked for in this control's
+            // parent, so it lies outside this control.
+            Control nextControl = this.Parent.GetNextControl(tbText, true);
             // Key value 13 is Enter, which moves focus to the next control in tab order only when
             // that control is visible.
             if (e.KeyValue == 13 && nextControl != null && nextControl.Visible)

@@ -200,7 +200,7 @@ namespace ElriVo.MimeVik
             {
                 // The border is only drawn when BorderLinePosition has at least one entry. The
                 // entries themselves only matter for the icon choice below.
-                DrawBorder(g, RectContent, this.BorderLinePosition != null && this.BorderLinePosition.Length > 0, this.Radius, this.BorderColor);
+                DrawBorder(g, RectContent, this.BorderLinePosition != null && this.BorderLinePosition.Length > 0, this.Radius, this.IsError ? this.ErrorBorderColor : this.BorderColor);
             }
             else
             {
@@ -538,7 +538,7 @@ namespace ElriVo.MimeVik
         public bool IsError
         {
             get { return this._IsError; }
-            set { this._IsError = value; }
+            set { this._IsError = value; this.Invalidate(); }
         }
 
         [Category("自定义-外观"), Description("错误状态边框颜色")]

@@ -117,33 +117,18 @@ namespace ElriVo.MimeVik.Date
 
         private void BgMonthCalender2_DateMainMonthClick(object sender, BGMonthCalender.DateMainItemEventArgs e)
         {
-            // Month navigation on the right calendar keeps the left one showing the next month.
-            // When e.Month + 1 passes 12, the left calendar is set to month 1 and its display year
-            // is moved on by one.
-            if ((e.Month + 1) > 12)
-            {
-                bgMonthCalender1.LeftMonthDisplay = 1;
-                this.bgMonthCalender1.DisplayYear = e.Year + 1;
-                this.bgMonthCalender1.DisplayMonth = e.Month;
-            }
-            else
-            {
-                bgMonthCalender1.LeftMonthDisplay = e.Month + 1;
-            }
+            // Paging the right calendar moves the left one to the month before it.
+            DateTime month = new DateTime(e.Year, e.Month, 1).AddMonths(-1);
+            this.bgMonthCalender1.DisplayYear = month.Year;
+            this.bgMonthCalender1.DisplayMonth = month.Month;
         }
 
         private void BgMonthCalender1_DateMainMonthClick(object sender, BGMonthCalender.DateMainItemEventArgs e)
         {
-            // Both branches set the right calendar to e.Month + 2, so a click on month 1 sets it
-            // to 3, the same as the general case.
-            if (e.Month - 1 == -1)
-            {
-                bgMonthCalender2.RightMonthDisplay = e.Month + 2;
-            }
-            else
-            {
-                bgMonthCalender2.RightMonthDisplay = e.Month + 2;
-            }
+            // Paging the left calendar moves the right one to the month after it.
+            DateTime month = new DateTime(e.Year, e.Month, 1).AddMonths(1);
+            this.bgMonthCalender2.DisplayYear = month.Year;
+            this.bgMonthCalender2.DisplayMonth = month.Month;
         }
         /// <summary>
         /// 开始日期项单击事件
@@ -232,6 +217,9 @@ namespace ElriVo.MimeVik.Date
 
             this.bgMonthCalender2.Dock = DockStyle.Right;
             this.bgMonthCalender2.Name = "bgMonthCalender2";
+            // The right calendar starts on the month after the left one.
+            this.bgMonthCalender2.DisplayYear = DateTime.Today.AddMonths(1).Year;
+            this.bgMonthCalender2.DisplayMonth = DateTime.Today.AddMonths(1).Month;
             this.bgMonthCalender2.DateMainDayClick += this.bgMonthCalender2_DateMainDayClick;
             this.bgMonthCalender2.DateMainMonthClick += this.BgMonthCalender2_DateMainMonthClick;
 
@@ -242,6 +230,7 @@ namespace ElriVo.MimeVik.Date
 
             this.panel1.Controls.Add(this.btnOk);
             this.panel1.Dock = DockStyle.Bottom;
+            this.panel1.Height = this.btnOk.Height;
             this.panel1.Name = "panel1";
 
             this.Controls.Add(this.bgMonthCalender2);
