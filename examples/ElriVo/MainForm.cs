@@ -12,6 +12,7 @@ using ElriVo.MimeVik.DropDown;
 using ElriVo.MimeVik.Page;
 using ElriVo.MimeVik.TabCtrl;
 using ElriVo.MimeVik.Toast;
+using ElriVo.Navigation;
 using ElriVo.Tree;
 using NotesManagement.Common;
 
@@ -128,9 +129,7 @@ namespace ElriVoExample
         /// </summary>
         void ShowPage(int pageNo, BGDataGridViewTotalLabel totals)
         {
-            // 页码按钮在当前页改变时才重排，总页数变了先经过第0页
             pager.TotalPage = (vouchers.Count + pager.PageSize - 1) / pager.PageSize;
-            pager.CurrentPage = 0;
             pager.CurrentPage = Math.Min(pageNo, pager.TotalPage);
             grid.Rows.Clear();
             foreach (object[] row in vouchers.Skip((pager.CurrentPage - 1) * pager.PageSize).Take(pager.PageSize))
@@ -175,7 +174,7 @@ namespace ElriVoExample
         }
 
         /// <summary>
-        /// 科目树：勾选上级时下级一起勾选
+        /// 科目树：勾选上级时下级一起勾选；右侧是同样科目的简单树，左侧是侧边菜单
         /// </summary>
         TabPage TreePage()
         {
@@ -188,8 +187,17 @@ namespace ElriVoExample
             debts.Nodes.Add("2202", "应付账款");
             tree.InnerView.ExpandAll();
             tree.OnTreeNodeCheckBoxCheckedChange += (s, e) => Report("勾选：" + e.CurTreeNode.Text);
+            BGTreeViewSimple simple = new BGTreeViewSimple { Dock = DockStyle.Right, Width = 240, ItemHeight = 30, Items = tree.Nodes.Cast<TreeNode>().Select(n => new BGTreeSimpleItem
+                { Id = n.Name, Name = n.Text, ChildList = n.Nodes.Cast<TreeNode>().Select(c => new BGTreeSimpleItem { Id = c.Name, Name = c.Text }).ToList() }).ToArray() };
+            simple.OnChildItemClick += (s, e) => Report("科目：" + e.Id + " " + e.Name);
+            NavigationMenuStrip menu = new NavigationMenuStrip();
+            foreach (TreeNode node in tree.Nodes)
+                menu.Items.Add(new NavigationChildMenuItem { Text = node.Text });
+            menu.ItemClicked += (s, e) => Report("菜单：" + e.ClickedItem.Text);
             TabPage page = new TabPage("科目");
             page.Controls.Add(tree);
+            page.Controls.Add(simple);
+            page.Controls.Add(menu);
             return page;
         }
     }

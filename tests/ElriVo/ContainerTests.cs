@@ -1,41 +1,85 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ElriVo.MimeVik.Page;
+using ElriVo.MimeVik.ScrollContainer;
 using ElriVo.MimeVik.TabCtrl;
+using ElriVo.Navigation;
+using ElriVo.Tree;
 using Xunit;
 
 namespace Tests.ElriVo
 {
     /// <summary>
-    /// J12: tabs and the pager.
+    /// J12: tabs, the pager, the side menu, the simple tree and the scroll panel.
     /// </summary>
     public class ContainerTests
     {
         /// <summary>
-        /// Closing the current tab returns to the one selected before it; closing all keeps the
-        /// fixed first tab.
+        /// A click on a tab's "×" closes it and returns to the tab selected before; closing all
+        /// keeps the fixed first tab. The first tab's side menu goes idle, the simple tree's rows
+        /// open and take a click, and the scroll bar brings the last row of its panel into view.
         /// </summary>
         [Fact]
-        public void TabControl_ClosingTheCurrentTabReturnsToThePreviousOne()
+        public void Containers_TheCrossClosesATabAndTheMenuTreeAndScrollBarWork()
         {
             BGTabControl tabs = new BGTabControl { EnableClosed = true };
             foreach (string title in new[] { "首页", "凭证", "账簿", "报表" })
                 tabs.TabPages.Add(new TabPage(title));
+            NavigationMenuStrip menu = new NavigationMenuStrip();
+            menu.Items.Add(new NavigationChildMenuItem { Text = "凭证" });
+            int paints = 0, idlePaints = -1;
+            menu.Items[0].Paint += (s, e) => paints++;
+            BGTreeViewSimple tree = new BGTreeViewSimple { Dock = DockStyle.Fill, ItemHeight = 30, Items = new[]
+            {
+                new BGTreeSimpleItem { Id = "1", Name = "资产", ChildList = new List<BGTreeSimpleItem> { new BGTreeSimpleItem { Id = "1001", Name = "库存现金" } } },
+                new BGTreeSimpleItem { Id = "2", Name = "负债" }
+            } };
+            string clicked = null;
+            tree.OnChildItemClick += (s, e) => clicked = e.Name;
+            BGScrollPanel scroll = new BGScrollPanel { Dock = DockStyle.Bottom, Height = 150 };
+            for (int i = 0; i < 10; i++)
+                scroll.PlScrollArea.Controls.Add(new Label { Text = "行" + i, Bounds = new Rectangle(0, i * 30, 180, 30) });
+            Control bar = Ui.Field<Control>(scroll, "vScrollBar"), lastRow = scroll.PlScrollArea.Controls[9];
+            bool lastRowInView = false;
+            tabs.TabPages[0].Controls.AddRange(new Control[] { tree, scroll, menu });
             string afterClose = null;
             string[] afterCloseAll = null;
             Ui.Run(tabs,
-                () => tabs.SelectedIndex = 2,
+                () =>
+                {
+                    paints = 0;
+                    Ui.Click(tree, new Point(20, 15));
+                },
+                () => Ui.Click(bar, new Point(3, bar.Height - 2)),
+                () => Ui.Click(bar, new Point(3, bar.Height - 3)),
+                () => Ui.Click(tree, new Point(20, 45)),
+                () =>
+                {
+                    idlePaints = paints;
+                    lastRowInView = Ui.ControlAt(lastRow.PointToScreen(new Point(20, 15))) == lastRow;
+                    tabs.SelectedIndex = 2;
+                },
                 () => tabs.SelectedIndex = 3,
                 () =>
                 {
-                    tabs.CloseTab(tabs.SelectedTab);
+                    // The "×" follows the title, TitleTextLeft into the tab's painted shape.
+                    Rectangle tab = tabs.GetTabRect(3);
+                    Ui.Click(tabs, new Point(tab.X + 3 + tabs.TitleTextLeft + TextRenderer.MeasureText("报表", tabs.TitleTextFont, Size.Empty, TextFormatFlags.NoPadding).Width + 4, tab.Y + tab.Height / 2));
+                },
+                () =>
+                {
                     afterClose = tabs.SelectedTab.Text;
                     tabs.Refresh();
                     tabs.CloseAllTab();
                     afterCloseAll = tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
                 });
 
+            Assert.InRange(idlePaints, 0, 5);
+            Assert.Equal("库存现金", clicked);
+            Assert.True(lastRowInView);
             Assert.Equal("账簿", afterClose);
             Assert.Equal(new[] { "首页" }, afterCloseAll);
         }
@@ -64,8 +108,8 @@ namespace Tests.ElriVo
                 seen.Add(pages() + (Ui.Field<Button>(pager, "btnNext").Enabled ? " next" : ""));
                 Ui.Field<Button>(pager, "btnPage1").PerformClick();
                 seen.Add(pages());
-                pager.TotalPage = 3;
                 pager.CurrentPage = 2;
+                pager.TotalPage = 3;
                 seen.Add(pages());
                 Ui.Field<global::ElriVo.MimeVik.DropDown.BGDropDownList>(pager, "ddPageSize").SelectedValue = "50";
                 seen.Add(pager.CurrentPage + " " + pager.PageSize);

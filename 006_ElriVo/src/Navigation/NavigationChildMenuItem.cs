@@ -190,13 +190,14 @@ namespace ElriVo.Navigation
 		/// </summary>
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			if (!this.Selected)
+			Padding padding = !this.Selected
+				? new Padding(this.Level * this.spanH, 12, this.tabPerLevel * this.spanH - this.spanH, 18)
+				: new Padding(this.Level * this.spanH, 0, this.tabPerLevel * this.spanH - this.spanH, this.Level);
+			// Mono repaints the item on every Padding set, an equal one too, so it is set only
+			// when it changes.
+			if (this.Padding != padding)
 			{
-				this.Padding = new Padding(this.Level * this.spanH, 12, this.tabPerLevel * this.spanH - this.spanH, 18);
-			}
-			else
-			{
-				this.Padding = new Padding(this.Level * this.spanH, 0, this.tabPerLevel * this.spanH - this.spanH, this.Level);
+				this.Padding = padding;
 			}
 			base.OnPaint(e);
 		}

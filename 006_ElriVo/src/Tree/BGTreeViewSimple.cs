@@ -34,12 +34,12 @@ namespace ElriVo.Tree
         public bool LikeRadio { get { return _LikeRadio; } set { _LikeRadio = value; } }
 
         /// <summary>
-        /// Setting Items does not rebuild the list. Layout happens only on a search box click, a
-        /// backspace in the empty box, or a double-click on a row.
+        /// Setting Items lays the rows out; so do a search box click, a backspace in the empty box
+        /// and a double-click on a row.
         /// </summary>
         private BGTreeSimpleItem[] _Items;
         [Category("自定义-数据"), Description("选项数据")]
-        public BGTreeSimpleItem[] Items { get { return _Items; } set { _Items = value; } }
+        public BGTreeSimpleItem[] Items { get { return _Items; } set { _Items = value; LayoutControl(); } }
 
         private Color _EnterBackColor;
         [Category("自定义-外观"), Description("鼠标滑过背景色，不支持动态设置")]
@@ -94,7 +94,8 @@ namespace ElriVo.Tree
             childPrefix = "childPrefix_";
             childAreaPrefix = childPrefix + parentAreaPrefix;
 
-            plMain = new Panel();
+            // Rows and child areas stack from the top, each under the one before.
+            plMain = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };
             searchBox = new BGSelectTextBox();
 
             searchBox.PreviewKeyDown += SearchBox_PreviewKeyDown;
@@ -131,6 +132,7 @@ namespace ElriVo.Tree
         private void LayoutControl()
         {
             BGTreeSimpleItem[] data = this.Items;
+            plMain.Controls.Clear();
 
             int width = this.Size.Width;
             int height = this.Size.Height;
@@ -164,6 +166,7 @@ namespace ElriVo.Tree
                         topContainer = new DoubleClickSensor()
                         {
                             Name = parentPrefix + parentItem.Id,
+                            Margin = Padding.Empty,
                             Width = itemWidth,
                             Height = itemHeight,
                             BackColor = (parentItem.ChildList != null && parentItem.ChildList.Count > 0) ?
@@ -249,6 +252,7 @@ namespace ElriVo.Tree
                     BGPanel childArea = new BGPanel()
                     {
                         Name = childAreaPrefix + parentItem.Id,
+                        Margin = Padding.Empty,
                         Width = width,
                         BackColor = Color.White,
                         AutoSize = true,
@@ -420,7 +424,8 @@ namespace ElriVo.Tree
 
         private void ChildItemControl_DoubleClick(object sender, EventArgs e)
         {
-            searchBox.Text = ((DoubleClickSensor)sender).Controls.Cast<Control>().Where(c => c.GetType() == typeof(BGLabel)).Cast<BGLabel>().Single().Text;
+            // A child row holds its label and then its separator line, both BGLabels.
+            searchBox.Text = ((DoubleClickSensor)sender).Controls.Cast<Control>().Where(c => c.GetType() == typeof(BGLabel)).Cast<BGLabel>().First().Text;
             searchBox.Tag = ((DoubleClickSensor)sender).Name.Replace(childPrefix, "");
 
             BGTreeSimpleItemEventArgs args = new BGTreeSimpleItemEventArgs();
@@ -438,7 +443,7 @@ namespace ElriVo.Tree
 
         private void ChildItemControl_Click(object sender, EventArgs e)
         {
-            searchBox.Text = ((DoubleClickSensor)sender).Controls.Cast<Control>().Where(c => c.GetType() == typeof(BGLabel)).Cast<BGLabel>().Single().Text;
+            searchBox.Text = ((DoubleClickSensor)sender).Controls.Cast<Control>().Where(c => c.GetType() == typeof(BGLabel)).Cast<BGLabel>().First().Text;
             searchBox.Tag = ((DoubleClickSensor)sender).Name.Replace(childPrefix, "");
 
             BGTreeSimpleItemEventArgs args = new BGTreeSimpleItemEventArgs();

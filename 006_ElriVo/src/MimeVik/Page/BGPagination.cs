@@ -109,9 +109,9 @@ namespace ElriVo.MimeVik.Page
                     // 最后一页
                     btnLast.Enabled = value > 1 && CurrentPage <= value;
 
-                    // The page number buttons are not refreshed here; they update on the next
-                    // CurrentPage change.
                     _TotalPage = value;
+                    // The page number buttons follow the new total.
+                    initPageData();
                 }
             }
         }

@@ -142,11 +142,9 @@ namespace ElriVo.MimeVik.ScrollBar
             // Both heights are stored first because ScrollBarAndContent reads ContentPanelHeight.
             BoxPanelHeight = boxPanelHeight;
             ContentPanelHeight = contentPanelHeight;
-            //(ContentPanelHeight/BoxPanelHeight) ==  (ScrollBarAreaHeight/ScrollBarHeight)
+            //(ContentPanelHeight/BoxPanelHeight) ==  (Height/ScrollBarHeight)
             //求 ScrollBarHeight
-            int ScrollBarHeight = ScrollBar.Height = (int)(ScrollBarAreaHeight % timerScrollUnitHeight == 0
-                ? (double)ScrollBarAreaHeight * BoxPanelHeight / ContentPanelHeight
-                : (double)((ScrollBarAreaHeight / timerScrollUnitHeight + 1) * timerScrollUnitHeight) * BoxPanelHeight / ContentPanelHeight);
+            int ScrollBarHeight = (int)((double)this.Height * BoxPanelHeight / ContentPanelHeight);
 
             // Thumb height is held at a minimum of 20 pixels so it stays grabbable when content is
             // much taller than the box.
@@ -176,11 +174,9 @@ namespace ElriVo.MimeVik.ScrollBar
             // ScrollBarAreaHeight.
             if (ScrollBarAreaHeight == 0)
                 return;
-            //滚动距离   (ScrollBarValue/y) == (ScrollBarAreaHeight/ScrollBarHeight)
+            //滚动距离   (ScrollBarValue/y) == (ScrollBarAreaHeight/(ContentPanelHeight-BoxPanelHeight))
             //求ContentHeight y
-            int ContentHeight = (int)(ScrollBarAreaHeight % timerScrollUnitHeight == 0
-                ? (double)ContentPanelHeight * (ScrollBarValue) / ScrollBarAreaHeight
-                : (double)(((ScrollBarAreaHeight / this.timerScrollUnitHeight) + 1) * this.timerScrollUnitHeight) * (ScrollBarValue) / ScrollBarAreaHeight);
+            int ContentHeight = (int)((double)(ContentPanelHeight - BoxPanelHeight) * ScrollBarValue / ScrollBarAreaHeight);
             // The thumb moves to the given position, then the computed offset goes to the
             // listener.
             ScrollBar.Top = Math.Max(0, Math.Min(ScrollBarValue, ScrollBarAreaHeight));
