@@ -46,6 +46,14 @@ namespace Tests.ElriVo
                     }
                 },
                 () => panel.Refresh(),
+                // Escape, typed with the pointer over this window, dismisses the menu shown last:
+                // Mono keeps a disposed menu as the keyboard capture, and a later window's first
+                // real click or key would throw on it.
+                () =>
+                {
+                    Ui.ControlAt(panel.PointToScreen(new System.Drawing.Point(panel.Width - 2, panel.Height - 2)));
+                    Ui.Keys("Escape");
+                },
                 () => topLevel.ForEach(c => c.Dispose()));
 
             Assert.True(types.Length > 40);
