@@ -174,7 +174,7 @@ namespace ElriVo.MimeVik.DropDown
 			this.dataGridView.CellMouseLeave += this.DataGridView_CellMouseLeave;
 
 			this.plScroll = new BGScrollPanel { Location = new Point(0, DropDownList.DateGridHeight), Size = new Size(DropDownList.DateGridWidth, this._ItemHeight * DropDownList.DataGridMinRowCount) };
-			this.plScroll.Controls.Add(this.dataGridView);
+			this.plScroll.PlScrollArea.Controls.Add(this.dataGridView);
 
 			this.panel = new BGPanel { BackColor = Color.White, ShowBorder = true, Radius = 0, Size = new Size(DropDownList.DateGridWidth, this.plScroll.Height), Margin = Padding.Empty, Padding = Padding.Empty };
 			this.panel.Controls.Add(this.plScroll);
@@ -398,7 +398,7 @@ namespace ElriVo.MimeVik.DropDown
 			{
 				return;		//0元素的情况下不弹出下拉菜单
 			}
-			if (this.dataGridView.DataSource == null)
+			if (this._DataSource == null)
 				return;
 			if (this._SearchBox)
 			{
@@ -664,8 +664,11 @@ namespace ElriVo.MimeVik.DropDown
 			set
 			{
 				this._DataSource = value;
-				// 列表绑定数据源，全部选项可见；原选中值不在新数据中时清空选中
-				this.dataGridView.DataSource = value;
+				// 列表逐行填写而不绑定：绑定的列表中当前位置的行不能隐藏，搜索时会出错
+				// 全部选项可见；原选中值不在新数据中时清空选中
+				this.dataGridView.Rows.Clear();
+				foreach (KeyValuePair<string, string> item in value ?? new KeyValuePair<string, string>[0])
+					this.dataGridView.Rows.Add(item.Value);
 				this.visibleRowIndexList = Enumerable.Range(0, value == null ? 0 : value.Length).ToList();
 				int index = value == null ? -1 : Array.FindIndex(value, p => p.Key == this._SelectedValue);
 				this._SelectedIndex = index;
