@@ -357,7 +357,9 @@ namespace ElriVo.MimeVik.DropDown
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 Margin = new Padding(0),
                 Padding = new Padding(0),
-                Anchor = (AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left),
+                // 列表填满滚动区域；下拉框按可见行定高，列表不用自己的滚动条
+                Dock = DockStyle.Fill,
+                ScrollBars = ScrollBars.None,
                 RowHeadersVisible = false,
                 ColumnHeadersVisible = false,
                 AllowUserToResizeColumns = false,
@@ -390,10 +392,10 @@ namespace ElriVo.MimeVik.DropDown
             dataGridView.CellMouseLeave += DataGridView_CellMouseLeave;
             dataGridView.CellPainting += DataGridView_CellPainting;
 
-            plScroll.Controls.Add(dataGridView);
+            plScroll.PlScrollArea.Controls.Add(dataGridView);
 
             // The host wraps the panel once. Later drop-downs reuse the same host.
-            toolStripControlHost = new ToolStripControlHost(panel);
+            toolStripControlHost = new ToolStripControlHost(panel) { AutoSize = false };
             ItemBorderColor = Color.White;
 
             // User painting with double buffering reduces flicker when the control repaints.
@@ -501,7 +503,9 @@ namespace ElriVo.MimeVik.DropDown
         {
             if (!isInputDropDown) return;
 
-            showDropDownList();
+            // 单击带来焦点时列表已由获得焦点打开，单击不再把它关上
+            if (toolStripDropDown == null || !toolStripDropDown.Visible)
+                showDropDownList();
         }
 
         private void BGTextDropDownList_IconClick(object sender, EventArgs e)
@@ -654,9 +658,7 @@ namespace ElriVo.MimeVik.DropDown
                 // The maximum only ever grows, with ColumnHeadersHeight + 4 as its floor, so the
                 // height used is the result for the current rows.
                 _DataGridViewMaxHeight = new[] { _DataGridViewMaxHeight, dataGridView.ColumnHeadersHeight + 4, result}.Max();
-                this.toolStripDropDown.Height = Math.Min(result, _DataGridViewMaxHeight);
-
-                this.toolStripDropDown.Width = Width;
+                this.toolStripControlHost.Size = new Size(Width, Math.Min(result, _DataGridViewMaxHeight));
                 var cell = this.dataGridView.CurrentCell;
 
                 // The list scrolls so the current row is the first one displayed when it opens.
@@ -664,6 +666,7 @@ namespace ElriVo.MimeVik.DropDown
                     dataGridView.FirstDisplayedScrollingRowIndex = cell.RowIndex;
 
                 this.toolStripDropDown.Show(this, pt);
+                this.toolStripDropDown.ReleaseKeyboard();
             }
         }
 

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace ElriVo.MimeVik.DropDown
@@ -11,6 +12,15 @@ namespace ElriVo.MimeVik.DropDown
         public static void RequestResize(this ToolStripDropDown dropDown)
         {
             dropDown.Size = dropDown.GetPreferredSize(Size.Empty);
+        }
+
+        /// <summary>
+        /// Mono：显示的下拉框接管全部按键，发给框外控件的按键被丢弃；打开后把键盘还给输入框
+        /// </summary>
+        public static void ReleaseKeyboard(this ToolStripDropDown dropDown)
+        {
+            if (MonoGrid.IsMono)
+                typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dropDown, false);
         }
     }
 }
