@@ -65,10 +65,10 @@ namespace ElriVo.MimeVik.DropDown
             dataGridView.Columns.Add(bgddl);
             dataGridView.Columns.Add(new DataGridViewTextBoxColumn { Name = "bgddlValue", Visible = false });
             dataGridView.CellClick += (s, e) => selectRow(e.RowIndex);
-            plScroll.Controls.Add(dataGridView);
+            plScroll.PlScrollArea.Controls.Add(dataGridView);
             panel.Controls.Add(plScroll);
             base.plDropDown.Controls.Add(panel);
-            dropDown.Items.Add(new ToolStripControlHost(base.plDropDown) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty });
+            dropDown.Items.Add(new ToolStripControlHost(base.plDropDown) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, ControlAlign = ContentAlignment.TopLeft });
             base.plDropDown.SizeChanged += (s, e) => dropDown.Items[0].Size = base.plDropDown.Size;
             dropDown.VisibleChanged += (s, e) => SetDropDownState(dropDown.Visible ? ControlState.Focused : ControlState.Normal);
 
@@ -127,7 +127,8 @@ namespace ElriVo.MimeVik.DropDown
             if (dataGridView.Rows.Count > 0)
             {
                 dropDown.Items[0].Size = base.plDropDown.Size;
-                dropDown.Show(base.plDropDown.Location);
+                dropDown.Show(this, 0, this.Height - PaddingTop);
+                dropDown.ReleaseKeyboard();
                 InnerTextBox.Focus();
             }
         }
@@ -150,10 +151,13 @@ namespace ElriVo.MimeVik.DropDown
             }
             SelectedText = (string)row.Cells[0].Value;
             string value = (string)row.Cells[1].Value;
+            // 选中项写入的文字不是搜索，不再打开列表
+            __isActiveTextChangedEvent = false;
             if (value == _SelectedValue)
                 Text = SelectedText;
             else
                 SelectedValue = value;
+            __isActiveTextChangedEvent = true;
         }
 
         private void InnerTextBox_TextChanged(object sender, EventArgs e)
@@ -315,9 +319,9 @@ namespace ElriVo.MimeVik.DropDown
             get { return _SelectedValue; }
             set
             {
-                // Setting the same value again does nothing, so the change events are raised only
-                // on a real change.
-                if (value != _SelectedValue)
+                // Setting the same value again, or a value no item has, does nothing, so the change
+                // events are raised only on a real change.
+                if (value != _SelectedValue && (DataSource == null || DataSource.Any(d => d.Value == value)))
                 {
                     _SelectedValue = value;
                     if (DataSource != null)
@@ -501,10 +505,11 @@ namespace ElriVo.MimeVik.DropDown
                     // Button values are cached so the bound rows can exclude any entry whose key
                     // equals a button value; the buttons are then appended as unbound rows after
                     // the data.
-                    _SpecialBtnValues = _SpecialButtonStyles.Select(s => s.Value).ToList();
+                    _SpecialBtnValues = _SpecialButtonStyles?.Select(s => s.Value).ToList();
 
                     // 计算面板大小
-                    _DataGridViewMaxHeight = dataGridView.Height - 2 - dataGridView.ColumnHeadersHeight - panel.Radius * 2 - ItemHeight * _SpecialBtnValues.Count;
+                    if (_SpecialBtnValues != null)
+                        _DataGridViewMaxHeight = dataGridView.Height - 2 - dataGridView.ColumnHeadersHeight - panel.Radius * 2 - ItemHeight * _SpecialBtnValues.Count;
                     // The data rows (without keys equal to a button value) are listed, then one row
                     // per button.
                     fillRows();
@@ -651,10 +656,7 @@ namespace ElriVo.MimeVik.DropDown
                 this.panel.Visible = true;
             }
 
-            this.panel.Location = p;
-
             base.plDropDown.Size = panel.Size;
-            base.plDropDown.Location = p;
             base.plDropDown.Visible = true;
             this.visibleRowIndexList.Clear();
 
