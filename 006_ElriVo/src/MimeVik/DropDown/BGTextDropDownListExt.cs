@@ -377,13 +377,13 @@ namespace ElriVo.MimeVik.DropDown
             dataGridView.CellMouseLeave += DataGridView_CellMouseLeave;
             dataGridView.CellPainting += DataGridView_CellPainting;
             plScroll = new BGScrollPanel { Dock = DockStyle.Fill };
-            plScroll.Controls.Add(dataGridView);
+            plScroll.PlScrollArea.Controls.Add(dataGridView);
             panel = new BGPanel { Dock = DockStyle.Fill, Radius = 0, BackColor = Color.White };
             panel.Controls.Add(plScroll);
             panelMain = new BGPanel { BackColor = Color.White, ShowBorder = true, Radius = 0, Padding = new Padding(1), Size = new Size(Width, _DataGridViewMaxHeight) };
             panelMain.Controls.Add(panel);
             panelMain.Controls.Add(searchTextBox);
-            toolStripControlHost = new ToolStripControlHost(panelMain) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            toolStripControlHost = new ToolStripControlHost(panelMain) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, ControlAlign = ContentAlignment.TopLeft };
 
             ItemBackColor = Color.White;
             ItemForeColor = Color.FromArgb(102, 102, 102);
