@@ -140,7 +140,7 @@ namespace ElriVo.MimeVik.DropDown
                 // keep the index in range; negative values only reset the index and raise no
                 // event.
                 _SelectedValue = DataSource.ElementAt(_SelectedIndex).Key;
-                OnSelectedIndexChanged?.Invoke(this);
+                OnSelectedIndexChanged?.Invoke(this, new BGDropDown.DropDownEventArgs { SelectedValue = SelectedValue, SelectedText = SelectedText });
                 Refresh();
             }
         }
@@ -164,7 +164,7 @@ namespace ElriVo.MimeVik.DropDown
                 // 0 rather than -1; a null value picks the first key, and an empty DataSource
                 // leaves the value null with index 0.
                 _SelectedIndex = Enumerable.Select(_DataSource, (n, i) => new KeyValuePair<int, KeyValuePair<string, string>>(i, n)).Where(p => p.Value.Key == _SelectedValue).Select(p => p.Key).FirstOrDefault();
-                OnSelectedValueChanged?.Invoke(this);
+                OnSelectedValueChanged?.Invoke(this, new BGDropDown.DropDownEventArgs { SelectedValue = SelectedValue, SelectedText = SelectedText });
                 this.Refresh();
             }
         }
@@ -375,7 +375,9 @@ namespace ElriVo.MimeVik.DropDown
             dataGridView.ResumeLayout(false);
             #endregion
 
-            panel = new BGPanel();
+            // 搜索栏下面放列表；菜单按首选大小摆放内容（Mono不看AutoSize），面板的首选大小定为它的大小
+            panel = new BGPanel { Height = lbSearch.Bottom + dataGridView.Height };
+            panel.MinimumSize = panel.MaximumSize = panel.Size;
             // 未选择的状态先隐藏
             dataGridView.Visible = false;
 
@@ -401,8 +403,8 @@ namespace ElriVo.MimeVik.DropDown
             tsdd.Margin = Padding.Empty;
             tsdd.Items.Add(host);
             tsdd.Closed += Tsdd_Closed;
-            // The drop-down is attached as the control's ContextMenuStrip, so it is shown by the
-            // standard context-menu handling rather than by OnClick.
+            // The drop-down is attached as the control's ContextMenuStrip: OnClick shows it under
+            // the control, and the right-click shows it too.
             this.ContextMenuStrip = tsdd;
         }
 
@@ -457,10 +459,10 @@ namespace ElriVo.MimeVik.DropDown
             // Setting SelectedIndex already raises OnSelectedIndexChanged and repaints; the call
             // below then raises the value event too.
             this.SelectedIndex = Array.FindIndex(DataSource, p => p.Key == clickedValue);
-            panel.Visible = false;
+            this.ContextMenuStrip.Close();
 
             // 触发 OnSelectedValue 事件
-            OnSelectedValueChanged?.Invoke(this);
+            OnSelectedValueChanged?.Invoke(this, new BGDropDown.DropDownEventArgs { SelectedValue = SelectedValue, SelectedText = SelectedText });
         }
 
         /// <summary>
@@ -592,7 +594,10 @@ namespace ElriVo.MimeVik.DropDown
                 }
             }
 
+            dataGridView.Visible = true;
             dataGridView.Refresh();
+            // 单击在控件下方打开下拉菜单
+            this.ContextMenuStrip.Show(this, 0, this.Height);
         }
 
         /// <summary>
