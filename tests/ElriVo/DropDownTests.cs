@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ElriVo.MimeVik.DropDown;
 using Xunit;
@@ -11,11 +13,18 @@ namespace Tests.ElriVo
     /// </summary>
     public class DropDownTests
     {
+        /// <summary>
+        /// A step after a click or keys lets their events in before the next step reads what they did.
+        /// </summary>
+        static readonly Action Events = () => { };
+
         [Fact]
         public void BGDropDownList_ClickOpensTheListAndARowClickSelectsIt()
         {
             BGDropDownList list = new BGDropDownList
             {
+                Location = new Point(20, 20),
+                Size = new Size(240, 32),
                 DataSource = new[]
                 {
                     new KeyValuePair<string, string>("SR", "收入"),
@@ -23,26 +32,130 @@ namespace Tests.ElriVo
                     new KeyValuePair<string, string>("ZZ", "转账")
                 }
             };
+            Panel window = new Panel();
+            window.Controls.Add(list);
             string raised = null;
             bool openAfterClick = false, openAfterPick = true;
+            Control atRow = null;
+            Point middle = Point.Empty;
             list.OnSelectedValueChanged += (s, e) => raised = e.SelectedValue + "/" + e.SelectedText;
             ToolStripDropDown popup = Ui.Field<ToolStripDropDown>(list, "toolStripDropDown");
             DataGridView rows = Ui.Field<DataGridView>(list, "dataGridView");
-            Ui.Run(list,
-                () => Ui.Call(list, "OnClick", EventArgs.Empty),
+            Ui.Run(window,
+                () => Ui.Click(list), Events,
                 () =>
                 {
                     openAfterClick = popup.Visible;
-                    Ui.Call(rows, "OnCellClick", new DataGridViewCellEventArgs(0, 1));
-                    openAfterPick = popup.Visible;
-                });
+                    Rectangle row = rows.GetRowDisplayRectangle(1, false);
+                    middle = new Point(row.X + row.Width / 2, row.Y + row.Height / 2);
+                    atRow = Ui.ControlAt(rows.PointToScreen(middle));
+                },
+                // xdotool's --sync waits long for a move to where the pointer already is
+                () => Ui.Click(rows, new Point(middle.X + 4, middle.Y)), Events,
+                () => openAfterPick = popup.Visible);
 
             Assert.True(openAfterClick);
+            Assert.Same(rows, atRow);
             Assert.False(openAfterPick);
             Assert.Equal("ZC", list.SelectedValue);
             Assert.Equal(1, list.SelectedIndex);
             Assert.Equal("支出", list.Text);
             Assert.Equal("ZC/支出", raised);
+        }
+
+        /// <summary>
+        /// The other lists open on a real click with their rows, down to the last, in front; a pick,
+        /// a search and the rules behind them hold.
+        /// </summary>
+        [Fact]
+        public void OtherLists_ARealClickOpensEachWithItsRowsInFront()
+        {
+            KeyValuePair<string, string>[] kinds = { Pair("收入", "SR"), Pair("支出", "ZC"), Pair("转账", "ZZ") };
+            BGTextDropDownList text = null;
+            BGTextDropDownListExt ext = null;
+            BGTextToolStripDropDownList tool = null;
+            BGDropDownListNew added = null;
+            BGDropDownList search = null;
+            string addedArgs = "";
+            Panel window = new Panel();
+            // built on the window's thread: a drop-down made on another thread never moves under Mono
+            Action build = () =>
+            {
+                text = new BGTextDropDownList { Location = new Point(20, 20), Size = new Size(240, 32), DataSource = kinds };
+                ext = new BGTextDropDownListExt { Location = new Point(300, 20), Size = new Size(240, 32), DataSource = kinds };
+                tool = new BGTextToolStripDropDownList { Location = new Point(580, 20), Size = new Size(240, 32),
+                    DataSource = new[] { Pair("1001 库存现金", "1001"), Pair("2202 应付账款", "2202") } };
+                added = new BGDropDownListNew { Location = new Point(20, 300), Size = new Size(240, 32), DataSource = new[] { Pair("SR", "收入"), Pair("ZC", "支出") } };
+                BGDropDown.DropDownEventHander note = (s, e) => addedArgs += (e == null ? "null" : e.SelectedValue) + " ";
+                added.OnSelectedIndexChanged += note;
+                added.OnSelectedValueChanged += note;
+                search = new BGDropDownList { Location = new Point(580, 300), Size = new Size(240, 32), SearchBox = true,
+                    DataSource = new[] { Pair("1001", "1001 库存现金"), Pair("2202", "2202 应付账款") } };
+                window.Controls.AddRange(new Control[] { text, ext, tool, added, search });
+            };
+            Dictionary<Control, Control> front = new Dictionary<Control, Control>();
+            bool textReopened = true, addedOpen = true;
+            string textPicked = null, textTyped = null;
+            int toolRows = 0;
+            int[] searchRows = null;
+            Func<Control, DataGridView> grid = list => Ui.Field<DataGridView>(list, "dataGridView");
+            Func<Control, int, Point> row = (list, index) =>
+            {
+                Rectangle r = grid(list).GetRowDisplayRectangle(index, false);
+                return new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
+            };
+            // a row is looked at by the list's right edge and clicked in its middle (xdotool's --sync
+            // waits long for a move to where the pointer already is)
+            Action<Control, int> look = (list, index) =>
+                front[list] = Ui.ControlAt(grid(list).PointToScreen(new Point(grid(list).Width - 6, row(list, index).Y)));
+            Ui.Run(window, build,
+                () => Ui.Click(text.Controls["lbIcon"]), Events,
+                () => look(text, 2),
+                () => Ui.Click(grid(text), row(text, 1)), Events,
+                () =>
+                {
+                    textReopened = Ui.Field<ToolStripDropDown>(text, "dropDown").Visible;
+                    text.SelectedValue = "XX";
+                    text.SpecialButtonStyles = null;
+                    textPicked = text.SelectedValue + "/" + text.Text;
+                },
+                () => Ui.Click(text.InnerTextBox), Events,
+                () => Ui.Keys("ctrl+a", "a", "b"), Events,
+                () => textTyped = text.Text,
+                () => Ui.Click(ext.Controls["lbIcon"]), Events,
+                () => look(ext, 2),
+                () => Ui.Click(tool.InnerTextBox), Events,
+                () => look(tool, 1),
+                () => Ui.Keys("2", "2"), Events,
+                () => toolRows = tool.VisibleDataIndexValue.Length,
+                () => Ui.Click(added), Events,
+                () => look(added, 0),
+                () => Ui.Click(grid(added), row(added, 2)), Events,
+                () =>
+                {
+                    addedOpen = added.ContextMenuStrip.Visible;
+                    added.SelectedValue = "SR";
+                },
+                () => Ui.Click(search), Events,
+                () => Ui.Keys("2", "2"), Events,
+                () => searchRows = search.VisibleDataIndexValue.Select(p => p.Key).ToArray());
+
+            Assert.Same(grid(text), front[text]);
+            Assert.False(textReopened);
+            Assert.Equal("ZC/支出", textPicked);
+            Assert.Equal("ab", textTyped);
+            Assert.Same(grid(ext), front[ext]);
+            Assert.Same(grid(tool), front[tool]);
+            Assert.Equal(1, toolRows);
+            Assert.Same(grid(added), front[added]);
+            Assert.False(addedOpen);
+            Assert.Equal("ZC ZC SR ", addedArgs);
+            Assert.Equal(new[] { 1 }, searchRows);
+        }
+
+        static KeyValuePair<string, string> Pair(string key, string value)
+        {
+            return new KeyValuePair<string, string>(key, value);
         }
     }
 }
