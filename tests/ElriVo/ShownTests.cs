@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ElriVo.MimeVik;
 using Xunit;
@@ -47,14 +46,7 @@ namespace Tests.ElriVo
                     }
                 },
                 () => panel.Refresh(),
-                () =>
-                {
-                    topLevel.ForEach(c => c.Dispose());
-                    // Mono's ToolStripDropDown.Close leaves a drop-down with no owner item as the keyboard's
-                    // owner, and the next window's input, sent to the disposed one, throws: a user's click
-                    // on an item releases it; here no item is clicked.
-                    typeof(Application).GetProperty("KeyboardCapture", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-                });
+                () => topLevel.ForEach(c => c.Dispose()));
 
             Assert.True(types.Length > 40);
             Assert.Empty(failed);
