@@ -44,7 +44,14 @@ namespace Tests.ElriVo
                     System.Threading.ThreadExceptionEventHandler onError = (s, e) => failure = failure ?? e.Exception;
                     Application.ThreadException += onError;
                     form.Shown += (s, e) => timer.Start();
-                    Application.Run(form);
+                    try
+                    {
+                        Application.Run(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                    }
                     // Mono's ToolStripDropDown.Close leaves a drop-down with no owner item as the keyboard's
                     // owner; disposed with this window, it would throw on the next window's first input.
                     typeof(Application).GetProperty("KeyboardCapture", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);

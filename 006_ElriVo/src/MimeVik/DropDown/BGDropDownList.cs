@@ -202,6 +202,7 @@ namespace ElriVo.MimeVik.DropDown
 		{
 			if (disposing)
 			{
+				this.toolStripDropDown.ReleaseKeyboard();
 				this.toolStripDropDown.Dispose();
 			}
 			base.Dispose(disposing);

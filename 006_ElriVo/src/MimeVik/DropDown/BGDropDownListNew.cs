@@ -620,6 +620,7 @@ namespace ElriVo.MimeVik.DropDown
         {
             if (disposing)
             {
+                this.ContextMenuStrip?.ReleaseKeyboard();
                 this.ContextMenuStrip?.Dispose();
             }
             base.Dispose(disposing);

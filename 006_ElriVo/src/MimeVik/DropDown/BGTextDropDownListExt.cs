@@ -406,6 +406,7 @@ namespace ElriVo.MimeVik.DropDown
         {
             if (disposing)
             {
+                toolStripDropDown?.ReleaseKeyboard();
                 toolStripDropDown?.Dispose();
                 toolStripControlHost.Dispose();
             }

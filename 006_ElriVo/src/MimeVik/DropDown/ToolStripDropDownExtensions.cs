@@ -15,7 +15,8 @@ namespace ElriVo.MimeVik.DropDown
         }
 
         /// <summary>
-        /// Mono：显示的下拉框接管全部按键，发给框外控件的按键被丢弃；打开后把键盘还给输入框
+        /// Mono：显示的下拉框接管全部按键，发给框外控件的按键被丢弃，关闭后也不归还；打开后把键盘还给输入框，
+        /// 释放前先归还（否则下一次输入访问已释放的下拉框而抛出异常）
         /// </summary>
         public static void ReleaseKeyboard(this ToolStripDropDown dropDown)
         {

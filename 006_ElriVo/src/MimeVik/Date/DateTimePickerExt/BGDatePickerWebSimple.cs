@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using ElriVo.MimeVik.DropDown;
 
 namespace ElriVo.MimeVik.Date.DateTimePickerExt
 {
@@ -60,6 +61,7 @@ namespace ElriVo.MimeVik.Date.DateTimePickerExt
         {
             if (disposing)
             {
+                this.dropDown.ReleaseKeyboard();
                 this.dropDown.Dispose();
             }
             base.Dispose(disposing);
