@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ElriVo.MimeVik;
+using ElriVo.MimeVik.DropDown;
 using Xunit;
 
 namespace Tests.ElriVo
@@ -46,7 +47,8 @@ namespace Tests.ElriVo
                     }
                 },
                 () => panel.Refresh(),
-                () => topLevel.ForEach(c => c.Dispose()));
+                // As the library's drop-downs do: a shown drop-down gives Mono's keyboard back before it is disposed.
+                () => topLevel.ForEach(c => { (c as ToolStripDropDown)?.ReleaseKeyboard(); c.Dispose(); }));
 
             Assert.True(types.Length > 40);
             Assert.Empty(failed);

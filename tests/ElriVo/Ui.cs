@@ -52,9 +52,6 @@ namespace Tests.ElriVo
                     {
                         failure = failure ?? ex;
                     }
-                    // Mono's ToolStripDropDown.Close leaves a drop-down with no owner item as the keyboard's
-                    // owner; disposed with this window, it would throw on the next window's first input.
-                    typeof(Application).GetProperty("KeyboardCapture", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
                     Application.ThreadException -= onError;
                     timer.Dispose();
                 }
