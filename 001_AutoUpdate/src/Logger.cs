@@ -72,7 +72,7 @@ namespace AutoUpdate
                 {
                     // Each extra argument goes on its own line after the message text.
                     sb.Append("\r\n");
-                    sb.Append(arg.ToString());
+                    sb.Append(arg?.ToString());
                 }
             }
             var msg = new LogMessage { Level = LogLevel.Info, Message = message + sb.ToString(), StackFrame = frame };
@@ -99,7 +99,7 @@ namespace AutoUpdate
                 foreach (var arg in args)
                 {
                     sb.Append("\r\n");
-                    sb.Append(arg.ToString());
+                    sb.Append(arg?.ToString());
                 }
             }
             var msg = new LogMessage { Level = LogLevel.Warning, Message = message + sb.ToString(), StackFrame = frame };
@@ -126,7 +126,7 @@ namespace AutoUpdate
                 foreach (var arg in args)
                 {
                     sb.Append("\r\n");
-                    sb.Append(arg.ToString());
+                    sb.Append(arg?.ToString());
                 }
             }
             var msg = new LogMessage { Level = LogLevel.Error, Message = message + sb.ToString(), StackFrame = frame };
@@ -166,7 +166,7 @@ namespace AutoUpdate
                 foreach (var arg in args)
                 {
                     sb.Append("\r\n");
-                    sb.Append(arg.ToString());
+                    sb.Append(arg?.ToString());
                 }
             }
             var msg = new LogMessage { Level = LogLevel.Error, Exception = ex, Message = message + sb.ToString(), StackFrame = frame };

@@ -81,7 +81,7 @@ namespace Tests.AutoUpdate {
         [Fact]
         public void Logger_WritesEachLevelToItsFolder_AndTheMessageBoxAnswersItsButton() {
             string marker = Guid.NewGuid().ToString();
-            Logger.Warning(marker);
+            Logger.Warning(marker, "with", null);
             string logFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory + "Log", "Warning", DateTime.Now.ToString("yyyy-MM-dd") + ".log");
             for (int i = 0; i < 100 && !(File.Exists(logFile) && read(logFile).Contains(marker)); i++) {
                 Thread.Sleep(100);
