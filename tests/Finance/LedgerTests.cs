@@ -65,6 +65,9 @@ namespace Tests.Finance
             Assert.Equal(202403, voucher.Period);
             Assert.Equal(150.5m, voucher.Debit);
             Assert.Equal("000012", voucher.NoStr);
+            var quantity = new RawVoucherDetailAuxiliary { Debit = 300m, QuantityDebit = 4m, CurrencyDebit = 40m };
+            quantity.RecalculatePrice();
+            Assert.Equal(75m, quantity.Price);
             Assert.Equal("手工录入", VoucherSource.Hand.ChineseName());
             Assert.Null(((VoucherSource)0).ChineseName());
         }

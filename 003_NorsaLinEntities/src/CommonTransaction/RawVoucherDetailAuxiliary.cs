@@ -70,10 +70,10 @@ namespace NorsaLin.Entities.CommonTransaction
         /// </summary>
         public void RecalculatePrice()
         {
-            // Debit side wins when both quantities are positive; e.g. 300 currency over 4 units
+            // Debit side wins when both quantities are positive; e.g. 300 debit over 4 units
             // gives 75. With no positive quantity, Price keeps its old value.
-            if (QuantityDebit > 0) { Price = CurrencyDebit / QuantityDebit; }
-            else if (QuantityCredit > 0) { Price = CurrencyCredit / QuantityCredit; }
+            if (QuantityDebit > 0) { Price = Debit / QuantityDebit; }
+            else if (QuantityCredit > 0) { Price = Credit / QuantityCredit; }
         }
 
         /// <summary>
