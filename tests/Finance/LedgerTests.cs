@@ -78,6 +78,7 @@ namespace Tests.Finance
             var december = new AccountPeriod(202312);
             Assert.Equal(new DateTime(2023, 12, 31), december.LastDay);
             Assert.True(december.ContainsDay(new DateTime(2023, 12, 31)));
+            Assert.True(december.ContainsDay(new DateTime(2023, 12, 31, 15, 0, 0)));
             Assert.False(december.ContainsDay(new DateTime(2024, 1, 1)));
         }
     }

@@ -39,9 +39,9 @@ namespace NorsaLin.Entities.Dto
         /// <returns></returns>
         public bool ContainsDay(DateTime day)
         {
-            // Both ends are inclusive, but LastDay is midnight, so a time later on the last day
-            // falls outside.
-            return day >= FirstDay && day <= LastDay;
+            // Both ends are inclusive, and only the date part is compared with LastDay, so any
+            // time on the last day falls inside.
+            return day >= FirstDay && day.Date <= LastDay;
         }
 
         #region Properties
