@@ -89,9 +89,10 @@ namespace ElriVo.Dialogs
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            this.delayTimer.Stop();
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
-            // Hiding ends ShowDialog, which stops the automatic press from repeating on later
-            // ticks.
+            // Stopping the timer keeps the automatic press from repeating on later ticks; hiding
+            // ends ShowDialog.
             this.Hide();
         }
 
