@@ -210,9 +210,15 @@ namespace ElriVo.MimeVik
 
 		public override object Clone()
 		{
-			// Only the base column state is cloned; the custom fields declared here are not copied
-			// by this override.
+			// The base column state is cloned, then the data fields declared here are copied. The
+			// display control stays with this column, which disposes it; the clone makes its own.
 			BGDataGridViewCustomColumn<T> myColumn = base.Clone() as BGDataGridViewCustomColumn<T>;
+			if (myColumn != null)
+			{
+				myColumn.customRealValueField = this.customRealValueField;
+				myColumn.customDataSourceField = this.customDataSourceField;
+				myColumn.customDataSource = this.customDataSource;
+			}
 			return myColumn;
 		}
 	}
