@@ -26,9 +26,9 @@ namespace ElriVo.MimeVik
         {
             BGDataGridViewProgressBarColumn col = (BGDataGridViewProgressBarColumn)OwningColumn;
 
-            // Convert.ToDecimal gives 0 for null, so an empty cell shows no bar. Text that isn't a
+            // Null and a database null give 0, so an empty cell shows no bar. Text that isn't a
             // number throws here.
-            decimal progressVal = Convert.ToDecimal(value);
+            decimal progressVal = Convert.IsDBNull(value) ? 0m : Convert.ToDecimal(value);
 
             graphics.SetClip(cellBounds);
             //背景
