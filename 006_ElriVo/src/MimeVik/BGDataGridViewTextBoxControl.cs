@@ -23,6 +23,10 @@ namespace ElriVo.MimeVik
         private void BGDataGridViewTextBoxControl_TextChanged(object sender, EventArgs e)
         {
             valueChanged = true;
+            if (dataGridView != null)
+            {
+                dataGridView.NotifyCurrentCellDirty(true);
+            }
         }
 
         #region EditingControl
