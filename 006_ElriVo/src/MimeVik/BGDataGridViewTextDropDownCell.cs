@@ -78,7 +78,7 @@ namespace ElriVo.MimeVik
                 advancedBorderStyle, paintParts);
             // A grid outline is drawn only when the cell is wider than its column, so the cell
             // edge stays visible in that case.
-            if (Size.Width > DataGridView.Columns[ColumnIndex].Width)
+            if (cellBounds.Width > DataGridView.Columns[ColumnIndex].Width)
             {
                 // The pen is created on every paint and is never disposed.
                 graphics.DrawRectangle(new System.Drawing.Pen(
