@@ -116,7 +116,10 @@ namespace ElriVo.MimeVik
                 g.ResetTransform();
             }
 
-            g.Clear(this.BackColor);
+            if (this.Radius <= 0)
+            {
+                g.Clear(this.BackColor);
+            }
             // Full size, not Width-1, so how far the border extends toward the right and bottom
             // edges depends on PaintRoundRect.
             Rectangle recFrameWin = new Rectangle(0, 0, this.Width, this.Height);
