@@ -12,7 +12,7 @@ namespace ElriVo.MimeVik
     public class BGTextBox : Control
     {
         /// <summary>
-        /// Raised after the right-hand icon clears the text and refocuses the inner box.
+        /// Raised after the right-hand icon clears the text (or toggles password visibility) and refocuses the inner box.
         /// </summary>
         public event EventHandler IconClick;
 
@@ -726,8 +726,15 @@ namespace ElriVo.MimeVik
                 IconClick?.Invoke(this, new EventArgs());
                 return;
             }
-            this.tbText.Text = "";
-            this.tbText.ForeColor = Color.FromArgb(51, 51, 51);
+            if (this._IconType == IconStateType.PasswordIconState)
+            {
+                this.tbText.UseSystemPasswordChar = !this.tbText.UseSystemPasswordChar;
+            }
+            else
+            {
+                this.tbText.Text = "";
+                this.tbText.ForeColor = Color.FromArgb(51, 51, 51);
+            }
             this.tbText.Focus();
 
             TbText_Enter(null, null);
