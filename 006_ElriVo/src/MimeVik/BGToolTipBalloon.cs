@@ -126,7 +126,7 @@ namespace ElriVo.MimeVik
             rect.X = 1;
 
             //左下角
-            path.AddArc(rect, angle, rotation);
+            path.AddArc(rect, angle - rotation, rotation);
 
             path.CloseFigure();
 
@@ -139,7 +139,7 @@ namespace ElriVo.MimeVik
         /// <param name="graphics"></param>
         private void drawContent(Graphics graphics)
         {
-            if (null == this.ContentList || this.ContentList.Length == 0)
+            if (null == this.ContentList || this.ContentList.Length < 2)
             {
                 return;
             }
@@ -147,11 +147,11 @@ namespace ElriVo.MimeVik
             // Same 50 px offset as createPath, so the "V" lines up under the pointer.
             var triangleX = this.Width - 50;
             var rect_Area = new Rectangle(1, 1, this.Width - 2, this.Height - 2 - this.TriangleHeight);
-            var rect_BeforeSkip = new Rectangle(14, 10, rect_Area.Width - 35, PublicMethod.GetFontSize(this.ContentList[0], this.Font, rect_Area.Width - 35, 1, StringAlignment.Near).Height);
+            var rect_BeforeSkip = new Rectangle(14, 10, rect_Area.Width - 35, PublicMethod.GetFontSize(this.ContentList[0], new Font("微软雅黑", 14, FontStyle.Regular), rect_Area.Width - 35, 1, StringAlignment.Near).Height);
             // Fixed positions: first line at y=10, prompt at y=42, second line at y=65. Longer or
             // larger first lines overlap the prompt.
             var rect_Skip = new Rectangle(27, 42, 40, 20);
-            var rect_AfterSkip = new Rectangle(14, 65, rect_Area.Width - 35, PublicMethod.GetFontSize(this.ContentList[1], this.Font, rect_Area.Width - 35, 1, StringAlignment.Near).Height);
+            var rect_AfterSkip = new Rectangle(14, 65, rect_Area.Width - 35, PublicMethod.GetFontSize(this.ContentList[1], new Font("微软雅黑", 12, FontStyle.Regular), rect_Area.Width - 35, 1, StringAlignment.Near).Height);
 
             StringFormat sf_SingleLine = new StringFormat();
             sf_SingleLine.Alignment = StringAlignment.Near;
