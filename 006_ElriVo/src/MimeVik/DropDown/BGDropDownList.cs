@@ -451,10 +451,9 @@ namespace ElriVo.MimeVik.DropDown
 				else
 				{
 					this.toolStripDropDown.ShowItemToolTips = false;
-					// Here height takes the larger of the row count and DataGridMinRowCount, so
-					// this path has no cap. The list grows to every row, and h has no +1 pixel,
-					// unlike the search-box path.
-					int h = this.ItemHeight * Math.Max(this.dataGridView.Rows.Count, DropDownList.DataGridMinRowCount);
+					// Here height is capped at DataGridMinRowCount rows and the vertical scroll bar
+					// shows the rest. h has no +1 pixel, unlike the search-box path.
+					int h = minH;
 					this.panel.Height = DropDownList.DateGridHeight + h;
 					this.plScroll.Height = h;
 					this.dataGridView.ScrollBars = ScrollBars.Vertical;
