@@ -141,8 +141,13 @@ namespace ElriVo.MimeVik.Toast
 
         private void lbDetail_SizeChanged(object sender, EventArgs e)
         {
-            // Before Load, diffWidth is still 0, so text set in a constructor makes the form
-            // exactly as wide as the label.
+            // Before Load, diffWidth is still 0, so the form only widens enough to show the label
+            // at its designer position; Load then captures the margin.
+            if (diffWidth == 0)
+            {
+                this.Width = Math.Max(this.Width, this.lbDetail.Right);
+                return;
+            }
             this.Width = this.lbDetail.Width + diffWidth;
         }
 
