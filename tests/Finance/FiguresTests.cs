@@ -73,6 +73,7 @@ namespace Tests.Finance
             var line = new DepreciateDetailDto { Origin = 10000, ResidualRate = 5, CanUsed = 10 };
             Assert.Equal(500m, line.Residual);
             Assert.Equal(9.5d, line.DepreciateRate);
+            Assert.Equal(9.5d, new DepreciateDetailDto { Origin = 20000, ResidualRate = 5, CanUsed = 10 }.DepreciateRate);
             Assert.Equal(50d, new AssetAuxiliary { Total = 150, Quantity = 3 }.Price);
         }
 

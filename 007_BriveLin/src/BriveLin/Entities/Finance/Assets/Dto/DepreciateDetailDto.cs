@@ -100,8 +100,8 @@ namespace BriveLin.Entities.Finance.Assets.Dto
             {
                 // Computed in double, so CanUsed of 0 does not throw: it yields Infinity, or NaN
                 // when Origin equals Residual. Example: Origin 10000, Residual 500, CanUsed 10
-                // gives 9500 / 10 / 100 = 9.5.
-                return (double)(Origin - Residual) / CanUsed / 100;
+                // gives 9500 / 10000 / 10 * 100 = 9.5.
+                return (double)(Origin - Residual) / (double)Origin / CanUsed * 100;
             }
         }
 
