@@ -71,8 +71,10 @@ namespace BriveLin.Entities.Finance.Ledger
             get
             {
                 // Built as type name, a hyphen, then the number, e.g. TypeName "记" with No 12
-                // gives "记-12". No.Value throws InvalidOperationException when No is null; a null
+                // gives "记-12". A line without a number gives an empty string; a null
                 // TypeName just adds nothing before the hyphen.
+                if (!No.HasValue)
+                    return string.Empty;
                 return new System.Text.StringBuilder()
                     .Append(TypeName)
                     .Append('-')
