@@ -324,7 +324,7 @@ namespace NotesManagement.Entities.Assets
         /// <summary>
         /// 累计价值
         /// </summary>
-        public virtual decimal? TotalOrigin { get; }
+        public virtual decimal? TotalOrigin { get; set; }
 
         /// <summary>
         /// 折旧月累计额
@@ -407,6 +407,7 @@ namespace NotesManagement.Entities.Assets
         /// <summary>
         /// 购置方式科目
         /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
         public virtual Subject MakeWaySubject { get; set; }
         /// <summary>
         /// 购置记录
