@@ -22,8 +22,8 @@ namespace BriveLin.Entities.Scm.Share
         public double MinPrice { get; set; }
         public double MaxPrice { get; set; }
         /// <summary>
-        /// Ratio has no setter, so only a constructor of this class can assign it.
+        /// Ratio has a setter, so creation or data mapping can assign it like the other properties.
         /// </summary>
-        public string Ratio { get; }
+        public string Ratio { get; set; }
     }
 }
