@@ -282,9 +282,10 @@ namespace Tax.Declaration
         {
             get
             {
-                // Decimal division; if the block 1 subtotal is 0 this throws DivideByZeroException
-                // when the property is read.
-                decimal sum = Block3Line5Text.ToDecimal() / Block1Line5Text.ToDecimal();
+                // Decimal division; if the block 1 subtotal is 0 the ratio is reported as 0.
+                decimal divisor = Block1Line5Text.ToDecimal();
+                if (divisor == 0) return "0";
+                decimal sum = Block3Line5Text.ToDecimal() / divisor;
                 // Truncates the ratio to a percentage with two decimals, never rounding up; e.g.
                 // 0.123456 becomes 12.34.
                 var x = Math.Floor(sum * 10000) / 100;
@@ -300,8 +301,10 @@ namespace Tax.Declaration
             get
             {
                 // Divides the indirect cash subtotal by the expense subtotal; a zero expense
-                // subtotal throws on read.
-                decimal sum = Block3Line11Text.ToDecimal() / Block1Line11Text.ToDecimal();
+                // subtotal gives 0.
+                decimal divisor = Block1Line11Text.ToDecimal();
+                if (divisor == 0) return "0";
+                decimal sum = Block3Line11Text.ToDecimal() / divisor;
                 var x = Math.Floor(sum * 10000) / 100;
                 return x.ToString();
             }
@@ -321,7 +324,9 @@ namespace Tax.Declaration
             {
                 // Sales are entered in units of ten thousand, so they are scaled by 10000 before
                 // dividing; e.g. 12 gives 120000.
-                decimal sum = ChjLine9Text.ToDecimal()*10000 / Block1Line11Text.ToDecimal();
+                decimal sales = ChjLine9Text.ToDecimal()*10000;
+                if (sales == 0) return "0";
+                decimal sum = Block1Line11Text.ToDecimal() / sales;
                 var x = Math.Floor(sum * 10000) / 100;
                 return x.ToString();
             }

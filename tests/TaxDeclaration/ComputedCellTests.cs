@@ -45,6 +45,10 @@ namespace Tests.TaxDeclaration
 
             AttMateriaFivePostData five = new AttMateriaFivePostData { Block1Line1Text = "100", Block1Line2Text = "20.5", Block1Line4Text = "3" };
             Assert.Equal("123.5", five.Block1Line5Text);
+            Assert.Equal(new[] { "0", "0" }, new[] { five.ChjLine7Text, five.ChjLine10Text });
+            five.Block1Line6Text = "13000";
+            five.ChjLine9Text = "10";
+            Assert.Equal("13", five.ChjLine10Text);
         }
 
         [Fact]
