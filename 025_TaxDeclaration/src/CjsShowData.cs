@@ -59,7 +59,7 @@ namespace Tax.Declaration
 
         /// <summary>
         /// Tagged as an option element, which sets it apart from the plain text fields around it;
-        /// sections two and three also tag items 11.
+        /// every section also tags item 11.
         /// </summary>
         [HtmlTagName(ElementTypeEnum.option)]
         public string SectionOneItem8
@@ -80,6 +80,7 @@ namespace Tax.Declaration
             set;
         }
 
+        [HtmlTagName(ElementTypeEnum.option)]
         public string SectionOneItem11
         {
             get;
