@@ -101,10 +101,10 @@ namespace Tax.Declaration
         public string C37_5 { get; set; }
         public string C38_5 { get; set; }
         /// <summary>
-        /// Unlike C39_3, this total has no row 36 term. It adds rows 35 and 37 only, with row 38
-        /// left out, and multiplies by C29_5.
+        /// Unlike C39_3, this total has no row 36 term. It adds rows 35, 37 and 38, and
+        /// multiplies by C29_5.
         /// </summary>
-        public string C39_5 { get { return Comm.Calc(delegate { return Comm.ClnDecimal2(Comm.Mul(Comm.Add(Comm.ClnDecimal2(this.C35_5), Comm.ClnDecimal2(this.C37_5)), Comm.ClnDecimal2(this.C29_5, null))); }); } }
+        public string C39_5 { get { return Comm.Calc(delegate { return Comm.ClnDecimal2(Comm.Mul(Comm.Add(Comm.ClnDecimal2(this.C35_5), Comm.ClnDecimal2(Comm.Add(Comm.ClnDecimal2(this.C37_5), Comm.ClnDecimal2(this.C38_5)))), Comm.ClnDecimal2(this.C29_5, null))); }); } }
         public string C40_5 { get { return Comm.Calc(delegate { return Comm.ClnDecimal2(Comm.Sub(Comm.ClnDecimal2(this.C34_5), Comm.ClnDecimal2(this.C39_5))); }); } }
         /// <summary>
         /// Same rule as C41_3: only a negative row 40 carries forward, as its absolute value.

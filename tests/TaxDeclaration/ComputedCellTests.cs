@@ -16,6 +16,10 @@ namespace Tests.TaxDeclaration
             Assert.Equal("3800.00", main.C25_3);
             Assert.Equal("390.00", main.C31_3);
             Assert.Equal("650.00", main.C39_3);
+            main.C35_5 = "100";
+            main.C38_5 = "200";
+            main.C29_5 = "0.5";
+            Assert.Equal("150.00", main.C39_5);
             Assert.Equal("-260.00", main.C40_3);
             Assert.Equal("260.00", main.C41_3);
             main.C42_5 = "60";
