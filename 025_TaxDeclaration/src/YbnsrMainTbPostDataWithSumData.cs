@@ -17,7 +17,7 @@ namespace Tax.Declaration
         private YbnsrMainTbHideData _hideData;
 
        /// <summary>
-       /// Each cell value must be null or a decimal string that parses in the current culture. The
+       /// Each cell value must be null, empty or a decimal string that parses in the current culture. The
        /// summation in ToDictionary converts every cell, and one unparsable value makes it throw.
        /// </summary>
        public string Cell8Row5
@@ -338,8 +338,8 @@ namespace Tax.Declaration
             this.MainData.ToDictionary().ToList().ForEach(m => dicToMerge.Add(m.Key, m.Value));
 
             // Every cell is folded left to right through add, and the conversion runs even though
-            // the returned dictionary does not depend on the result. A null cell counts as 0, but
-            // an empty or non-numeric string throws FormatException, so filing fails on it.
+            // the returned dictionary does not depend on the result. A null or empty cell counts as 0, but
+            // a non-numeric string throws FormatException, so filing fails on it.
             string sum = add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(this.Cell8Row5, this.Cell8Row7), this.Cell9Row4), this.Cell9Row6), this.Cell10Row4), this.Cell10Row6), this.Cell11Row4), this.Cell11Row6), this.Cell12Row4), this.Cell12Row6), this.Cell13Row4), this.Cell13Row6), this.Cell14Row4), this.Cell15Row4), this.Cell16Row4), this.Cell17Row4), this.Cell18Row5), this.Cell18Row7), this.Cell19Row4), this.Cell19Row6), this.Cell21Row4), this.Cell21Row6), this.Cell22Row4), this.Cell23Row4), this.Cell25Row4), this.Cell25Row6), this.Cell26Row4), this.Cell26Row6), this.Cell27Row4), this.Cell20Row4), this.Cell28Row4), this.Cell28Row6), this.Cell29Row4), this.Cell30Row4), this.Cell30Row6), this.Cell31Row4), this.Cell31Row6), this.Cell32Row5), this.Cell32Row7), this.Cell33Row4), this.Cell34Row4), this.Cell34Row6), this.Cell37Row4), this.Cell37Row6), this.Cell38Row4), this.Cell38Row6), this.Cell39Row4), this.Cell39Row6), this.Cell42Row6), this.Cell43Row4), this.Cell44Row4), this.Cell45Row4);
 
                 return dicToMerge;
@@ -347,15 +347,15 @@ namespace Tax.Declaration
        
 
         /// <summary>
-        /// Adds two numeric strings as decimals, so no binary rounding creeps in. Convert.ToDecimal
-        /// turns a null string into 0, so add(null, "2.5") gives "2.5". The result keeps the larger
+        /// Adds two numeric strings as decimals, so no binary rounding creeps in. A null or empty
+        /// string counts as 0, so add(null, "2.5") gives "2.5". The result keeps the larger
         /// scale, so "1.50" plus "2" gives "3.50". Parsing and formatting use the current culture,
         /// and a sum beyond the decimal range throws OverflowException.
         /// </summary>
         private string add(string a, string b)
         {
 
-            string result = (Convert.ToDecimal(a) + Convert.ToDecimal(b)).ToString();
+            string result = ((string.IsNullOrEmpty(a) ? 0m : Convert.ToDecimal(a)) + (string.IsNullOrEmpty(b) ? 0m : Convert.ToDecimal(b))).ToString();
 
             return result;
 

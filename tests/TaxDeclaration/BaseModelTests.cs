@@ -42,6 +42,8 @@ namespace Tests.TaxDeclaration
             main["C9_3"] = "7";
             main.SetVal("C24_3", "999"); // a computed cell can't be set
             Assert.Equal("7.00", main["C24_3"]);
+            // A blank cell of the summed table counts as nothing.
+            Assert.Equal("7.00", new YbnsrMainTbPostDataWithSumData(new YbnsrMainTbHideData()) { MainData = main, Cell8Row5 = "" }.ToDictionary()["C24_3"]);
 
             // A page's drop-down: the selected option.
             string page = "<select name='Section1Item7'><option value='a'/><option value='b' selected/></select>";
