@@ -33,6 +33,7 @@ namespace Tests.Finance
             var trial = new Trial { InitDebit = 100, Debit = 50, Credit = 20 };
             Assert.Equal(new[] { 130m, 0m }, new[] { trial.RemainDebit, trial.RemainCredit });
             Assert.Equal("记0012", new DetailAccount { TypeName = "记账", No = 12 }.VoucherNo);
+            Assert.Equal(new[] { "", "" }, new[] { new DetailAccount().VoucherNo, new Journal().VoucherNo });
             Assert.Equal(new DateTime(2024, 3, 5), new FeeBillFeeInvoiceUploadResultDto { indate = "2024-03-05" }.GetIndate());
         }
 

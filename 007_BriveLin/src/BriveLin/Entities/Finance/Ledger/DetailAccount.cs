@@ -21,9 +21,12 @@ namespace BriveLin.Entities.Finance.Ledger
         /// </summary>
         public string VoucherNo
         {
-            // Throws if TypeName is null or empty, or if No has no value.
+            // A line without a number gives an empty string; otherwise this throws if TypeName is
+            // null or empty.
             get
             {
+                if (!No.HasValue)
+                    return string.Empty;
                 var str = TypeName.Substring(0, 1);
                 return string.Concat(str, No.Value.ToString().PadLeft(4, '0'));
             }
