@@ -148,14 +148,30 @@ namespace ElriVo.MimeVik
         #endregion 对外接口
 
         /// <summary>
-        /// Only DropDownList is copied to the clone, and it is a shared reference rather than a
-        /// copy. The styling, the special lists, the button styles, SpecialButtonClick and
-        /// ExtraData keep their default values in the clone.
+        /// Every setting declared here is copied to the clone; the lists and arrays are shared
+        /// references rather than copies.
         /// </summary>
         public override object Clone()
         {
             var column = (BGDataGridViewTextDropDownColumn)base.Clone();
+            column.SpecialButtonClick = SpecialButtonClick;
+            column.DropDownItemBackColor = DropDownItemBackColor;
+            column.DropDownItemForeColor = DropDownItemForeColor;
+            column.DropDownItemFont = DropDownItemFont;
+            column.DropDownPaddingTop = DropDownPaddingTop;
+            column.DropDownItemRadius = DropDownItemRadius;
+            column.DropDownItemPaddingLeft = DropDownItemPaddingLeft;
+            column.IconPaddingRight = IconPaddingRight;
+            column.DropDownItemWidth = DropDownItemWidth;
+            column.DropDownItemHeight = DropDownItemHeight;
+            column.DropDownItemEnterBackColor = DropDownItemEnterBackColor;
+            column.DropDownItemEnterForeColor = DropDownItemEnterForeColor;
+            column.DropDownItemBorderColor = DropDownItemBorderColor;
+            column.ShowDropDownWhenSearch = ShowDropDownWhenSearch;
+            column.SpecialDropDownList = SpecialDropDownList;
             column.DropDownList = DropDownList;
+            column.SpecialButtonStyles = SpecialButtonStyles;
+            column.ExtraData = ExtraData;
             return column;
         }
     }
