@@ -84,8 +84,8 @@ namespace ElriVo.MimeVik
             // base.Clone copies only the base column settings, so the custom settings must be
             // copied by hand here.
             BGDataGridViewCalendarColumn column = (BGDataGridViewCalendarColumn)base.Clone();
-            // SelectColor is not copied, so a cloned column gets the default color.
             column.TimeType = this.TimeType;
+            column.SelectColor = this.SelectColor;
             return column;
         }
     }
