@@ -15,13 +15,18 @@ namespace ElriVo.MimeVik
         private bool valueChanged = false;
         public BGDataGridViewTextDropDownControl()
         {
-            // Only a selection from the list marks the value as changed. Typed text does not, so
-            // the grid may skip committing a value that was typed by hand.
+            // Typed text and a selection from the list both mark the value as changed and tell the
+            // grid that the cell is dirty, so the grid commits it.
             OnSelectedIndexChanged += BGDataGridViewTextDropDownControl_OnSelectedIndexChanged;
+            TextChanged += (sender, e) => BGDataGridViewTextDropDownControl_OnSelectedIndexChanged(sender, null);
         }
         private void BGDataGridViewTextDropDownControl_OnSelectedIndexChanged(object sender, BGDropDown.DropDownEventArgs e)
         {
             valueChanged = true;
+            if (dataGridView != null)
+            {
+                dataGridView.NotifyCurrentCellDirty(true);
+            }
         }
         #region EditingControl
         public object EditingControlFormattedValue
@@ -105,8 +110,8 @@ namespace ElriVo.MimeVik
             }
         }
         /// <summary>
-        /// The grid reads and resets this flag around a commit; only a list selection sets it to
-        /// true.
+        /// The grid reads and resets this flag around a commit; typed text or a list selection sets
+        /// it to true.
         /// </summary>
         public bool EditingControlValueChanged
         {
