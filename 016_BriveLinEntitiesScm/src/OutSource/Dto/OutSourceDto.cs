@@ -15,11 +15,10 @@ namespace BriveLin.Entities.Scm.OutSource.Dto
         public double Finished { get; set; }
         public decimal Fee { get; set; }
         /// <summary>
-        /// Total and UnitPrice are getter-only with no initializer, so they stay at their default;
-        /// Remain is Quantity less Finished.
+        /// Total and UnitPrice are set like the other properties; Remain is Quantity less Finished.
         /// </summary>
-        public decimal Total { get; }
-        public double UnitPrice { get; }
+        public decimal Total { get; set; }
+        public double UnitPrice { get; set; }
         public double Remain { get { return Quantity - Finished; } }
     }
 }
