@@ -13,6 +13,6 @@ namespace BriveLin.Entities.Scm.Inventories
         public double AvailQuantity { get { return Quantity - LockQuantity; } }
         public double CostPrice { get; set; }
         public DateTime LastUpdate { get; set; }
-        public int Age { get; }
+        public int Age { get; set; }
     }
 }
