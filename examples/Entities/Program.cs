@@ -25,13 +25,13 @@ using NotesAsset = NotesManagement.Entities.Assets.Asset;
 namespace Entities.Example
 {
     /// <summary>
-    /// Runs the entity parts' jobs J13-J19 on records it makes here and prints what they compute.
+    /// Runs the entity parts' jobs on records it makes here and prints what they compute.
     /// </summary>
     static class Program
     {
         static void Main()
         {
-            // J13: a flat chart of accounts becomes a tree.
+            // A flat chart of accounts becomes a tree.
             var chart = new List<SubjectFullInfo>
             {
                 new SubjectFullInfo { Id = 1 }, new SubjectFullInfo { Id = 2, ParentId = 1 }, new SubjectFullInfo { Id = 3, ParentId = 2 }
@@ -40,7 +40,7 @@ namespace Entities.Example
             Console.WriteLine("J13 levels: " + string.Join(", ", chart.Select(s => s.Id + "=" + s.Level))
                 + "; descendants of 1: " + string.Join(", ", chart[0].GetAllDescendant().Select(s => s.Id)));
 
-            // J14: a raw voucher's period and totals.
+            // A raw voucher's period and totals.
             var raw = new RawVoucherMain
             {
                 Date = new DateTime(2024, 3, 15), No = 12,
@@ -48,7 +48,7 @@ namespace Entities.Example
             };
             Console.WriteLine($"J14 period {raw.Period}, no {raw.NoStr}, debit {raw.Debit}, source {VoucherSource.Hand.ChineseName()}");
 
-            // J15: the displayed voucher becomes the stored one.
+            // The displayed voucher becomes the stored one.
             var shown = new VoucherShowDto
             {
                 No = 3, Period = 202403, Date = raw.Date, Debit = 100,
@@ -61,7 +61,7 @@ namespace Entities.Example
             var voucher = shown.ToVoucher();
             Console.WriteLine("J15 stored lines: " + string.Join(", ", voucher.DetailList.Select(d => d.SubjectId + " " + d.Debit + "/" + d.Credit)));
 
-            // J16: an invoice line edited from text, ledger figures and bank-statement matching.
+            // An invoice line edited from text, ledger figures and bank-statement matching.
             var line = new InvoiceEditDspDetail(new ListSaleInvoiceDetail { id = 5 });
             line["amount"] = "100.50";
             line["taxamount"] = "13.07";
@@ -71,14 +71,14 @@ namespace Entities.Example
             Console.WriteLine($"J16 income invoice {income.amount}+{income.taxamount}, invoice total {new Invoice { Amount = 100, Tax = 13 }.Total}, "
                 + $"trial remain {trial.RemainDebit}, voucher {new DetailAccount { TypeName = "记账", No = 12 }.VoucherNo}, match {memory.matchpercent}%");
 
-            // J17: depreciation figures, 007's (rate in percent) and 013's (rate as a fraction).
+            // Depreciation figures, 007's (rate in percent) and 013's (rate as a fraction).
             var ledgerAsset = new LedgerAsset { Origin = 10000, ResidualRate = 5, Depreciated = 3000, DepreciateMonth = 300, Quantity = 4 };
             var notesAsset = new NotesAsset { Origin = 10000, ResidualRate = 0.05, Depreciated = 3000, StartDate = new DateTime(2024, 1, 31) };
             Console.WriteLine($"J17 007 residual {ledgerAsset.Residual}, book {ledgerAsset.Remain}, rate {ledgerAsset.DepreciateRate}, "
                 + $"line rate {new DepreciateDetailDto { Origin = 10000, ResidualRate = 5, CanUsed = 10 }.DepreciateRate}; "
                 + $"013 residual {notesAsset.Residual}, book {notesAsset.Remain}, next change {notesAsset.CouldOpDate:yyyy-MM-dd}, {notesAsset.StatusName}");
 
-            // J18: a sale order's money, change notification, plan progress, settlement, commission,
+            // A sale order's money, change notification, plan progress, settlement, commission,
             // and an outsourcing line's validation and change tracking.
             var sale = new Sale { No = "XS-1", Items = new List<SaleItem>
             {
@@ -99,7 +99,7 @@ namespace Entities.Example
                 + $"commission {new CommissionDto { Amount = 1000, Discount = 100, CommissionRatio = 5 }.Commision}, "
                 + $"shipped line validated {ship.Validated}, recorded quantity {ship.ChangeTracker.Values["Quantity"]}");
 
-            // J19: the input-VAT certification plan's summary.
+            // The input-VAT certification plan's summary.
             var plan = new ListIncomeCheckedInvoicePlan
             {
                 deductionCheckedInvoiceStatisInfo = new IncomeCheckedInvoiceCommonStatisInfo { count = 12, tax = 3900.5m },

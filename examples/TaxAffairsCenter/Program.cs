@@ -18,7 +18,7 @@ using ZZBS.Bszs;
 namespace TaxAffairsCenter.Example
 {
     /// <summary>
-    /// Runs the tax-affairs centre's jobs (J20-J31) on the database of the "BriveLin" connection
+    /// Runs the tax-affairs centre's jobs on the database of the "BriveLin" connection
     /// string, with two client accounts (8001, 8002) that it makes anew on each run.
     /// </summary>
     static class Program
@@ -55,13 +55,13 @@ namespace TaxAffairsCenter.Example
                     (800102,8001,'044031900111','00000102','2024-01-20','91440300EXAMPLE1',8000,0,2),
                     (800103,8001,'044031900111','00000103','2024-01-21','91440300EXAMPLE1',500,1,2);");
 
-            // J20: the manager's tool: signing information from the default template, generated categories deleted.
+            // The manager's tool: signing information from the default template, generated categories deleted.
             var manager = new TaxCentreDAL();
             manager.SignNotInit(8002);
             manager.DeleteGeneratedDeclareData(new List<AccountCategory> { new AccountCategory { categoryId = 800201 } });
             Console.WriteLine("J20 signing info of 8002 made from the template; category 800201 deleted");
 
-            // J21-J22: the account's tax categories, tax base, registration number and employees.
+            // The account's tax categories, tax base, registration number and employees.
             var categories = new TAccountTaxCategoryBLL();
             categories.BatchAddAccountTaxCagetory(new List<AccountTaxCategory>
             {
@@ -76,7 +76,7 @@ namespace TaxAffairsCenter.Example
             employees.AddAccountEmployee(new AccountEmployee { accountid = 8001, month = 202401, quantity = 12 });
             Console.WriteLine("J22 declare method " + taxBase.GetAccountTaxBase(8001).declaremethod + ", employees " + employees.GetAccountEmployees(8001).Single().quantity);
 
-            // J23-J25: the period's categories, their opening data and forms, a voided declaration, the data-init marks.
+            // The period's categories, their opening data and forms, a voided declaration, the data-init marks.
             var periodCategories = new TTaxcentreCategoryBLL();
             var current = periodCategories.GetCurrentPeriodTaxCagetories(8001, jan31, "10101").Single();
             periodCategories.GenerateInitData(current);
@@ -92,7 +92,7 @@ namespace TaxAffairsCenter.Example
             dataInit.SignHasInit(202402, 8001);
             Console.WriteLine("J25 8002 needs init for 202402: " + dataInit.GetToInitList(202402).Contains(8002) + ", 8001: " + dataInit.GetToInitList(202402).Contains(8001));
 
-            // J26-J27: registration key, proxy login, fees.
+            // Registration key, proxy login, fees.
             var registration = new TRegInfoBLL();
             registration.SaveBaseInfo("EXAMPLE-REGISTRATION", "11010519491231002X");
             new ProxyBLL().SaveOrUpdateBaseInfo("91440300PROXY", "proxypwd", "11010519491231002X");
@@ -105,7 +105,7 @@ namespace TaxAffairsCenter.Example
             });
             Console.WriteLine("J27 fees of 8001: " + fees.GetAllFeeDetails(8001).Sum(f => f.Amount));
 
-            // J28-J29: stamp-duty base, voided invoices without goods code, batch declaration and statistics.
+            // Stamp-duty base, voided invoices without goods code, batch declaration and statistics.
             var invoices = new SaleInvoiceBLL();
             Console.WriteLine("J28 stamp-duty base " + invoices.SumAmountYhs(new QuerySaleInvoiceDto { AccountId = 8001, DateStart = jan1, DateEnd = jan31 })
                               + ", voided BaiWang invoices without goods code: " + invoices.HasBaiWangNoGoodsCodeInv(jan1, jan31));
@@ -115,7 +115,7 @@ namespace TaxAffairsCenter.Example
             Console.WriteLine("J29 charged in 202402: " + statistics.GetChargeUpData(202402).Where(d => d.TypeId > 0).Sum(d => d.Quantity)
                               + ", ledgers under 小企业会计准则: " + statistics.GetCusComposeData().Single(d => d.TypeId == 8001).Quantity);
 
-            // J30-J31: helpers, and the bureau (the stand-in of ZZBS.Bszs, given one taxpayer).
+            // Helpers, and the bureau (the stand-in of ZZBS.Bszs, given one taxpayer).
             Console.WriteLine("J30 ID 11010519491231002X valid: " + IdentityNoHelper.CheckIDCard("11010519491231002X") + ", sum " + StringHelper.DataToSum("100.5", "", "20"));
             Bszs.AddTaxpayer(new taxML { nsrsbh = "91440300EXAMPLE1" });
             Bszs.AddLogin("91440300EXAMPLE1", "1", "8001user", "8001pwd");

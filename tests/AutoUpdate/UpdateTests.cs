@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Tests.AutoUpdate {
     /// <summary>
-    /// 001_AutoUpdate (J5-J7). The download replaces the files of the application base folder, so it runs
+    /// 001_AutoUpdate. The download replaces the files of the application base folder, so it runs
     /// in an AppDomain whose base is a throw-away install folder.
     /// </summary>
     public class UpdateTests {

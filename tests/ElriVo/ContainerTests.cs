@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests.ElriVo
 {
     /// <summary>
-    /// J12: tabs, the pager, the side menu, the simple tree and the scroll panel.
+    /// Tabs, the pager, the side menu, the simple tree and the scroll panel.
     /// </summary>
     public class ContainerTests
     {

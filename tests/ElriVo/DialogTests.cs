@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests.ElriVo
 {
     /// <summary>
-    /// J8: the dialogs.
+    /// The dialogs.
     /// </summary>
     public class DialogTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.ElriVo
 {
     /// <summary>
-    /// J10: the drop-down lists.
+    /// The drop-down lists.
     /// </summary>
     public class DropDownTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.ElriVo
 {
     /// <summary>
-    /// J11: BGDataGridView with its columns, cells and editors.
+    /// BGDataGridView with its columns, cells and editors.
     /// </summary>
     public class GridTests
     {

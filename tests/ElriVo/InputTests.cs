@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests.ElriVo
 {
     /// <summary>
-    /// J9: the input controls.
+    /// The input controls.
     /// </summary>
     public class InputTests
     {

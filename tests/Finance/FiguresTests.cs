@@ -14,7 +14,7 @@ namespace Tests.Finance
 {
     public class FiguresTests
     {
-        // J16: an invoice line edited by field name from the grid's text, and the ledger figures.
+        // An invoice line edited by field name from the grid's text, and the ledger figures.
         [Fact]
         public void Invoice_line_edit_and_ledger_figures()
         {
@@ -63,7 +63,7 @@ namespace Tests.Finance
             Assert.Equal(0, new ComeAndGoSubjectDsp { Purchaser = "星河科技" }.Matchpercent);
         }
 
-        // J17: the depreciation figures of an asset and of its depreciation line.
+        // The depreciation figures of an asset and of its depreciation line.
         [Fact]
         public void Asset_depreciation_figures()
         {

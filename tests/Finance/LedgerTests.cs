@@ -12,7 +12,7 @@ namespace Tests.Finance
     {
         static SubjectFullInfo Subject(long id, long? parentId) => new SubjectFullInfo { Id = id, ParentId = parentId };
 
-        // J13: a flat chart of accounts becomes one tree with levels, descendants and auxiliary flags.
+        // A flat chart of accounts becomes one tree with levels, descendants and auxiliary flags.
         [Fact]
         public void BindTreeLink_builds_the_chart_of_accounts()
         {
@@ -46,7 +46,7 @@ namespace Tests.Finance
             Assert.Throws<SubjectTreeInitExceptin>(() => SubjectTreeHelper.BindTreeLink(tree));
         }
 
-        // J14: a raw voucher takes its period from its date; the source has a display name.
+        // A raw voucher takes its period from its date; the source has a display name.
         [Fact]
         public void RawVoucherMain_carries_period_and_totals()
         {

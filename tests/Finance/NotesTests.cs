@@ -8,7 +8,7 @@ namespace Tests.Finance
 {
     public class NotesTests
     {
-        // J17 (013): an asset's residual value, book value, residual rate, next change date and status.
+        // An asset's residual value, book value, residual rate, next change date and status.
         [Fact]
         public void Asset_figures()
         {
@@ -28,7 +28,7 @@ namespace Tests.Finance
             Assert.Throws<DivideByZeroException>(() => asset.DepreciateRate);
         }
 
-        // J19: the certification plan's counts and taxes come from the statistics it holds.
+        // The certification plan's counts and taxes come from the statistics it holds.
         [Fact]
         public void Certification_plan_summary()
         {

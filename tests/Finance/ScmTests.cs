@@ -20,7 +20,7 @@ namespace Tests.Finance
             protected override bool OnQuantityValidating(double value) { return value >= 0; }
         }
 
-        // J18: a sale order's money, its plan's progress, a partial settlement and the commission.
+        // A sale order's money, its plan's progress, a partial settlement and the commission.
         [Fact]
         public void Sale_order_money_plan_progress_settlement_and_commission()
         {

@@ -21,7 +21,7 @@ namespace Tests.Finance
                 VoucherCurrency = new VoucherDetailCurrency { Currency = currency, Rate = 2, CurrencyType = "USD" }
             };
 
-        // J15: the displayed voucher becomes the stored one, line by line.
+        // The displayed voucher becomes the stored one, line by line.
         [Fact]
         public void ToVoucher_converts_the_header_and_every_line()
         {

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests.Program {
     /// <summary>
-    /// 002_BriveLin, the program's start (J1-J4). One class, so that the start and the second-instance
+    /// 002_BriveLin, the program's start. One class, so that the start and the second-instance
     /// test don't hold the IPC channel at the same time.
     /// </summary>
     public class ProgramTests {

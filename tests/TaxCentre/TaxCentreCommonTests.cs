@@ -6,11 +6,11 @@ using ZZBS.Bszs;
 namespace Tests.TaxCentre
 {
     /// <summary>
-    /// Jobs J30-J31: 020's helpers, and the bureau calls through the stand-in of ZZBS.Bszs.
+    /// 020's helpers, and the bureau calls through the stand-in of ZZBS.Bszs.
     /// </summary>
     public class TaxCentreCommonTests
     {
-        // J30: an ID number checked; form cells: blank as zero, zero as blank, a sum.
+        // An ID number checked; form cells: blank as zero, zero as blank, a sum.
         [Fact]
         public void Id_numbers_are_checked_and_form_cells_summed()
         {
@@ -43,7 +43,7 @@ namespace Tests.TaxCentre
         static sbxxGridlb Declaration(string zsxmDm, string sbqx) =>
             new sbxxGridlb { zsxmDm = zsxmDm, zsxmmc = zsxmDm, sbqx = sbqx, ybtse = "0" };
 
-        // J31: filing, the login check, a month's declarations, one declaration per tax kind, fixed quotas, the download.
+        // Filing, the login check, a month's declarations, one declaration per tax kind, fixed quotas, the download.
         [Fact]
         public void Bureau_calls_answer_from_the_taxpayers_logins_and_declarations_given()
         {

@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests.TaxCentre
 {
     /// <summary>
-    /// Jobs J26-J29 of the tax-affairs centre on the real database.
+    /// Registration, fees, invoices and batch declaration of the tax-affairs centre on the real database.
     /// </summary>
     public class TaxCentreServiceTests
     {
@@ -20,7 +20,7 @@ namespace Tests.TaxCentre
         static TaxFeeManagement Fee(int accountid, int idx, DateTime date, string type, decimal amount) =>
             new TaxFeeManagement { accountid = accountid, Item_Idx = idx, Happen_Date = date, Fee_Type = type, Amount = amount, Pz_Num = "记-" + idx };
 
-        // J26: the registration key and the proxy channel's login are saved and read back, the second save in place of the first.
+        // The registration key and the proxy channel's login are saved and read back, the second save in place of the first.
         [Fact]
         public void Registration_key_and_proxy_login_are_saved_and_read()
         {
@@ -38,7 +38,7 @@ namespace Tests.TaxCentre
             Assert.Equal(new[] { "91440300B", "pwd2", "440306199003075516" }, new[] { saved.ProxyTaxNo, saved.ProxyLoginPwd, saved.LegalIdentityNo });
         }
 
-        // J27: fee items saved under serial numbers, queried by type and dates, replaced, deleted, marked to be deducted.
+        // Fee items saved under serial numbers, queried by type and dates, replaced, deleted, marked to be deducted.
         [Fact]
         public void Fee_items_are_saved_queried_deleted_and_marked()
         {
@@ -77,7 +77,7 @@ namespace Tests.TaxCentre
             Assert.Equal(new[] { 300m }, bll.GetAllFeeDetails(9102).Select(f => f.Amount));
         }
 
-        // J28: the stamp-duty base of an account's invoices in a period; voided BaiWang invoices without a goods code.
+        // The stamp-duty base of an account's invoices in a period; voided BaiWang invoices without a goods code.
         [Fact]
         public void Stamp_duty_sum_and_voided_invoices_without_goods_code()
         {
@@ -120,7 +120,7 @@ namespace Tests.TaxCentre
             Assert.Equal(1000m + 1002 + 2000, bll.SumAmountYhs(query));
         }
 
-        // J29: one account's batch declaration row: its login and its categories' states; the proportion statistics.
+        // One account's batch declaration row: its login and its categories' states; the proportion statistics.
         [Fact]
         public void Batch_declare_status_and_proportion_statistics()
         {

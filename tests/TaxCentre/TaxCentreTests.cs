@@ -12,13 +12,13 @@ using Xunit;
 namespace Tests.TaxCentre
 {
     /// <summary>
-    /// Jobs J20-J25 of the tax-affairs centre on the real database.
+    /// Categories, tax base, periods, forms and data init of the tax-affairs centre on the real database.
     /// </summary>
     public class TaxCentreTests
     {
         static readonly DateTime Jan1 = new DateTime(2024, 1, 1), Jan31 = new DateTime(2024, 1, 31), Mar31 = new DateTime(2024, 3, 31);
 
-        // J20: the manager deletes the generated categories it is given, and no other.
+        // The manager deletes the generated categories it is given, and no other.
         [Fact]
         public void Manager_deletes_the_generated_categories_it_is_given()
         {
@@ -34,7 +34,7 @@ namespace Tests.TaxCentre
             Assert.Equal(new long[] { 900102 }, Db.Query<long>("select category_id from category where accountid=9001"));
         }
 
-        // J20: an account without signing information gets the default template's, once.
+        // An account without signing information gets the default template's, once.
         [Fact]
         public void Manager_copies_the_default_signing_template_once()
         {
@@ -58,7 +58,7 @@ namespace Tests.TaxCentre
             Assert.Equal(Jan1, (DateTime)rows[0].firstperiod);
         }
 
-        // J21: an account's tax categories: add, batch add, modify, delete (left out of the list), tax name.
+        // An account's tax categories: add, batch add, modify, delete (left out of the list), tax name.
         [Fact]
         public void Account_tax_categories_are_added_changed_deleted_and_listed()
         {
@@ -83,7 +83,7 @@ namespace Tests.TaxCentre
             Assert.Equal("企业所得税", bll.GetTaxName("10104"));
         }
 
-        // J22: tax base settings saved and changed, the registration number, monthly employee counts.
+        // Tax base settings saved and changed, the registration number, monthly employee counts.
         [Fact]
         public void Tax_base_registration_number_and_employee_counts_are_saved()
         {
@@ -115,7 +115,7 @@ namespace Tests.TaxCentre
             Assert.Equal(new[] { 4, 6 }, employees.GetAccountEmployees(9004).Select(e => e.quantity));
         }
 
-        // J23: a period's categories read and updated, opening data from the previous period, a voided declaration.
+        // A period's categories read and updated, opening data from the previous period, a voided declaration.
         [Fact]
         public void Period_categories_are_updated_given_opening_data_and_voided()
         {
@@ -142,7 +142,7 @@ namespace Tests.TaxCentre
             Assert.Equal("重复申报", Db.Query<string>("select reason from t_tax_obsolete_records where id=@id", new { record.id }).Single());
         }
 
-        // J24: a category's forms in their order, one form's data, its fields.
+        // A category's forms in their order, one form's data, its fields.
         [Fact]
         public void Forms_of_a_category_and_their_fields_are_read_and_updated()
         {
@@ -167,7 +167,7 @@ namespace Tests.TaxCentre
             Assert.Equal(new[] { "100", "20" }, fieldsBll.GetFields(mainId).Select(f => f.value));
         }
 
-        // J25: accounts needing init for a period until marked, again once the mark is cleared; deleted accounts never.
+        // Accounts needing init for a period until marked, again once the mark is cleared; deleted accounts never.
         [Fact]
         public void Accounts_need_init_until_marked_and_again_when_cleared()
         {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.TaxDeclaration
 {
     /// <summary>
-    /// J32: the agent clients against the agent stand-in on 127.0.0.1.
+    /// The agent clients against the agent stand-in on 127.0.0.1.
     /// </summary>
     public class AgentTests : IDisposable
     {

@@ -5,8 +5,8 @@ using Xunit;
 namespace Tests.TaxDeclaration
 {
     /// <summary>
-    /// J34: the models read and written by name, and the VAT main table seeded from its opening
-    /// values and its page's parameter area. J35: the page URL parameters of a declaration nature.
+    /// The models read and written by name, and the VAT main table seeded from its opening
+    /// values and its page's parameter area; also the page URL parameters of a declaration nature.
     /// </summary>
     public class BaseModelTests
     {

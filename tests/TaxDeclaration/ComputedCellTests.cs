@@ -4,7 +4,7 @@ using Xunit;
 namespace Tests.TaxDeclaration
 {
     /// <summary>
-    /// J33: the computed cells of the return models, form by form.
+    /// The computed cells of the return models, form by form.
     /// </summary>
     public class ComputedCellTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.TaxDeclaration
 {
     /// <summary>
-    /// J36: the e-tax message classes go to JSON under the keys the code names and come back whole.
+    /// The e-tax message classes go to JSON under the keys the code names and come back whole.
     /// </summary>
     public class JsonMessageTests
     {
