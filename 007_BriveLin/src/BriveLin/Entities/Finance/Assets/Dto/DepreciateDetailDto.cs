@@ -90,7 +90,7 @@ namespace BriveLin.Entities.Finance.Assets.Dto
             {
                 // ResidualRate is a percentage. Example: Origin 10000 at rate 5 gives 500. Casting
                 // a NaN, infinite or out-of-range double to decimal throws OverflowException.
-                return (Decimal)(Origin * (decimal)ResidualRate / 100);
+                return Origin * (decimal)ResidualRate / 100;
             }
         }
 
