@@ -27,8 +27,8 @@ namespace BriveLin.Entities.Finance.Ledger
             {
                 if (!No.HasValue)
                     return string.Empty;
-                var str = TypeName.Substring(0, 1);
-                return string.Concat(str, No.Value.ToString().PadLeft(4, '0'));
+                var typeInitial = TypeName.Substring(0, 1);
+                return string.Concat(typeInitial, No.Value.ToString().PadLeft(4, '0'));
             }
         }
 
