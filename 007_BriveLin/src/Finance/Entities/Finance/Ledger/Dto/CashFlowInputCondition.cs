@@ -60,17 +60,17 @@ namespace Finance.Entities.Finance.Ledger.Dto
 		/// <summary>
 		/// 凭证号大于等于
 		/// </summary>
-		private Nullable<int> votherNoMin;
+		private Nullable<int> voucherNoMin;
 		/// <summary>
 		/// Voucher number bounds are likewise neither validated nor swapped.
 		/// </summary>
-		public Nullable<int> VoucherNoMin { get { return votherNoMin; } set{ votherNoMin = value;} }
+		public Nullable<int> VoucherNoMin { get { return voucherNoMin; } set{ voucherNoMin = value;} }
 		
 		/// <summary>
 		/// 凭证号小于等于
 		/// </summary>
-		private Nullable<int> votherNoMax;
-		public Nullable<int> VoucherNoMax { get { return votherNoMax; } set{ votherNoMax = value;} }
+		private Nullable<int> voucherNoMax;
+		public Nullable<int> VoucherNoMax { get { return voucherNoMax; } set{ voucherNoMax = value;} }
 		
 		/// <summary>
 		/// 现金流量分类ID
