@@ -313,7 +313,7 @@ namespace BriveLin.Entities.DetailsList.Dto
         /// </summary>
         public bool IsEmpty()
         {
-            return ((this.m_quantity == null || this.m_quantity.ToString().Trim() == "") && 
+            return ((this.m_quantity == null || this.m_quantity.Trim() == "") && 
                     (this.m_amount == null || this.m_amount.ToString().Trim() == ""));
         }
     }
