@@ -193,12 +193,12 @@ namespace BriveLin.Entities.DetailsList.Dto
         /// </summary>
         public static List<InvoiceEditDspDetail> CreateArray(int memberCount)
         {
-            List<InvoiceEditDspDetail> arrays = new List<InvoiceEditDspDetail>();
+            List<InvoiceEditDspDetail> details = new List<InvoiceEditDspDetail>();
             for (int i = 0; i < memberCount; i++)
             {
-                arrays.Add(new InvoiceEditDspDetail());
+                details.Add(new InvoiceEditDspDetail());
             }
-            return arrays;
+            return details;
         }
 
         public InvoiceEditDspDetail()
