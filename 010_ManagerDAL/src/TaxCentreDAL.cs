@@ -50,7 +50,7 @@ namespace Manager.DAL
             {
                 // Takes the first default template; if none exists, the property reads below fail
                 // on null.
-                var templegal = result.Read<SignInformationInit>().FirstOrDefault();
+                var defaultTemplate = result.Read<SignInformationInit>().FirstOrDefault();
                 // ReadFirst throws when setting_info has no row.
                 var firstperiod = result.ReadFirst<DateTime>();
                 sql = @"insert into  legalperson(name,address,telephone,fax,opposite_account,opposite_account_number,accountid,firstperiod)
@@ -58,12 +58,12 @@ namespace Manager.DAL
                 DBSql.Execute(sql, new
                 {
                     accountid = accountid,
-                    name = templegal.Name,
-                    address = templegal.Address,
-                    telephone = templegal.Telephone,
-                    fax = templegal.Fax,
-                    opposite_account = templegal.At,
-                    opposite_account_number = templegal.AccountNumber,
+                    name = defaultTemplate.Name,
+                    address = defaultTemplate.Address,
+                    telephone = defaultTemplate.Telephone,
+                    fax = defaultTemplate.Fax,
+                    opposite_account = defaultTemplate.At,
+                    opposite_account_number = defaultTemplate.AccountNumber,
                     firstperiod = firstperiod
                 }, commandType: CommandType.Text);
             }
