@@ -56,7 +56,7 @@ namespace NotesManagement.Entities.Invoice.IncomeCheck
         private int _cancelSignerId;
         private string _cancelSignerUserName;
         private DateTime _cancelSignTime;
-        private bool _isdeletd;
+        private bool _isdeleted;
         private string _statisticalinfo;
         /// <summary>
         /// These two objects share one type but are held apart. One summarises invoices that need
@@ -332,8 +332,8 @@ namespace NotesManagement.Entities.Invoice.IncomeCheck
         /// </summary>
         public bool isdeleted
         {
-            get { return _isdeletd; }
-            set { _isdeletd = value; }
+            get { return _isdeleted; }
+            set { _isdeleted = value; }
         }
         /// <summary>
         /// 认定统计信息
