@@ -28,17 +28,17 @@ namespace Tax.Declaration
                         DzswjRespDto resp = dzswjResp.data as DzswjRespDto;
                         result.nsrsbh = nsrsbh;
                         result.strProxyMessage = resp.swdjzh;
-                        AgentRespDto resp2 = resp.agentRes as AgentRespDto;
-                        if (resp2.code == "0")
+                        AgentRespDto agentRes = resp.agentRes as AgentRespDto;
+                        if (agentRes.code == "0")
                         {
                             result.success = true;
-                            result.strMessage = resp2.data.message;
-                            result.data = resp2.data.backData != null ? resp2.data.backData as Dictionary<string, object> : new Dictionary<string, object>();
+                            result.strMessage = agentRes.data.message;
+                            result.data = agentRes.data.backData != null ? agentRes.data.backData as Dictionary<string, object> : new Dictionary<string, object>();
                         }
                         else
                         {
-                            result.strCode = resp2.code;
-                            result.strMessage = resp2.msg;
+                            result.strCode = agentRes.code;
+                            result.strMessage = agentRes.msg;
                         }
                     }
                     else
@@ -81,18 +81,18 @@ namespace Tax.Declaration
                         DzswjRespDto resp = dzswjResp.data as DzswjRespDto;
                         result.nsrsbh = nsrsbh;
                         result.strProxyMessage = resp.swdjzh;
-                        AgentChannelRespDto resp2 = resp.agentRes as AgentChannelRespDto;
-                        if (resp2.success == true)
+                        AgentChannelRespDto agentRes = resp.agentRes as AgentChannelRespDto;
+                        if (agentRes.success == true)
                         {
                             result.success = true;
-                            result.strCode = resp2.code;
-                            result.strMessage = resp2.message;
-                            result.data = resp2.data as Dictionary<string, object>;
+                            result.strCode = agentRes.code;
+                            result.strMessage = agentRes.message;
+                            result.data = agentRes.data as Dictionary<string, object>;
                         }
                         else
                         {
-                            result.strCode = resp2.code;
-                            result.strMessage = resp2.message;
+                            result.strCode = agentRes.code;
+                            result.strMessage = agentRes.message;
                         }
                     }
                     else

@@ -27,18 +27,18 @@ namespace Tax.Declaration
                         aResult.nsrsbh = nsrsbh;
                         aResult.strProxyMessage = resp.swdjzh;
 
-                        AgentChannelRespDto resp2 = resp.agentRes as AgentChannelRespDto;
-                        if (resp2.success == true)
+                        AgentChannelRespDto agentRes = resp.agentRes as AgentChannelRespDto;
+                        if (agentRes.success == true)
                         {
                             aResult.success = true;
-                            aResult.strCode = resp2.code;
-                            aResult.strMessage = resp2.message;
-                            aResult.data = resp2.data as Dictionary<string, object>;
+                            aResult.strCode = agentRes.code;
+                            aResult.strMessage = agentRes.message;
+                            aResult.data = agentRes.data as Dictionary<string, object>;
                         }
                         else
                         {
-                            aResult.strCode = resp2.code;
-                            aResult.strMessage = resp2.message;
+                            aResult.strCode = agentRes.code;
+                            aResult.strMessage = agentRes.message;
                         }
                     }
                     else
