@@ -14,15 +14,15 @@ namespace Tax.Declaration
             Result result = new Result();
             result.success = false;
             string url = Global.Current.BsurlAgent + "/apiangent/gdzbbz/getNoZfDeclareInfo";
-            string ObjectBuilder;
+            string strPostBody;
             Dictionary<string, string> Dic = new Dictionary<string, string>();
             Dic.Add("skssqq", zfSend.skssqq);
             Dic.Add("skssqz", zfSend.skssqz);
             Dic.Add("nsrsbh", nsrsbh);
-            ObjectBuilder = JsonConvert.SerializeObject(Dic);
+            strPostBody = JsonConvert.SerializeObject(Dic);
             try
             {
-                HttpWebResponse response = HttpHelper.CreateGetHttpResponse(url, "application/json", "POST", ObjectBuilder);
+                HttpWebResponse response = HttpHelper.CreateGetHttpResponse(url, "application/json", "POST", strPostBody);
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     DzswjResp JRes = Global.GetResult<DzswjResp>(response);
@@ -74,8 +74,7 @@ namespace Tax.Declaration
             result.success = false;
 
             string nsrsbh = zfDto.nsrsbh;
-            string JsonZfDto = JsonConvert.SerializeObject(zfDto);
-            string strPostBody = JsonZfDto;
+            string strPostBody = JsonConvert.SerializeObject(zfDto);
             string url = Global.Current.BsurlAgent + "/apiangent/gdzbbz/zfDeclareInfo";
             try
             {
@@ -129,8 +128,7 @@ namespace Tax.Declaration
             Result result = new Result();
             result.success = false;
 
-            string JsonZfDto = JsonConvert.SerializeObject(inParam);
-            string strPostBody = JsonZfDto;
+            string strPostBody = JsonConvert.SerializeObject(inParam);
             string url = Global.Current.BsurlAgent + "/apiangent/gdzbbz/zfDeclareInfo";
             try
             {
@@ -185,8 +183,7 @@ namespace Tax.Declaration
             result.success = false;
 
             string nsrsbh = zfReason.nsrsbh;
-            string JsonZfReason = JsonConvert.SerializeObject(zfReason);
-            string strPostBody = JsonZfReason;
+            string strPostBody = JsonConvert.SerializeObject(zfReason);
             string url = Global.Current.BsurlAgent + "/apiangent/gdzbbz/reasonforzero/upload";
             try
             {
