@@ -11,13 +11,13 @@ namespace AutoUpdate
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string ToHex(this string s, string charset = "utf-8", bool fenge = false)
         {
-            byte[] bt = Encoding.GetEncoding(charset).GetBytes(s);
-            string str = "";
-            for (int i = 0; i < bt.Length; i++)
+            byte[] bytes = Encoding.GetEncoding(charset).GetBytes(s);
+            string hex = "";
+            for (int i = 0; i < bytes.Length; i++)
             {
-                str += string.Format(Resources2.Lookup.ol99ukmDA(3690), (object)bt[i]);
+                hex += string.Format(Resources2.Lookup.ol99ukmDA(3690), bytes[i]);
             }
-            return str.ToUpper();
+            return hex.ToUpper();
         }
 
         /// <summary>
