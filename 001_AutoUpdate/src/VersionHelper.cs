@@ -89,7 +89,7 @@ namespace AutoUpdate
                 XmlNode node = XmlHelper.GetXmlNode(xmlFile, Resources2.Lookup.ol99ukmDA(4180));
                 if (node != null)
                 {
-                    result = node.Attributes[Resources2.Lookup.ol99ukmDA(4206)].Value.ToString();
+                    result = node.Attributes[Resources2.Lookup.ol99ukmDA(4206)].Value;
                 }
             }
             catch { }
