@@ -12,7 +12,7 @@ namespace AutoUpdate
     {
 
         private string rootPath;
-        private string temp;
+        private string tempFolder;
         private readonly int BufferSize;
         private readonly int per_max;
 
@@ -37,7 +37,7 @@ namespace AutoUpdate
         public DownloadManager(BackgroundWorker bgWorker = null)
         {
             this.rootPath = AppDomain.CurrentDomain.BaseDirectory;
-            this.temp = UpdateConfiguration.TemporaryFolder;
+            this.tempFolder = UpdateConfiguration.TemporaryFolder;
             this.BufferSize = 1024;
             this.per_max = 104857600;
             this._bgWorker = bgWorker;
@@ -51,7 +51,7 @@ namespace AutoUpdate
         public DownloadManager(BackgroundWorker bgWorker, int current_Totalpersent)
         {
             this.rootPath = AppDomain.CurrentDomain.BaseDirectory;
-            this.temp = UpdateConfiguration.TemporaryFolder;
+            this.tempFolder = UpdateConfiguration.TemporaryFolder;
             this.BufferSize = 1024;
             this.per_max = 104857600;
             this._bgWorker = bgWorker;
@@ -112,13 +112,13 @@ namespace AutoUpdate
         private bool isResume(string url, string fileName, out double total)
         {
             total = 0;
-            if (!Directory.Exists(rootPath + temp))
+            if (!Directory.Exists(rootPath + tempFolder))
             {
-                Directory.CreateDirectory(rootPath + temp);
+                Directory.CreateDirectory(rootPath + tempFolder);
             }
 
-            string downLoadFilePath = rootPath + temp + fileName + ".tmp";
-            string downLoadFileEtagPath = rootPath + temp + fileName + ".etag";
+            string downLoadFilePath = rootPath + tempFolder + fileName + ".tmp";
+            string downLoadFileEtagPath = rootPath + tempFolder + fileName + ".etag";
 
             //是否断点续传
             bool isResume = false;
@@ -185,7 +185,7 @@ namespace AutoUpdate
             //是否断点续传
             bool isResume = this.isResume(url, fileName, out total);
 
-            string downLoadFilePath = rootPath + temp + fileName + ".tmp";
+            string downLoadFilePath = rootPath + tempFolder + fileName + ".tmp";
 
             //创建或续传
             FileMode fileMode = FileMode.Create;
@@ -277,19 +277,19 @@ namespace AutoUpdate
             {
                 if (UpgradeInfo.IsCancelDownload == false)
                 {
-                    DeleteTempFile(this.rootPath + this.temp + fileName, downLoadFilePath);
+                    DeleteTempFile(this.rootPath + this.tempFolder + fileName, downLoadFilePath);
                     if (fileName.EndsWith(".zip") || fileName.EndsWith(".rar"))
                     {
-                        SharpZip.UnZip(rootPath + temp + fileName, rootPath + temp, "", true, true);
+                        SharpZip.UnZip(rootPath + tempFolder + fileName, rootPath + tempFolder, "", true, true);
                     }
                     if (UpgradeInfo.IsDownLoadingLastVersion)
                     {
                         //删除旧文件
                         clearOldFiles();
                         //移动文件
-                        CopyDir(rootPath + temp, rootPath);
+                        CopyDir(rootPath + tempFolder, rootPath);
                         //删除文件夹
-                        DeleteDir(rootPath + temp);
+                        DeleteDir(rootPath + tempFolder);
                         UpgradeInfo.IsDownloadCompleted = true;
                     }
                 }
@@ -338,7 +338,7 @@ namespace AutoUpdate
                 foreach (String file in listFile)
                 {
                     //保留临时文件夹中刚解压的更新
-                    if (file.StartsWith(rootPath + temp))
+                    if (file.StartsWith(rootPath + tempFolder))
                         continue;
                     try
                     {
