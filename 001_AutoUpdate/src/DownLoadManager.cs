@@ -230,19 +230,19 @@ namespace AutoUpdate
                     int loop = (int)Math.Ceiling((decimal)ContentLength / (decimal)BufferSize);
                     respStream = res.GetResponseStream();
                     //创建缓冲
-                    byte[] bArr = new byte[BufferSize];
+                    byte[] buffer = new byte[BufferSize];
                     int size = 0;
                     totalDownloadedByte = 0;
                     fs = new FileStream(downLoadFilePath, fileMode);
                     int thisNum = 0;
-                    while ((size = respStream.Read(bArr, 0, BufferSize)) > 0)
+                    while ((size = respStream.Read(buffer, 0, BufferSize)) > 0)
                     {
                         if(UpgradeInfo.IsCancelDownload)
                             break;
                         thisNum++;
                         Console.WriteLine(string.Format("thisNum={0},thisNum={1},size={2}", loop, thisNum, size));
                         // 向文件中写入数据
-                        fs.Write(bArr, 0, size);
+                        fs.Write(buffer, 0, size);
                         totalDownloadedByte = size + totalDownloadedByte;
                         int progress = (int)(totalDownloadedByte * 100 / ContentLength);
                         string msg = string.Format("总大小：{0}, 已下载：{1}, 剩余：{2}，下载进度：{3}%", getSize(ContentLength), getSize(totalDownloadedByte), getSize(ContentLength - totalDownloadedByte),progress);
@@ -430,7 +430,7 @@ namespace AutoUpdate
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message.ToString());
+                Console.WriteLine(ex.Message);
             }
         }
 
