@@ -344,7 +344,7 @@ namespace AutoUpdate
         /// <returns></returns>
         private static string GetPhysicalPath(string path)
         {
-            var str = AppDomain.CurrentDomain.BaseDirectory;
+            var physicalPath = AppDomain.CurrentDomain.BaseDirectory;
             if (!string.IsNullOrEmpty(path))
             {
                 // For example, "~/Log/app.log" becomes "Log\app.log" and stays a file path.
@@ -354,9 +354,9 @@ namespace AutoUpdate
                 //结束位置
                 int i = path.LastIndexOf('\\') + 1;
                 int n = path.Length - i;
-                str = Path.Combine(str, path.Substring(i, n).Contains(".") ? path : path + "\\");
+                physicalPath = Path.Combine(physicalPath, path.Substring(i, n).Contains(".") ? path : path + "\\");
             }
-            return str;
+            return physicalPath;
         }
         #endregion
         #endregion
