@@ -285,11 +285,11 @@ namespace Tax.Declaration
                 // Decimal division; if the block 1 subtotal is 0 the ratio is reported as 0.
                 decimal divisor = Block1Line5Text.ToDecimal();
                 if (divisor == 0) return "0";
-                decimal sum = Block3Line5Text.ToDecimal() / divisor;
+                decimal ratio = Block3Line5Text.ToDecimal() / divisor;
                 // Truncates the ratio to a percentage with two decimals, never rounding up; e.g.
                 // 0.123456 becomes 12.34.
-                var x = Math.Floor(sum * 10000) / 100;
-                return x.ToString();
+                var percent = Math.Floor(ratio * 10000) / 100;
+                return percent.ToString();
             }
         }
 
@@ -304,9 +304,9 @@ namespace Tax.Declaration
                 // subtotal gives 0.
                 decimal divisor = Block1Line11Text.ToDecimal();
                 if (divisor == 0) return "0";
-                decimal sum = Block3Line11Text.ToDecimal() / divisor;
-                var x = Math.Floor(sum * 10000) / 100;
-                return x.ToString();
+                decimal ratio = Block3Line11Text.ToDecimal() / divisor;
+                var percent = Math.Floor(ratio * 10000) / 100;
+                return percent.ToString();
             }
         }
 
@@ -326,9 +326,9 @@ namespace Tax.Declaration
                 // dividing; e.g. 12 gives 120000.
                 decimal sales = ChjLine9Text.ToDecimal()*10000;
                 if (sales == 0) return "0";
-                decimal sum = Block1Line11Text.ToDecimal() / sales;
-                var x = Math.Floor(sum * 10000) / 100;
-                return x.ToString();
+                decimal ratio = Block1Line11Text.ToDecimal() / sales;
+                var percent = Math.Floor(ratio * 10000) / 100;
+                return percent.ToString();
             }
         }
 
