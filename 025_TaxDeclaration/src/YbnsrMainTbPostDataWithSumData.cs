@@ -355,9 +355,7 @@ namespace Tax.Declaration
         private string add(string a, string b)
         {
 
-            string result = ((string.IsNullOrEmpty(a) ? 0m : Convert.ToDecimal(a)) + (string.IsNullOrEmpty(b) ? 0m : Convert.ToDecimal(b))).ToString();
-
-            return result;
+            return ((string.IsNullOrEmpty(a) ? 0m : Convert.ToDecimal(a)) + (string.IsNullOrEmpty(b) ? 0m : Convert.ToDecimal(b))).ToString();
 
         }
     }
