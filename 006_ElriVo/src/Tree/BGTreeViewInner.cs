@@ -50,8 +50,8 @@ namespace ElriVo.Tree
 		{
 			if (e.Node.Tag != null)
 			{
-				bool flag = bool.Parse(e.Node.Tag.ToString());
-				if (flag)
+				bool isReadOnly = bool.Parse(e.Node.Tag.ToString());
+				if (isReadOnly)
 				{
 					e.Cancel = true;
 					return;
@@ -85,8 +85,8 @@ namespace ElriVo.Tree
 			}
 			if (this.CheckBoxes)
 			{
-				bool flag2 = e.Node.Tag != null && bool.Parse(e.Node.Tag.ToString());
-				if (!flag2)
+				bool isReadOnly = e.Node.Tag != null && bool.Parse(e.Node.Tag.ToString());
+				if (!isReadOnly)
 				{
 					if (this.isCorrectCheckLocation)
 					{
@@ -108,19 +108,19 @@ namespace ElriVo.Tree
 						TreeNode parent = e.Node.Parent;
 						while (parent != null)
 						{
-							bool flag3 = true;
+							bool allChildrenChecked = true;
 							if (this.CheckParentWhenChildAllCheck)
 							{
 								foreach (TreeNode node in parent.Nodes)
 								{
 									if (!node.Checked)
 									{
-										flag3 = false;
+										allChildrenChecked = false;
 										break;
 									}
 								}
 							}
-							parent.Checked = child.Checked && flag3;
+							parent.Checked = child.Checked && allChildrenChecked;
 							child = parent;
 							parent = this.CheckAllParent ? parent.Parent : null;
 						}
@@ -163,21 +163,21 @@ namespace ElriVo.Tree
 					// The circle's diameter comes from the font: the width of a space plus half
 					// the line height, minus 1. The same offset also places the circle's
 					// rectangle.
-					int num2 = size.Width + size.Height / 2 - 1;
+					int circleDiameter = size.Width + size.Height / 2 - 1;
 					e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 					e.Graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
 					using (GraphicsPath path = new GraphicsPath())
 					{
-						path.AddEllipse(new Rectangle(e.Bounds.Right - num2 - size.Height / 2 * 2, e.Bounds.Y + (e.Bounds.Height - (num2 + 2)) / 2, num2 + 1, num2 + 1));
+						path.AddEllipse(new Rectangle(e.Bounds.Right - circleDiameter - size.Height / 2 * 2, e.Bounds.Y + (e.Bounds.Height - (circleDiameter + 2)) / 2, circleDiameter + 1, circleDiameter + 1));
 						using (SolidBrush brush2 = new SolidBrush(Color.FromArgb(25, 25, 25)))
 						{
 							e.Graphics.FillPath(brush2, path);
 						}
 					}
-					Rectangle rectangle = new Rectangle(new Point(e.Bounds.Right - num2 - size.Height / 2 * 2, e.Bounds.Y + (e.Bounds.Height - (num2 + 2)) / 2 - 1), new Size(num2 + 1, num2 + 1));
+					Rectangle rectangle = new Rectangle(new Point(e.Bounds.Right - circleDiameter - size.Height / 2 * 2, e.Bounds.Y + (e.Bounds.Height - (circleDiameter + 2)) / 2 - 1), new Size(circleDiameter + 1, circleDiameter + 1));
 					// Text starts 20 pixels in, and its width is reduced to leave room for the
 					// circle at the right.
-					TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont, new Rectangle(base.ClientRectangle.X + 20, e.Bounds.Y, base.ClientRectangle.Width - num2 - size.Height * 2 - 20, e.Bounds.Height), this.selectedForeColor, TextFormatFlags.WordBreak | TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+					TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont, new Rectangle(base.ClientRectangle.X + 20, e.Bounds.Y, base.ClientRectangle.Width - circleDiameter - size.Height * 2 - 20, e.Bounds.Height), this.selectedForeColor, TextFormatFlags.WordBreak | TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
 					TextRenderer.DrawText(e.Graphics, " ", e.Node.NodeFont, rectangle, Color.White, TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter);
 				}
 				else
@@ -202,8 +202,8 @@ namespace ElriVo.Tree
 				{
 					return true;
 				}
-				bool flag = this.isContainsSelectedChildNode(node, selectedNode);
-				if (flag)
+				bool foundInChild = this.isContainsSelectedChildNode(node, selectedNode);
+				if (foundInChild)
 				{
 					return true;
 				}
