@@ -138,8 +138,7 @@ namespace ElriVo.Tree
 						treeNodeCheckBoxEventArgs.Location = e.Location;
 						treeNodeCheckBoxEventArgs.X = e.X;
 						treeNodeCheckBoxEventArgs.Y = e.Y;
-						TreeNodeCheckBoxEventArgs e2 = treeNodeCheckBoxEventArgs;
-						this.OnTreeNodeCheckBoxCheckedChange(this, e2);
+						this.OnTreeNodeCheckBoxCheckedChange(this, treeNodeCheckBoxEventArgs);
 					}
 				}
 			}
