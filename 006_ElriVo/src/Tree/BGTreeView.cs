@@ -216,19 +216,19 @@ namespace ElriVo.Tree
 				// Width and height are shrunk by 1 so the right and bottom edges fall inside the
 				// client area.
 				Rectangle rect = new Rectangle(base.ClientRectangle.X, base.ClientRectangle.Y, base.ClientRectangle.Width - 1, base.ClientRectangle.Height - 1);
-				int height = (this.radius = ((base.ClientRectangle.Width > base.ClientRectangle.Height) ? base.ClientRectangle.Height : base.ClientRectangle.Width) / 20) * 2;
-				if (height > 0)
+				int cornerDiameter = (this.radius = ((base.ClientRectangle.Width > base.ClientRectangle.Height) ? base.ClientRectangle.Height : base.ClientRectangle.Width) / 20) * 2;
+				if (cornerDiameter > 0)
 				{
 					using (GraphicsPath graphicsPath = new GraphicsPath())
 					{
-						Rectangle rect2 = new Rectangle(rect.Location, new Size(height, height));
-						graphicsPath.AddArc(rect2, 180f, 90f);
-						Rectangle rect3 = new Rectangle(new Point(rect.Right - height, rect.Y), new Size(height, height));
-						graphicsPath.AddArc(rect3, 270f, 90f);
-						Rectangle rect4 = new Rectangle(new Point(rect.Right - height, rect.Bottom - height), new Size(height, height));
-						graphicsPath.AddArc(rect4, 0f, 90f);
-						Rectangle rect5 = new Rectangle(new Point(rect.X, rect.Bottom - height), new Size(height, height));
-						graphicsPath.AddArc(rect5, 90f, 90f);
+						Rectangle topLeftArc = new Rectangle(rect.Location, new Size(cornerDiameter, cornerDiameter));
+						graphicsPath.AddArc(topLeftArc, 180f, 90f);
+						Rectangle topRightArc = new Rectangle(new Point(rect.Right - cornerDiameter, rect.Y), new Size(cornerDiameter, cornerDiameter));
+						graphicsPath.AddArc(topRightArc, 270f, 90f);
+						Rectangle bottomRightArc = new Rectangle(new Point(rect.Right - cornerDiameter, rect.Bottom - cornerDiameter), new Size(cornerDiameter, cornerDiameter));
+						graphicsPath.AddArc(bottomRightArc, 0f, 90f);
+						Rectangle bottomLeftArc = new Rectangle(new Point(rect.X, rect.Bottom - cornerDiameter), new Size(cornerDiameter, cornerDiameter));
+						graphicsPath.AddArc(bottomLeftArc, 90f, 90f);
 						graphicsPath.CloseFigure();
 						e.Graphics.DrawPath(pen, graphicsPath);
 					}
@@ -242,14 +242,14 @@ namespace ElriVo.Tree
 			// outline radius above. A new Region is assigned each time.
 			using (GraphicsPath path = new GraphicsPath())
 			{
-				Rectangle rect6 = new Rectangle(base.ClientRectangle.X, base.ClientRectangle.Y, 8, 8);
-				path.AddArc(rect6, 180f, 90f);
-				Rectangle rect7 = new Rectangle(new Point(base.ClientRectangle.Right - 8, base.ClientRectangle.Y), new Size(8, 8));
-				path.AddArc(rect7, 270f, 90f);
-				Rectangle rect9 = new Rectangle(new Point(base.ClientRectangle.Right - 8, base.ClientRectangle.Bottom - 8), new Size(8, 8));
-				path.AddArc(rect9, 0f, 90f);
-				Rectangle rect8 = new Rectangle(new Point(rect6.X, base.ClientRectangle.Bottom - 8), new Size(8, 8));
-				path.AddArc(rect8, 90f, 90f);
+				Rectangle topLeftArc = new Rectangle(base.ClientRectangle.X, base.ClientRectangle.Y, 8, 8);
+				path.AddArc(topLeftArc, 180f, 90f);
+				Rectangle topRightArc = new Rectangle(new Point(base.ClientRectangle.Right - 8, base.ClientRectangle.Y), new Size(8, 8));
+				path.AddArc(topRightArc, 270f, 90f);
+				Rectangle bottomRightArc = new Rectangle(new Point(base.ClientRectangle.Right - 8, base.ClientRectangle.Bottom - 8), new Size(8, 8));
+				path.AddArc(bottomRightArc, 0f, 90f);
+				Rectangle bottomLeftArc = new Rectangle(new Point(topLeftArc.X, base.ClientRectangle.Bottom - 8), new Size(8, 8));
+				path.AddArc(bottomLeftArc, 90f, 90f);
 				path.CloseFigure();
 				base.Region = new Region(path);
 			}
