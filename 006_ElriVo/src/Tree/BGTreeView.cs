@@ -275,10 +275,10 @@ namespace ElriVo.Tree
 			{
 				return;
 			}
-			TreeNode[] array = this.InnerView.Nodes.Find(nodeName, true);
-			for (int i = 0; i < array.Length; i++)
+			TreeNode[] matchingNodes = this.InnerView.Nodes.Find(nodeName, true);
+			for (int i = 0; i < matchingNodes.Length; i++)
 			{
-				array[i].Tag = isReadOnly;
+				matchingNodes[i].Tag = isReadOnly;
 			}
 			this.bgTreeViewInner.SetNodeCheckBoxReadOnly(nodeName, isReadOnly);
 		}
@@ -313,10 +313,10 @@ namespace ElriVo.Tree
 		}
 		private void InitializeComponent()
 		{
-			TreeNode node2 = new TreeNode("Node1");
-			TreeNode node = new TreeNode("Node0", new TreeNode[1]
+			TreeNode childNode = new TreeNode("Node1");
+			TreeNode rootNode = new TreeNode("Node0", new TreeNode[1]
 			{
-				node2
+				childNode
 			});
 			this.bgTreeViewInner = new BGTreeViewInner();
 			base.SuspendLayout();
@@ -328,15 +328,15 @@ namespace ElriVo.Tree
 			this.bgTreeViewInner.Dock = DockStyle.Fill;
 			this.bgTreeViewInner.Location = new Point(5, 5);
 			this.bgTreeViewInner.Name = "bgTreeViewInner";
-			node.Name = "Node0";
-			node.Text = "Node0";
-			node.Tag = null;
-			node2.Name = "Node1";
-			node2.Text = "Node1";
-			node2.Tag = null;
+			rootNode.Name = "Node0";
+			rootNode.Text = "Node0";
+			rootNode.Tag = null;
+			childNode.Name = "Node1";
+			childNode.Text = "Node1";
+			childNode.Tag = null;
 			this.bgTreeViewInner.Nodes.AddRange(new TreeNode[1]
 			{
-				node
+				rootNode
 			});
 			this.bgTreeViewInner.ShowNodeToolTips = true;
 			this.bgTreeViewInner.Size = new Size(142, 95);
