@@ -243,10 +243,10 @@ namespace ElriVo.Tree
 			{
 				foreach (TreeNode node in this.Nodes)
 				{
-					TreeNode[] array = node.Nodes.Find(nodeName, true);
-					for (int i = 0; i < array.Length; i++)
+					TreeNode[] matchingNodes = node.Nodes.Find(nodeName, true);
+					for (int i = 0; i < matchingNodes.Length; i++)
 					{
-						this.SetNodeCheckBoxReadOnly(array[i], isReadOnly);
+						this.SetNodeCheckBoxReadOnly(matchingNodes[i], isReadOnly);
 					}
 				}
 			}
