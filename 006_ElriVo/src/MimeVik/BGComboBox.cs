@@ -97,27 +97,26 @@ namespace ElriVo.MimeVik
                     IntPtr hDC = GetWindowDC(Handle);
                     using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
-                        // Here left holds the width and right holds the height, used as the far x
-                        // and y of the outline.
-                        int left = Width;
-                        int right = Height;
+                        // The width and height are used as the far x and y of the outline.
+                        int width = Width;
+                        int height = Height;
                         GraphicsPath path = new GraphicsPath();
                         // The outline is four quarter arcs joined by straight edges, traced
                         // clockwise from the top-left corner; without a radius it is a plain
                         // rectangle, as GDI+ refuses zero-size arcs. The right and bottom edges
                         // sit at Width - 1 and Height - 1 so the line stays inside the window.
                         if (radius <= 0)
-                            path.AddRectangle(new Rectangle(0, 0, left - 1, right - 1));
+                            path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
                         else
                         {
                         path.AddArc(0, 0, radius, radius, 180, 90);
-                        path.AddLine(radius, 0, left - radius, 0);
-                        path.AddArc(left - radius - 1, 0, radius, radius, 270, 90);
-                        path.AddLine(left - 1, radius, left - 1, right - radius - 1);
-                        path.AddArc(left - radius - 1, right - radius - 1, radius, radius, 0, 90);
-                        path.AddLine(left - radius, right - 1, radius, right - 1);
-                        path.AddArc(0, right - radius - 1, radius, radius, 90, 90);
-                        path.AddLine(0, right - radius - 1, 0, radius);
+                        path.AddLine(radius, 0, width - radius, 0);
+                        path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
+                        path.AddLine(width - 1, radius, width - 1, height - radius - 1);
+                        path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
+                        path.AddLine(width - radius, height - 1, radius, height - 1);
+                        path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
+                        path.AddLine(0, height - radius - 1, 0, radius);
                         }
                         // A centred pen puts half of BorderWidth outside the path, so wide borders
                         // are partly clipped at the window edge.
@@ -133,22 +132,22 @@ namespace ElriVo.MimeVik
                     IntPtr hDC = GetWindowDC(Handle);
                     using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
-                        int left = Width;
-                        int right = Height;
+                        int width = Width;
+                        int height = Height;
                         GraphicsPath path = new GraphicsPath();
                         // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
                         if (radius <= 0)
-                            path.AddRectangle(new Rectangle(0, 0, left - 1, right - 1));
+                            path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
                         else
                         {
                         path.AddArc(0, 0, radius, radius, 180, 90);
-                        path.AddLine(radius, 0, left - radius, 0);
-                        path.AddArc(left - radius - 1, 0, radius, radius, 270, 90);
-                        path.AddLine(left - 1, radius, left - 1, right - radius - 1);
-                        path.AddArc(left - radius - 1, right - radius - 1, radius, radius, 0, 90);
-                        path.AddLine(left - radius, right - 1, radius, right - 1);
-                        path.AddArc(0, right - radius - 1, radius, radius, 90, 90);
-                        path.AddLine(0, right - radius - 1, 0, radius);
+                        path.AddLine(radius, 0, width - radius, 0);
+                        path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
+                        path.AddLine(width - 1, radius, width - 1, height - radius - 1);
+                        path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
+                        path.AddLine(width - radius, height - 1, radius, height - 1);
+                        path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
+                        path.AddLine(0, height - radius - 1, 0, radius);
                         }
                         Pen p = new Pen(_BorderColor, _BorderWidth) { Alignment = PenAlignment.Center };
                         g.DrawPath(p, path);
@@ -175,22 +174,22 @@ namespace ElriVo.MimeVik
                 IntPtr hDC = GetWindowDC(Handle);
                 using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                 {
-                    int left = Width;
-                    int right = Height;
+                    int width = Width;
+                    int height = Height;
                     GraphicsPath path = new GraphicsPath();
                     // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
                     if (radius <= 0)
-                        path.AddRectangle(new Rectangle(0, 0, left - 1, right - 1));
+                        path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
                     else
                     {
                     path.AddArc(0, 0, radius, radius, 180, 90);
-                    path.AddLine(radius, 0, left - radius, 0);
-                    path.AddArc(left - radius - 1, 0, radius, radius, 270, 90);
-                    path.AddLine(left - 1, radius, left - 1, right - radius - 1);
-                    path.AddArc(left - radius - 1, right - radius - 1, radius, radius, 0, 90);
-                    path.AddLine(left - radius, right - 1, radius, right - 1);
-                    path.AddArc(0, right - radius - 1, radius, radius, 90, 90);
-                    path.AddLine(0, right - radius - 1, 0, radius);
+                    path.AddLine(radius, 0, width - radius, 0);
+                    path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
+                    path.AddLine(width - 1, radius, width - 1, height - radius - 1);
+                    path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
+                    path.AddLine(width - radius, height - 1, radius, height - 1);
+                    path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
+                    path.AddLine(0, height - radius - 1, 0, radius);
                     }
                     Pen p = new Pen(_BorderColor, _BorderWidth) { Alignment = PenAlignment.Center };
                     g.DrawPath(p, path);
@@ -223,22 +222,22 @@ namespace ElriVo.MimeVik
 
                     using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
-                        int left = Width;
-                        int right = Height;
+                        int width = Width;
+                        int height = Height;
                         GraphicsPath path = new GraphicsPath();
                         // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
                         if (radius <= 0)
-                            path.AddRectangle(new Rectangle(0, 0, left - 1, right - 1));
+                            path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
                         else
                         {
                         path.AddArc(0, 0, radius, radius, 180, 90);
-                        path.AddLine(radius, 0, left - radius, 0);
-                        path.AddArc(left - radius - 1, 0, radius, radius, 270, 90);
-                        path.AddLine(left - 1, radius, left - 1, right - radius - 1);
-                        path.AddArc(left - radius - 1, right - radius - 1, radius, radius, 0, 90);
-                        path.AddLine(left - radius, right - 1, radius, right - 1);
-                        path.AddArc(0, right - radius - 1, radius, radius, 90, 90);
-                        path.AddLine(0, right - radius - 1, 0, radius);
+                        path.AddLine(radius, 0, width - radius, 0);
+                        path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
+                        path.AddLine(width - 1, radius, width - 1, height - radius - 1);
+                        path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
+                        path.AddLine(width - radius, height - 1, radius, height - 1);
+                        path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
+                        path.AddLine(0, height - radius - 1, 0, radius);
                         }
                         // The colour follows _IsMouseOver so that a repaint while hovered keeps
                         // the hot border instead of reverting to BorderColor.
