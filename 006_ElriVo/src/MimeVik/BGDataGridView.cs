@@ -367,7 +367,7 @@ namespace ElriVo.MimeVik
         {
             // The list holds nullable entries so that Find can return null when there is no match.
             // An identical triple is added only once.
-            var temp = _lvColumnMap.Find(c =>
+            var existingMap = _lvColumnMap.Find(c =>
             {
                 if (c == null)
                     return false;
@@ -378,7 +378,7 @@ namespace ElriVo.MimeVik
                 return false;
             });
 
-            if (temp == null)
+            if (existingMap == null)
                 _lvColumnMap.Add(new ViewItemMap(columnIndex, lvColumn, dgvColumn));
         }
         public void ListViewMap(string columnName, string lvColumn, string dgvColumn)
@@ -894,14 +894,14 @@ namespace ElriVo.MimeVik
                         bottomRectangle.Top,
                         e.CellBounds.Right,
                         e.CellBounds.Top + e.CellBounds.Height);
-                    Font temp = e.CellStyle.Font;
+                    Font headerFont = e.CellStyle.Font;
                     //在底部区域绘制列头文字（PaintContent总按整个单元格排版，文字会落在合并栏上）
-                    e.Graphics.DrawString(Columns[e.ColumnIndex].HeaderText, temp, sbrushHeaderFont, bottomRectangle, strFormat);
+                    e.Graphics.DrawString(Columns[e.ColumnIndex].HeaderText, headerFont, sbrushHeaderFont, bottomRectangle, strFormat);
                     // The font is replaced with a copy after content painting, leaving the cell
                     // style with an equivalent font of the same family, size and style.
-                    e.CellStyle.Font = new Font(temp.FontFamily,
-                                                temp.Size,
-                                                temp.Style);
+                    e.CellStyle.Font = new Font(headerFont.FontFamily,
+                                                headerFont.Size,
+                                                headerFont.Style);
                     // Handled stops the default painting, which would otherwise draw over the two
                     // bands.
                     e.Handled = true;
