@@ -40,7 +40,7 @@ namespace ElriVo.MimeVik
         private int top;
         private int left;
         private int height;
-        private int width1;
+        private int width;
 
         //单元格鼠标悬浮显示悬浮色
         [Category("自定义-样式")]
@@ -1662,14 +1662,14 @@ namespace ElriVo.MimeVik
             Rectangle rect = this.GetCellDisplayRectangle(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex, false);
             left = rect.Left;
             top = rect.Bottom;
-            width1 = rect.Width;
+            width = rect.Width;
             height = lv.Height;
             // The list is parented to the grid the first time it is shown. It is positioned in
             // grid client coordinates directly under the current cell, at the same width as the
             // cell.
             if (lv.Parent != this)
                 this.Controls.Add(lv);
-            lv.SetBounds(left, top, width1, height);
+            lv.SetBounds(left, top, width, height);
             lv.Visible = true;
             // BringToFront keeps the list above the editing control and the other cells it
             // overlaps.
