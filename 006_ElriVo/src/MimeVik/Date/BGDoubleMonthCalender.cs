@@ -67,7 +67,7 @@ namespace ElriVo.MimeVik.Date
         private System.ComponentModel.IContainer components = null;
         private BGMonthCalender bgMonthCalender1;
         private BGMonthCalender bgMonthCalender2;
-        private Panel panel1;
+        private Panel buttonPanel;
         private BGButtonFirst btnOk;
 
         #region 开始日期事件
@@ -205,9 +205,9 @@ namespace ElriVo.MimeVik.Date
         {
             this.bgMonthCalender1 = new BGMonthCalender();
             this.bgMonthCalender2 = new BGMonthCalender();
-            this.panel1 = new Panel();
+            this.buttonPanel = new Panel();
             this.btnOk = new BGButtonFirst();
-            this.panel1.SuspendLayout();
+            this.buttonPanel.SuspendLayout();
             this.SuspendLayout();
 
             this.bgMonthCalender1.Dock = DockStyle.Left;
@@ -228,16 +228,16 @@ namespace ElriVo.MimeVik.Date
             this.btnOk.Text = "确定";
             this.btnOk.Click += this.btnOk_Click;
 
-            this.panel1.Controls.Add(this.btnOk);
-            this.panel1.Dock = DockStyle.Bottom;
-            this.panel1.Height = this.btnOk.Height;
-            this.panel1.Name = "panel1";
+            this.buttonPanel.Controls.Add(this.btnOk);
+            this.buttonPanel.Dock = DockStyle.Bottom;
+            this.buttonPanel.Height = this.btnOk.Height;
+            this.buttonPanel.Name = "panel1";
 
             this.Controls.Add(this.bgMonthCalender2);
             this.Controls.Add(this.bgMonthCalender1);
-            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.buttonPanel);
             this.Name = "BGDoubleMonthCalender";
-            this.panel1.ResumeLayout(false);
+            this.buttonPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }
