@@ -419,12 +419,12 @@ namespace ElriVo.MimeVik.DropDown
         {
             // Down maps to +1, Up to -1 and Enter to 0. Any other key becomes int.MinValue, which
             // marks it as unhandled.
-            var ind = e.KeyCode == Keys.Down ? 1 : e.KeyCode == Keys.Up ? - 1 : e.KeyCode == Keys.Enter ? 0 : int.MinValue;
+            var step = e.KeyCode == Keys.Down ? 1 : e.KeyCode == Keys.Up ? - 1 : e.KeyCode == Keys.Enter ? 0 : int.MinValue;
 
             if (visibleRowIndexList == null || visibleRowIndexList.Count == 0)
                 return;
 
-            if (ind == int.MinValue)
+            if (step == int.MinValue)
             {
                 // Keys other than Up, Down and Enter are swallowed, so typing while the grid has
                 // focus does nothing.
@@ -432,7 +432,7 @@ namespace ElriVo.MimeVik.DropDown
                 return;
             }
             
-            if (ind == 0)
+            if (step == 0)
             {
                 // Enter commits the current row through the click handler with null args, which
                 // closes the drop-down and raises OnSelectedValueChanged. The code below then
@@ -443,7 +443,7 @@ namespace ElriVo.MimeVik.DropDown
             var rowIndex = dataGridView.CurrentRow == null ? -1 : visibleRowIndexList.IndexOf(dataGridView.CurrentRow.Index);
 
             if (rowIndex >= 0)
-                rowIndex += ind;
+                rowIndex += step;
 
             // The step result is clamped to [0, Count - 1]. For example, Down on the last of 5
             // visible rows stays at 4, and with no current row the first row is chosen.
@@ -696,11 +696,11 @@ namespace ElriVo.MimeVik.DropDown
             // Everything else uses the grid's default painting.
             if (SpecialButtonStyles != null && SpecialButtonStyles.Any(s => s.Value == value))
             {
-                var bss = SpecialButtonStyles.First(s => s.Value == value);
+                var buttonStyle = SpecialButtonStyles.First(s => s.Value == value);
 
                 Rectangle rect = new Rectangle(e.CellBounds.Location, e.CellBounds.Size) { Width = e.CellBounds.Width, Y = e.CellBounds.Y - 1 };
                
-                Color forcolor;
+                Color textColor;
                 // State None means the row is neither selected nor otherwise flagged and uses the
                 // normal colours. Any other state uses the hover colours, each falling back to the
                 // normal one when null. The cell style is also updated so the selection colour
@@ -709,16 +709,16 @@ namespace ElriVo.MimeVik.DropDown
                 {
                     case DataGridViewElementStates.None:
                         {
-                            forcolor = bss.ForeColor;
-                            this.dataGridView.Rows[e.RowIndex].Cells[0].Style.SelectionBackColor = this.dataGridView.Rows[e.RowIndex].Cells[0].Style.BackColor = bss.BackColor;
-                            e.Graphics.FillRectangle(new SolidBrush(bss.BackColor), rect);
+                            textColor = buttonStyle.ForeColor;
+                            this.dataGridView.Rows[e.RowIndex].Cells[0].Style.SelectionBackColor = this.dataGridView.Rows[e.RowIndex].Cells[0].Style.BackColor = buttonStyle.BackColor;
+                            e.Graphics.FillRectangle(new SolidBrush(buttonStyle.BackColor), rect);
                         }
                         break;
                     default:
                         {
-                            forcolor = bss.ForeColorHover ?? bss.ForeColor;
-                            this.dataGridView.Rows[e.RowIndex].Cells[0].Style.SelectionBackColor = this.dataGridView.Rows[e.RowIndex].Cells[0].Style.BackColor = bss.BackColorHover ?? bss.BackColor;
-                            e.Graphics.FillRectangle(new SolidBrush(bss.BackColorHover ?? bss.BackColor), rect);
+                            textColor = buttonStyle.ForeColorHover ?? buttonStyle.ForeColor;
+                            this.dataGridView.Rows[e.RowIndex].Cells[0].Style.SelectionBackColor = this.dataGridView.Rows[e.RowIndex].Cells[0].Style.BackColor = buttonStyle.BackColorHover ?? buttonStyle.BackColor;
+                            e.Graphics.FillRectangle(new SolidBrush(buttonStyle.BackColorHover ?? buttonStyle.BackColor), rect);
                         }  break;
                 }
 
@@ -732,7 +732,7 @@ namespace ElriVo.MimeVik.DropDown
 
                     // Texts ending in "l" are centred horizontally. All others, including null,
                     // are left-aligned.
-                    TextRenderer.DrawText(e.Graphics, bss.Value, bss.Font ?? this.Font, rect, forcolor, bss.Value == null || !bss.Value.EndsWith("l") ? TextFormatFlags.Left | TextFormatFlags.VerticalCenter : TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    TextRenderer.DrawText(e.Graphics, buttonStyle.Value, buttonStyle.Font ?? this.Font, rect, textColor, buttonStyle.Value == null || !buttonStyle.Value.EndsWith("l") ? TextFormatFlags.Left | TextFormatFlags.VerticalCenter : TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
          
 
                     e.Handled = true;
@@ -766,15 +766,14 @@ namespace ElriVo.MimeVik.DropDown
             if(e != null)
             {
                 if (visibleRowIndexList.Count == 0) return;
-                // oldVin is the data index of the clicked row, read before setSelectedValue
-                // changes anything.
-                var oldVin = visibleRowIndexList[e.RowIndex];
+                // clickedDataIndex is read before setSelectedValue changes anything.
+                var clickedDataIndex = visibleRowIndexList[e.RowIndex];
                 setSelectedValue(e.RowIndex);
 
                 // Assigning SelectedIndex re-runs showSelected for that data index, which syncs
                 // Text and the grid's current cell.
-                if(Array.FindIndex(this.VisibleDataIndexValue, v => v.Key == oldVin) >= 0)
-                    this.SelectedIndex = oldVin;
+                if(Array.FindIndex(this.VisibleDataIndexValue, v => v.Key == clickedDataIndex) >= 0)
+                    this.SelectedIndex = clickedDataIndex;
             }
             else if(visibleRowIndexList.Any())
             {
@@ -794,7 +793,7 @@ namespace ElriVo.MimeVik.DropDown
         {
             // This records, before the selection changes, whether the previous selection is among
             // the visible rows.
-            var isOp = visibleRowIndexList.Any(v => v == this.SelectedIndex);
+            var previousWasVisible = visibleRowIndexList.Any(v => v == this.SelectedIndex);
 
             // The text comes from the grid cell's formatted value, not directly from DataSource.
             SelectedText = Text = dataGridView.Rows[rowIndex].Cells[0].FormattedValue.ToString();
@@ -803,7 +802,7 @@ namespace ElriVo.MimeVik.DropDown
             _SelectedValue = DataSource[_SelectedIndex].Value;
             dataGridView.ClearSelection();
 
-            if (isOp || _SelectedIndex != this.SelectedIndex)
+            if (previousWasVisible || _SelectedIndex != this.SelectedIndex)
                 OnSelectedIndexChanged?.Invoke(this, new BGDropDown.DropDownEventArgs { SelectedValue = SelectedValue, SelectedText = SelectedText });
 
         }
@@ -875,11 +874,11 @@ namespace ElriVo.MimeVik.DropDown
 
             // With duplicate values the first matching entry is chosen.
             selectedIndex = Array.IndexOf(DataSource, DataSource.First(ddl => ddl.Value == selectedValue));
-            var isVis = visibleRowIndexList.Contains(selectedIndex);
+            var isVisible = visibleRowIndexList.Contains(selectedIndex);
 
             // When the selection is hidden, the grid cursor falls back to FirstOrDefault of the
             // visible list.
-            var vindex = isVis ? visibleRowIndexList.IndexOf(selectedIndex) : visibleRowIndexList.FirstOrDefault();
+            var rowIndex = isVisible ? visibleRowIndexList.IndexOf(selectedIndex) : visibleRowIndexList.FirstOrDefault();
 
             var item = DataSource[selectedIndex];
 
@@ -888,7 +887,7 @@ namespace ElriVo.MimeVik.DropDown
             this._SelectedIndex = selectedIndex;
             this.SelectedText = item.Key;
 
-            this.dataGridView.CurrentCell = this.dataGridView.Rows[vindex].Cells[0];
+            this.dataGridView.CurrentCell = this.dataGridView.Rows[rowIndex].Cells[0];
             this.dataGridView.CurrentRow.Selected = true;
 
             // A hidden selection is put back into the visible list at the front. If nothing was
