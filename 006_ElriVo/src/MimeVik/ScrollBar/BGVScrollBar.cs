@@ -142,13 +142,13 @@ namespace ElriVo.MimeVik.ScrollBar
             // Both heights are stored first because ScrollBarAndContent reads ContentPanelHeight.
             BoxPanelHeight = boxPanelHeight;
             ContentPanelHeight = contentPanelHeight;
-            //(ContentPanelHeight/BoxPanelHeight) ==  (Height/ScrollBarHeight)
-            //求 ScrollBarHeight
-            int ScrollBarHeight = (int)((double)this.Height * BoxPanelHeight / ContentPanelHeight);
+            //(ContentPanelHeight/BoxPanelHeight) ==  (Height/thumbHeight)
+            //求 thumbHeight
+            int thumbHeight = (int)((double)this.Height * BoxPanelHeight / ContentPanelHeight);
 
             // Thumb height is held at a minimum of 20 pixels so it stays grabbable when content is
             // much taller than the box.
-            ScrollBar.Height = ScrollBarHeight < 20 ? 20 : ScrollBarHeight;
+            ScrollBar.Height = thumbHeight < 20 ? 20 : thumbHeight;
 
             // Re-sends the current position so the content offset follows the new ratio.
             ScrollBarAndContent(ScrollBar.Top);
@@ -175,13 +175,13 @@ namespace ElriVo.MimeVik.ScrollBar
             if (ScrollBarAreaHeight == 0)
                 return;
             //滚动距离   (ScrollBarValue/y) == (ScrollBarAreaHeight/(ContentPanelHeight-BoxPanelHeight))
-            //求ContentHeight y
-            int ContentHeight = (int)((double)(ContentPanelHeight - BoxPanelHeight) * ScrollBarValue / ScrollBarAreaHeight);
+            //求contentOffset y
+            int contentOffset = (int)((double)(ContentPanelHeight - BoxPanelHeight) * ScrollBarValue / ScrollBarAreaHeight);
             // The thumb moves to the given position, then the computed offset goes to the
             // listener.
             ScrollBar.Top = Math.Max(0, Math.Min(ScrollBarValue, ScrollBarAreaHeight));
             if (ScrollBarScroll != null)
-                ScrollBarScroll(ContentHeight);
+                ScrollBarScroll(contentOffset);
 
         }
         #endregion
@@ -259,18 +259,18 @@ namespace ElriVo.MimeVik.ScrollBar
                 // The offset is measured from the press point in screen space, e.g. press at 300
                 // and move to 340 gives +40.
                 int Change = Cursor.Position.Y - this.MouseYToScreen;
-                int result = this.ScrollBarTop + Change;
+                int thumbTop = this.ScrollBarTop + Change;
                 // Clamps the target to 0..ScrollBarAreaHeight so the thumb stays inside the track.
-                if (result < 0)
+                if (thumbTop < 0)
                 {
-                    result = 0;
+                    thumbTop = 0;
                 }
-                else if (result > ScrollBarAreaHeight)
+                else if (thumbTop > ScrollBarAreaHeight)
                 {
-                    result = ScrollBarAreaHeight;
+                    thumbTop = ScrollBarAreaHeight;
                 }
                 // As with the wheel, ScrollBarAndContent moves the thumb and tells the listener.
-                ScrollBarAndContent(result);
+                ScrollBarAndContent(thumbTop);
             }
         }
 
