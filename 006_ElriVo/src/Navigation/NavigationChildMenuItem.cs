@@ -14,7 +14,7 @@ namespace ElriVo.Navigation
 		private Color normalBackColor;
 		private Color normalForeColor;
 		private bool isSelected;
-		private bool vhasSelectedChild;
+		private bool hasSelectedChild;
 		private bool isExpanded;
 		private NavigationChildMenuItem parentItem;
 		private int spanH;
@@ -102,11 +102,11 @@ namespace ElriVo.Navigation
 		{
 			get
 			{
-				return this.vhasSelectedChild;
+				return this.hasSelectedChild;
 			}
 			set
 			{
-				this.vhasSelectedChild = value;
+				this.hasSelectedChild = value;
 			}
 		}
 		private bool Selected { get; set; }
@@ -204,7 +204,7 @@ namespace ElriVo.Navigation
 		private void InitializeComponent()
 		{
 			this.isSelected = false;
-			this.vhasSelectedChild = false;
+			this.hasSelectedChild = false;
 			this.isExpanded = false;
 			this.spanH = 10;
 			this.tabPerLevel = 2;
@@ -213,9 +213,9 @@ namespace ElriVo.Navigation
 		/// <summary>
 		/// Predicate for List.Exists over ChildItems; it is true if any child is expanded.
 		/// </summary>
-		private bool IsChildExpanded(NavigationChildMenuItem s)
+		private bool IsChildExpanded(NavigationChildMenuItem child)
 		{
-			return s.IsExpanded;
+			return child.IsExpanded;
 		}
 	}
 }
