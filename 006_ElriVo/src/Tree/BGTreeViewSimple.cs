@@ -183,8 +183,8 @@ namespace ElriVo.Tree
                         => { topContainer.BackColor = EnterBackColor; topContainer.ForeColor = EnterForeColor; };
 
                     topContainer.MouseLeave += (s, e)
-                        => { topContainer.BackColor = (string)topContainer.Name == (string)topContainer.Tag ? SelectedBackColor : ((parentItem.ChildList != null && parentItem.ChildList.Count > 0) ? Color.White : topContainer.BackColor); 
-                             topContainer.ForeColor = (string)topContainer.Name == (string)topContainer.Tag ? SelectedForeColor : Color.Black; };
+                        => { topContainer.BackColor = topContainer.Name == (string)topContainer.Tag ? SelectedBackColor : ((parentItem.ChildList != null && parentItem.ChildList.Count > 0) ? Color.White : topContainer.BackColor); 
+                             topContainer.ForeColor = topContainer.Name == (string)topContainer.Tag ? SelectedForeColor : Color.Black; };
 
                     // The child area is already shown or hidden by the time OnParentItemClick
                     // fires.
@@ -286,7 +286,7 @@ namespace ElriVo.Tree
                             { childContainer.BackColor = EnterBackColor; childContainer.ForeColor = EnterForeColor; };
 
                             childContainer.MouseLeave += (s, e)
-                                => { childContainer.BackColor = (string)childContainer.Name == (string)childContainer.Tag ? SelectedBackColor : Color.White; childContainer.ForeColor = (string)childContainer.Name == (string)childContainer.Tag ? SelectedForeColor : Color.Black; };
+                                => { childContainer.BackColor = childContainer.Name == (string)childContainer.Tag ? SelectedBackColor : Color.White; childContainer.ForeColor = childContainer.Name == (string)childContainer.Tag ? SelectedForeColor : Color.Black; };
 
                             childContainer.Click += (s, e) => { ItemClickBanding(childContainer); ChildItemControl_Click(s, e); };
                             childContainer.DoubleClick += (s, e) => ChildItemControl_DoubleClick(s, e);
