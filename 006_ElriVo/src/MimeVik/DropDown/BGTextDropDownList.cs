@@ -571,15 +571,15 @@ namespace ElriVo.MimeVik.DropDown
                     specialButtonStyle = _SpecialButtonStyles[i];
                     // A special button row is looked up by the text in the first cell; a matching
                     // row is restyled, a missing one is created and appended.
-                    rows = dataGridView.Rows.OfType<DataGridViewRow>().Where(row1 => (string)row1.Cells[0].Value == specialButtonStyle.Value).ToList();
+                    rows = dataGridView.Rows.OfType<DataGridViewRow>().Where(gridRow => (string)gridRow.Cells[0].Value == specialButtonStyle.Value).ToList();
                     if (rows.Count() > 0)
                         row = rows.First();
                     else
                     {
                         row = new DataGridViewRow();
 
-                        DataGridViewTextBoxCell t1 = new DataGridViewTextBoxCell();
-                        row.Cells.Add(t1);
+                        DataGridViewTextBoxCell textCell = new DataGridViewTextBoxCell();
+                        row.Cells.Add(textCell);
                     }
                     row.Cells[0].Value = specialButtonStyle.Value;
 
@@ -674,7 +674,7 @@ namespace ElriVo.MimeVik.DropDown
 
                     // The grid row index is found by the key text, so it can differ from the
                     // DataSource index once rows are filtered or special rows are appended.
-                    int n = this.dataGridView.Rows.OfType<DataGridViewRow>().ToList().FindIndex(row1 => (string)row1.Cells[0].Value == item.Key);
+                    int n = this.dataGridView.Rows.OfType<DataGridViewRow>().ToList().FindIndex(gridRow => (string)gridRow.Cells[0].Value == item.Key);
                     if (n < 0) continue;
 
                     dataGridView.CurrentCell = dataGridView.Rows[n].Cells["bgddl"];
@@ -707,13 +707,13 @@ namespace ElriVo.MimeVik.DropDown
                     dataGridView.FirstDisplayedCell = dataGridView.Rows[visibleRowIndexList.LastOrDefault()].Cells["bgddl"];
             }
 
-            int[] intArray2 = visibleRowIndexList.ToArray();
-            Array.Sort(intArray2);
+            int[] sortedRowIndexes = visibleRowIndexList.ToArray();
+            Array.Sort(sortedRowIndexes);
 
             // _SelectedIndex indexes DataSource directly, so it has to be inside the array here;
             // an empty DataSource with rows still in the grid would throw.
             string currentValue = DataSource[_SelectedIndex].Value;
-            foreach (int item in intArray2)
+            foreach (int item in sortedRowIndexes)
             {
                 // The recorded grid indices are used to index DataSource as well, which only lines
                 // up while grid rows follow DataSource order.
