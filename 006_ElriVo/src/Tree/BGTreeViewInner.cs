@@ -168,9 +168,9 @@ namespace ElriVo.Tree
 					using (GraphicsPath path = new GraphicsPath())
 					{
 						path.AddEllipse(new Rectangle(e.Bounds.Right - circleDiameter - size.Height / 2 * 2, e.Bounds.Y + (e.Bounds.Height - (circleDiameter + 2)) / 2, circleDiameter + 1, circleDiameter + 1));
-						using (SolidBrush brush2 = new SolidBrush(Color.FromArgb(25, 25, 25)))
+						using (SolidBrush circleBrush = new SolidBrush(Color.FromArgb(25, 25, 25)))
 						{
-							e.Graphics.FillPath(brush2, path);
+							e.Graphics.FillPath(circleBrush, path);
 						}
 					}
 					Rectangle rectangle = new Rectangle(new Point(e.Bounds.Right - circleDiameter - size.Height / 2 * 2, e.Bounds.Y + (e.Bounds.Height - (circleDiameter + 2)) / 2 - 1), new Size(circleDiameter + 1, circleDiameter + 1));
