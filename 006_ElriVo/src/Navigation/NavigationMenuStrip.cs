@@ -40,13 +40,13 @@ namespace ElriVo.Navigation
 			{
 				e.Graphics.FillRectangle(linearGradientBrush, this.ClientRectangle);
 			}
-			using (Pen pen = new Pen(Color.FromArgb(21, 62, 82)))
+			using (Pen topLinePen = new Pen(Color.FromArgb(21, 62, 82)))
 			{
-				e.Graphics.DrawLine(pen, this.ClientRectangle.Left, this.ClientRectangle.Top, this.ClientRectangle.Right, this.ClientRectangle.Top);
+				e.Graphics.DrawLine(topLinePen, this.ClientRectangle.Left, this.ClientRectangle.Top, this.ClientRectangle.Right, this.ClientRectangle.Top);
 			}
-			using (Pen pen2 = new Pen(Color.FromArgb(8, 41, 59)))
+			using (Pen bottomLinePen = new Pen(Color.FromArgb(8, 41, 59)))
 			{
-				e.Graphics.DrawLine(pen2, this.ClientRectangle.Left, this.ClientRectangle.Bottom - 1, this.ClientRectangle.Right, this.ClientRectangle.Bottom - 1);
+				e.Graphics.DrawLine(bottomLinePen, this.ClientRectangle.Left, this.ClientRectangle.Bottom - 1, this.ClientRectangle.Right, this.ClientRectangle.Bottom - 1);
 			}
 			base.OnPaint(e);
 		}
