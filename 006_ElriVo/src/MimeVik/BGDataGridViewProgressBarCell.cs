@@ -32,12 +32,12 @@ namespace ElriVo.MimeVik
 
             graphics.SetClip(cellBounds);
             //背景
-            using (SolidBrush sb = new SolidBrush(col.ProgressBackColor))
-                graphics.FillRectangle(sb, cellBounds);
+            using (SolidBrush backBrush = new SolidBrush(col.ProgressBackColor))
+                graphics.FillRectangle(backBrush, cellBounds);
 
             //进度条
-            using (SolidBrush sb1 = new SolidBrush(col.ProgressValueColor))
-                graphics.FillRectangle(sb1, cellBounds.X, cellBounds.Y + (cellBounds.Height - col.ProgressBarHeight) / 2, Convert.ToInt32(progressVal * cellBounds.Width), col.ProgressBarHeight);
+            using (SolidBrush valueBrush = new SolidBrush(col.ProgressValueColor))
+                graphics.FillRectangle(valueBrush, cellBounds.X, cellBounds.Y + (cellBounds.Height - col.ProgressBarHeight) / 2, Convert.ToInt32(progressVal * cellBounds.Width), col.ProgressBarHeight);
 
             //文字
             graphics.DrawString(Convert.ToString(value), new Font("微软雅黑", 5), Brushes.Black, cellBounds.X, cellBounds.Y + (cellBounds.Height - col.ProgressBarHeight) / 2);
