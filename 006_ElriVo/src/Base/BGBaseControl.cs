@@ -36,9 +36,9 @@ namespace ElriVo.Base
         /// 	<c>true</c> if [draw display area]; otherwise, <c>false</c>.
         /// </value>
         [Category("自定义-外观"), Description("绘制显示区域（Radius=0时生效，防止滚动条出现时左右画线太多造成的花屏）")]
-        public bool DrawDisplayArea { get { return this.yo; } set { this.yo = value; this.Invalidate(); } }//绘制显示区域
+        public bool DrawDisplayArea { get { return this.drawDisplayArea; } set { this.drawDisplayArea = value; this.Invalidate(); } }//绘制显示区域
 
-        bool yo = true;
+        bool drawDisplayArea = true;
         /// <summary>
         /// 显示边框
         /// </summary>
