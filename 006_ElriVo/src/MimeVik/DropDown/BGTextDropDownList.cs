@@ -660,36 +660,36 @@ namespace ElriVo.MimeVik.DropDown
             base.plDropDown.Visible = true;
             this.visibleRowIndexList.Clear();
 
-            int m = 0;
+            int recordedCount = 0;
             if (DataSource != null)
             {
                 foreach (KeyValuePair<string, string> item in DataSource)
                 {
                     // Rows are matched by key in DataSource order and at most one page of them is
                     // recorded, both minRowCount and rowCount capping the count.
-                    if (minRowCount == m)
+                    if (minRowCount == recordedCount)
                         break;
-                    if (m == rowCount)
+                    if (recordedCount == rowCount)
                         break;
 
                     // The grid row index is found by the key text, so it can differ from the
                     // DataSource index once rows are filtered or special rows are appended.
-                    int n = this.dataGridView.Rows.OfType<DataGridViewRow>().ToList().FindIndex(gridRow => (string)gridRow.Cells[0].Value == item.Key);
-                    if (n < 0) continue;
+                    int rowIndex = this.dataGridView.Rows.OfType<DataGridViewRow>().ToList().FindIndex(gridRow => (string)gridRow.Cells[0].Value == item.Key);
+                    if (rowIndex < 0) continue;
 
-                    dataGridView.CurrentCell = dataGridView.Rows[n].Cells["bgddl"];
+                    dataGridView.CurrentCell = dataGridView.Rows[rowIndex].Cells["bgddl"];
                     // The value column is refilled from DataSource so each visible row carries the
                     // value belonging to its key.
-                    dataGridView.Rows[n].Cells["bgddlValue"].Value = item.Value;
+                    dataGridView.Rows[rowIndex].Cells["bgddlValue"].Value = item.Value;
 
-                    visibleRowIndexList.Add(n);
+                    visibleRowIndexList.Add(rowIndex);
 
                     if (item.Value == this._SelectedValue)
                     {
-                        dataGridView.CurrentCell = dataGridView.Rows[n].Cells["bgddl"];
+                        dataGridView.CurrentCell = dataGridView.Rows[rowIndex].Cells["bgddl"];
                     }
 
-                    m++;
+                    recordedCount++;
                 }
             }
             if (visibleRowIndexList.Count == 0)
