@@ -336,19 +336,19 @@ namespace ElriVo.Tree
 
                 // Child areas start hidden, so on a fresh build the height is the number of
                 // parents times ItemHeight. For example, 4 parents at 30 pixels give 120.
-                var res = plMain.Controls.Cast<Control>().Where(c => c.Visible == true && c.Name != searchBox.Name);
+                var visibleControls = plMain.Controls.Cast<Control>().Where(c => c.Visible == true && c.Name != searchBox.Name);
 
-                int resH = 0;
+                int totalHeight = 0;
 
-                if (res.Count() > 0)
+                if (visibleControls.Count() > 0)
                 {
-                    foreach (var r in res)
+                    foreach (var control in visibleControls)
                     {
-                        resH += r.Height;
+                        totalHeight += control.Height;
                     }
                 }
 
-                plMain.Height = resH;
+                plMain.Height = totalHeight;
 
                 #endregion
             }
