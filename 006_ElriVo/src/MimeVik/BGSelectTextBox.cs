@@ -436,13 +436,13 @@ namespace ElriVo.MimeVik
 
             // The rectangle is inset by one pixel on each side and reduced by 3, so the
             // anti-aliased border stays inside the client area.
-            Rectangle rect0 = new Rectangle(1, 1, this.Width - 3, this.Height - 3);
+            Rectangle borderRect = new Rectangle(1, 1, this.Width - 3, this.Height - 3);
             // Square side taken from the control height, for example Height 36 gives 32 by 31,
             // used to size the icon.
-            Rectangle rect1 = new Rectangle(2, 2, this.Height - 4, this.Height - 5);
+            Rectangle iconArea = new Rectangle(2, 2, this.Height - 4, this.Height - 5);
 
-            g.FillRectangle(new SolidBrush(BackColor), rect0);
-            DrawBorder(g, rect0, ShowSplitLine, Radius, this._BorderColor);
+            g.FillRectangle(new SolidBrush(BackColor), borderRect);
+            DrawBorder(g, borderRect, ShowSplitLine, Radius, this._BorderColor);
             // The image text is placed at a fixed 18 px from the right edge, roughly centred
             // vertically.
             g.DrawString(ImageText, new System.Drawing.Font("微软雅黑", 8), new SolidBrush(Color.Black), new Point(this.Width - 18, Height / 2 - 5));
@@ -451,8 +451,8 @@ namespace ElriVo.MimeVik
             {
                 // The icon is right-aligned with a 2 px margin; ImageAlignment and
                 // ImageBoxBackColor are not read here.
-                Rectangle rect1b = new Rectangle(Width - rect1.Height - 2, 2, rect1.Height, rect1.Height - 1);
-                g.FillRectangle(new TextureBrush(Image), rect1b);
+                Rectangle iconRect = new Rectangle(Width - iconArea.Height - 2, 2, iconArea.Height, iconArea.Height - 1);
+                g.FillRectangle(new TextureBrush(Image), iconRect);
             }
 
             if (this.ShowSplitLine)
