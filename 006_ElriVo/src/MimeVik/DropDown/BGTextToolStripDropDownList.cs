@@ -650,15 +650,15 @@ namespace ElriVo.MimeVik.DropDown
                // Height is each visible row plus 1 px, plus PaddingTop, plus 1 for the border,
                // plus 2. Another 4 is added when ItemRadius is 0, and 1 is taken off when any row
                // is visible. For example, 3 rows of 20 with defaults gives 63 + 3 + 4 - 1 = 69.
-               var result = dataGridView.RowCount == 0 ? dataGridView.ColumnHeadersHeight + 4 :
+               var listHeight = dataGridView.RowCount == 0 ? dataGridView.ColumnHeadersHeight + 4 :
                     visibleRowIndexList.Sum(i => dataGridView.Rows[visibleRowIndexList.IndexOf(i)].Height + 1) + 
                     (PaddingTop + (ItemBorderShow ? 1 : 0) + 2) +
                     (ItemRadius == 0 ? 4 : 0) - (visibleRowIndexList.Count == 0 ? 0 : 1);
                 
                 // The maximum only ever grows, with ColumnHeadersHeight + 4 as its floor, so the
-                // height used is the result for the current rows.
-                _DataGridViewMaxHeight = new[] { _DataGridViewMaxHeight, dataGridView.ColumnHeadersHeight + 4, result}.Max();
-                this.toolStripControlHost.Size = new Size(Width, Math.Min(result, _DataGridViewMaxHeight));
+                // height used is listHeight for the current rows.
+                _DataGridViewMaxHeight = new[] { _DataGridViewMaxHeight, dataGridView.ColumnHeadersHeight + 4, listHeight}.Max();
+                this.toolStripControlHost.Size = new Size(Width, Math.Min(listHeight, _DataGridViewMaxHeight));
                 var cell = this.dataGridView.CurrentCell;
 
                 // The list scrolls so the current row is the first one displayed when it opens.
