@@ -71,7 +71,7 @@ namespace ElriVo.MimeVik
                 {
                     foreach (DataGridViewRow item in Rows)
                     {
-                        item.Cells[CheckBoxColumnIndex].Value = Convert.ToBoolean(value ? 1 : 0);
+                        item.Cells[CheckBoxColumnIndex].Value = value;
                     }
                 }
             }
