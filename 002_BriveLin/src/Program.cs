@@ -15,7 +15,7 @@ namespace BriveLin {
     internal static class Program {
         public static Mutex SingleRunMutex;
 
-        private static bool usingCloudCilentMode;
+        private static bool usingCloudClientMode;
 
         private static string serverToolVer;
 
@@ -25,7 +25,7 @@ namespace BriveLin {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [STAThread]
         private static void Main(string[] args) {
-            usingCloudCilentMode = CloudClientHelper.UsingCloudClientMode();
+            usingCloudClientMode = CloudClientHelper.UsingCloudClientMode();
             bool createdNew = false;
             // Only the first process gets createdNew true; later processes take the else branch
             // and try to bring the existing window forward.
@@ -52,7 +52,7 @@ namespace BriveLin {
                     convertUninstallExe();
                     bool? isUpToDate = null;
                     string localVersion = VersionHelper.getLocalVersion();
-                    if (!usingCloudCilentMode) {
+                    if (!usingCloudClientMode) {
                         // A failed session ends Main without a message, skipping version check and
                         // module load.
                         if (!createSession()) {
