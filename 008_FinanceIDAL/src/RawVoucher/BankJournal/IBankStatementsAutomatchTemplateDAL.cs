@@ -14,11 +14,11 @@ namespace Finance.IDAL.RawVoucher.BankJournal
         /// </summary>
         List<BankStatementsAutomatchTemplate> GetBankStatementsAutomatchTemplateList(string keyword = "",bool onlyAccount = true);
 
-        void DeleteBankStatementsAutoMatchTemplate(long tempId);
+        void DeleteBankStatementsAutoMatchTemplate(long templateId);
 
-        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(long tempId);
+        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(long templateId);
 
-        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate temp);
+        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate template);
 
         /// <summary>
         /// Used to keep template names unique before a template is added.

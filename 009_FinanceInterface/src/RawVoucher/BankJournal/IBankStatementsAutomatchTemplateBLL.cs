@@ -13,11 +13,11 @@ namespace Finance.Interface.RawVoucher.BankJournal
         /// </summary>
         List<BankStatementsAutomatchTemplate> GetBankStatementsAutomatchTemplateList(string keyword = "", bool onlyAccount = true);
 
-        void DeleteBankStatementsAutoMatchTemplate(long tempId);
+        void DeleteBankStatementsAutoMatchTemplate(long templateId);
 
-        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(long tempId);
+        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(long templateId);
 
-        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate temp);
+        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate template);
 
         /// <summary>
         /// Lets callers check for a taken name before AddBankStatementsAutomatchTemplate.

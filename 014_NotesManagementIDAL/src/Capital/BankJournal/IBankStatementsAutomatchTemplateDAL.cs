@@ -21,19 +21,19 @@ namespace NotesManagement.IDAL.Capital.BankJournal
         /// <summary>
         /// 删除模板
         /// </summary>
-        /// <param name="tempId"></param>
-        void DeleteBankStatementsAutoMatchTemplate(Int64 tempId);
+        /// <param name="templateId"></param>
+        void DeleteBankStatementsAutoMatchTemplate(Int64 templateId);
         /// <summary>
         /// 获取模板
         /// </summary>
-        /// <param name="tempId"></param>
+        /// <param name="templateId"></param>
         /// <returns></returns>
-        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(Int64 tempId);
+        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(Int64 templateId);
         /// <summary>
         /// 增加模板 
         /// </summary>
-        /// <param name="temp"></param>
-        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate temp);
+        /// <param name="template"></param>
+        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate template);
         /// <summary>
         /// 名称重复检查
         /// </summary>

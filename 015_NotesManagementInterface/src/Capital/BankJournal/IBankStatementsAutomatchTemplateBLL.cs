@@ -16,15 +16,15 @@ namespace NotesManagement.Interface.Capital.BankJournal
         /// <summary>
         /// 删除模板
         /// </summary>
-        /// <param name="tempId">模板ID</param>
-        void DeleteBankStatementsAutoMatchTemplate(long tempId);
+        /// <param name="templateId">模板ID</param>
+        void DeleteBankStatementsAutoMatchTemplate(long templateId);
 
         /// <summary>
         /// Templates are fetched and deleted by id.
         /// </summary>
-        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(long tempId);
+        BankStatementsAutomatchTemplate GetBankStatementsAutomatchTemplate(long templateId);
 
-        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate temp);
+        void AddBankStatementsAutomatchTemplate(BankStatementsAutomatchTemplate template);
 
         /// <summary>
         /// Checks by name, so it can be called before Add to keep template names unique.
