@@ -52,6 +52,32 @@ namespace ElriVo.MimeVik
             if (actionButtonSettings == null || actionButtonSettings.Length == 0)
                 return;
 
+            Rectangle[] buttonRects = LayoutButtons(actionButtonSettings, cellBounds);
+            if (buttonRects.Length > 0)
+            {
+                graphics.SetClip(cellBounds);
+
+                for (int i = 0; i < buttonRects.Length; i++)
+                {
+                    Rectangle rectf = buttonRects[i];
+
+                    using (GraphicsPath path = new Rectangle(rectf.X, rectf.Y, rectf.Width, rectf.Height).GetRoundedRect(5))
+                    {
+                        if (!string.IsNullOrWhiteSpace(actionButtonSettings[i].ButtonName))
+                            using (SolidBrush sb = new SolidBrush(actionButtonSettings[i].ButtonColor))
+                                graphics.FillPath(sb, path);
+                        graphics.DrawString(actionButtonSettings[i].ButtonName, actionButtonSettings[i].ButtonFont, Brushes.White, rectf, sf);
+                    }
+                }
+                graphics.ResetClip();
+            }
+        }
+
+        /// <summary>
+        /// 按钮在单元格中的位置（画按钮和判断点中哪个按钮共用）；单元格放不下时为空
+        /// </summary>
+        internal static Rectangle[] LayoutButtons(ActionButtonSetting[] actionButtonSettings, Rectangle cellBounds)
+        {
             List<Rectangle> lstRect = new List<Rectangle>();
             int padding = 15;
             int gap = 10;
@@ -71,34 +97,26 @@ namespace ElriVo.MimeVik
 
             // If the cell is narrower than this, no button is drawn at all. Buttons are never
             // shrunk or clipped to fit.
-            if (cellBounds.Width >= minWidth)
+            if (cellBounds.Width < minWidth)
+                return new Rectangle[0];
+
+            int x = cellBounds.X + padding;
+
+            for (int i = 0; i < lstRect.Count; i++)
             {
-                graphics.SetClip(cellBounds);
-                int x = cellBounds.X + padding;
+                if (i > 0)
+                    x += gap;
 
-                for (int i = 0; i < lstRect.Count; i++)
-                {
-                    if (i > 0)
-                        x += gap;
+                Rectangle rectf = lstRect[i];
+                rectf.X = x;
+                // Each button is centred vertically. Its height is the font height, so a tall
+                // font in a short row overflows above and below the cell.
+                rectf.Y = cellBounds.Y + (cellBounds.Height - rectf.Height) / 2;
+                lstRect[i] = rectf;
 
-                    Rectangle rectf = lstRect[i];
-                    rectf.X = x;
-                    // Each button is centred vertically. Its height is the font height, so a tall
-                    // font in a short row overflows above and below the cell.
-                    rectf.Y = cellBounds.Y + (cellBounds.Height - rectf.Height) / 2;
-
-                    using (GraphicsPath path = new Rectangle(rectf.X, rectf.Y, rectf.Width, rectf.Height).GetRoundedRect(5))
-                    {
-                        if (!string.IsNullOrWhiteSpace(actionButtonSettings[i].ButtonName))
-                            using (SolidBrush sb = new SolidBrush(actionButtonSettings[i].ButtonColor))
-                                graphics.FillPath(sb, path);
-                        graphics.DrawString(actionButtonSettings[i].ButtonName, actionButtonSettings[i].ButtonFont, Brushes.White, rectf, sf);
-                    }
-
-                    x += rectf.Width;
-                }
-                graphics.ResetClip();
+                x += rectf.Width;
             }
+            return lstRect.ToArray();
         }
         #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -202,31 +201,17 @@ namespace ElriVo.MimeVik.DataGridViewEx.DataGridViewHelper
         {
             if (actionButtonSettings == null || actionButtonSettings.Length == 0 || RowIndex < 0 || ColumnIndex < 0)
                 return false;
-            // 按钮的排列与DataGridViewOperationCell绘制时一致：左边距15，间隔10，宽度至少50，单元格放不下时不画按钮
-            Rectangle cellBounds = dgv.GetCellDisplayRectangle(ColumnIndex, RowIndex, false);
-            const int padding = 15, gap = 10;
-            int minWidth = 5 * padding + (actionButtonSettings.Length - 1) * gap;
-            List<Rectangle> rects = new List<Rectangle>();
-            foreach (ActionButtonSetting s in actionButtonSettings)
+            // 按钮的位置与DataGridViewOperationCell画的一致，单元格放不下时没有按钮
+            Rectangle[] rects = DataGridViewOperationCell.LayoutButtons(actionButtonSettings, dgv.GetCellDisplayRectangle(ColumnIndex, RowIndex, false));
+            for (int i = 0; i < rects.Length; i++)
             {
-                int width = Math.Max(50, TextRenderer.MeasureText(s.ButtonName, s.ButtonFont).Width + 2 * padding);
-                rects.Add(new Rectangle(0, 0, width, s.ButtonFont.Height));
-                minWidth += width;
-            }
-            if (cellBounds.Width < minWidth)
-                return false;
-            int x = cellBounds.X + padding;
-            for (int i = 0; i < rects.Count; i++)
-            {
-                Rectangle rect = new Rectangle(x, cellBounds.Y + (cellBounds.Height - rects[i].Height) / 2, rects[i].Width, rects[i].Height);
-                if (rect.Contains(curPosition))
+                if (rects[i].Contains(curPosition))
                 {
                     ActionButtonEventArgs args = new ActionButtonEventArgs { ClickedRow = dgv.Rows[RowIndex], ButtonName = actionButtonSettings[i].ButtonName, ColumnIndex = ColumnIndex };
                     ActionButtonClick?.Invoke(dgv, args);
                     actionButtonSettings[i].ClickMethod?.Invoke(dgv, args);
                     return true;
                 }
-                x += rect.Width + gap;
             }
             return false;
         }
