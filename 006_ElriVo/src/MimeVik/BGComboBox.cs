@@ -97,27 +97,7 @@ namespace ElriVo.MimeVik
                     IntPtr hDC = GetWindowDC(Handle);
                     using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
-                        // The width and height are used as the far x and y of the outline.
-                        int width = Width;
-                        int height = Height;
-                        GraphicsPath path = new GraphicsPath();
-                        // The outline is four quarter arcs joined by straight edges, traced
-                        // clockwise from the top-left corner; without a radius it is a plain
-                        // rectangle, as GDI+ refuses zero-size arcs. The right and bottom edges
-                        // sit at Width - 1 and Height - 1 so the line stays inside the window.
-                        if (radius <= 0)
-                            path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
-                        else
-                        {
-                        path.AddArc(0, 0, radius, radius, 180, 90);
-                        path.AddLine(radius, 0, width - radius, 0);
-                        path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
-                        path.AddLine(width - 1, radius, width - 1, height - radius - 1);
-                        path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
-                        path.AddLine(width - radius, height - 1, radius, height - 1);
-                        path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
-                        path.AddLine(0, height - radius - 1, 0, radius);
-                        }
+                        GraphicsPath path = BorderPath();
                         // A centred pen puts half of BorderWidth outside the path, so wide borders
                         // are partly clipped at the window edge.
                         Pen p = new Pen(_HotColor, _BorderWidth) { Alignment = PenAlignment.Center };
@@ -132,23 +112,7 @@ namespace ElriVo.MimeVik
                     IntPtr hDC = GetWindowDC(Handle);
                     using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
-                        int width = Width;
-                        int height = Height;
-                        GraphicsPath path = new GraphicsPath();
-                        // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
-                        if (radius <= 0)
-                            path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
-                        else
-                        {
-                        path.AddArc(0, 0, radius, radius, 180, 90);
-                        path.AddLine(radius, 0, width - radius, 0);
-                        path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
-                        path.AddLine(width - 1, radius, width - 1, height - radius - 1);
-                        path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
-                        path.AddLine(width - radius, height - 1, radius, height - 1);
-                        path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
-                        path.AddLine(0, height - radius - 1, 0, radius);
-                        }
+                        GraphicsPath path = BorderPath();
                         Pen p = new Pen(_BorderColor, _BorderWidth) { Alignment = PenAlignment.Center };
                         g.DrawPath(p, path);
                     }
@@ -174,28 +138,41 @@ namespace ElriVo.MimeVik
                 IntPtr hDC = GetWindowDC(Handle);
                 using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                 {
-                    int width = Width;
-                    int height = Height;
-                    GraphicsPath path = new GraphicsPath();
-                    // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
-                    if (radius <= 0)
-                        path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
-                    else
-                    {
-                    path.AddArc(0, 0, radius, radius, 180, 90);
-                    path.AddLine(radius, 0, width - radius, 0);
-                    path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
-                    path.AddLine(width - 1, radius, width - 1, height - radius - 1);
-                    path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
-                    path.AddLine(width - radius, height - 1, radius, height - 1);
-                    path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
-                    path.AddLine(0, height - radius - 1, 0, radius);
-                    }
+                    GraphicsPath path = BorderPath();
                     Pen p = new Pen(_BorderColor, _BorderWidth) { Alignment = PenAlignment.Center };
                     g.DrawPath(p, path);
                 }
                 _ = ReleaseDC(Handle, hDC);
             }
+        }
+
+        /// <summary>
+        /// 边框路径，鼠标进出和重绘共用.
+        /// </summary>
+        private GraphicsPath BorderPath()
+        {
+            // The width and height are used as the far x and y of the outline.
+            int width = Width;
+            int height = Height;
+            GraphicsPath path = new GraphicsPath();
+            // The outline is four quarter arcs joined by straight edges, traced
+            // clockwise from the top-left corner; without a radius it is a plain
+            // rectangle, as GDI+ refuses zero-size arcs. The right and bottom edges
+            // sit at Width - 1 and Height - 1 so the line stays inside the window.
+            if (radius <= 0)
+                path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
+            else
+            {
+                path.AddArc(0, 0, radius, radius, 180, 90);
+                path.AddLine(radius, 0, width - radius, 0);
+                path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
+                path.AddLine(width - 1, radius, width - 1, height - radius - 1);
+                path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
+                path.AddLine(width - radius, height - 1, radius, height - 1);
+                path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
+                path.AddLine(0, height - radius - 1, 0, radius);
+            }
+            return path;
         }
 
         /// <summary>
@@ -222,23 +199,7 @@ namespace ElriVo.MimeVik
 
                     using (Graphics g = hDC == IntPtr.Zero ? Graphics.FromHwnd(Handle) : Graphics.FromHdc(hDC))
                     {
-                        int width = Width;
-                        int height = Height;
-                        GraphicsPath path = new GraphicsPath();
-                        // Without a radius the border is a plain rectangle: GDI+ refuses zero-size arcs.
-                        if (radius <= 0)
-                            path.AddRectangle(new Rectangle(0, 0, width - 1, height - 1));
-                        else
-                        {
-                        path.AddArc(0, 0, radius, radius, 180, 90);
-                        path.AddLine(radius, 0, width - radius, 0);
-                        path.AddArc(width - radius - 1, 0, radius, radius, 270, 90);
-                        path.AddLine(width - 1, radius, width - 1, height - radius - 1);
-                        path.AddArc(width - radius - 1, height - radius - 1, radius, radius, 0, 90);
-                        path.AddLine(width - radius, height - 1, radius, height - 1);
-                        path.AddArc(0, height - radius - 1, radius, radius, 90, 90);
-                        path.AddLine(0, height - radius - 1, 0, radius);
-                        }
+                        GraphicsPath path = BorderPath();
                         // The colour follows _IsMouseOver so that a repaint while hovered keeps
                         // the hot border instead of reverting to BorderColor.
                         Pen p = new Pen(_IsMouseOver ? _HotColor : _BorderColor, _BorderWidth) { Alignment = PenAlignment.Center };
