@@ -130,8 +130,6 @@ namespace ElriVo.MimeVik
         /// </summary>
         public void useKeyAndMouse()
         {
-            if (this.hook != HookEnum.Hook1)
-                return;
             this.KeyPreview = true;
             this.KeyDown += (s, e) =>
             {
