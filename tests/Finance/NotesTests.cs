@@ -8,24 +8,24 @@ namespace Tests.Finance
 {
     public class NotesTests
     {
-        // An asset's residual value, book value, residual rate, next change date and status.
+        // An asset's residual value, book value, monthly depreciation rate, next change date and status.
         [Fact]
         public void Asset_figures()
         {
-            var asset = new Asset { Origin = 10000, ResidualRate = 0.05, Depreciated = 3000, CreatePeriod = new DateTime(2024, 1, 31) };
+            var asset = new Asset { Origin = 10000, ResidualRate = 0.05, Depreciated = 3000, DepreciateMonth = 150, CreatePeriod = new DateTime(2024, 1, 31) };
             Assert.Equal(new[] { 500m, 7000m }, new[] { asset.Residual, asset.Remain });
-            Assert.Equal(0.05d, asset.DepreciateRate, 10);
+            Assert.Equal(0.015d, asset.DepreciateRate, 10);
             Assert.Equal(new DateTime(2024, 2, 29), asset.CouldOpDate);
             Assert.Equal("帐内", asset.StatusName);
         }
 
         [Fact]
-        public void Asset_figures_fall_back_and_fail_as_written()
+        public void Asset_figures_fall_back_without_an_origin_or_a_period()
         {
             var asset = new Asset { StartDate = new DateTime(2024, 5, 10), Status = AssetStatusEnum.Normal };
             Assert.Equal(new DateTime(2024, 6, 10), asset.CouldOpDate);
             Assert.Equal("帐外", asset.StatusName);
-            Assert.Throws<DivideByZeroException>(() => asset.DepreciateRate);
+            Assert.Equal(0d, asset.DepreciateRate);
         }
 
         // The certification plan's counts and taxes come from the statistics it holds.

@@ -21,8 +21,8 @@ namespace NotesManagement.Entities.Assets
         /// have no setter are computed on every read and never stored. Residual is Origin ×
         /// ResidualRate, so 10000 × 0.05 gives 500; converting ResidualRate to decimal throws
         /// OverflowException if it is NaN, infinite or outside the decimal range. DepreciateRate is
-        /// Residual / Origin, so the same figures give 0.05, and reading it throws
-        /// DivideByZeroException whenever Origin is 0. Remain is Origin − Depreciated, so 10000 −
+        /// DepreciateMonth / Origin, so 10000 depreciating 150 a month gives 0.015, and 0 when
+        /// Origin is 0. Remain is Origin − Depreciated, so 10000 −
         /// 3000 gives 7000, and it goes negative if Depreciated exceeds Origin. CouldOpDate is one
         /// calendar month after CreatePeriod, or after StartDate when CreatePeriod is null;
         /// AddMonths clamps to the last day of the month, so 31 January gives the last day of
@@ -159,7 +159,7 @@ namespace NotesManagement.Entities.Assets
         /// <summary>
         /// 月折旧率
         /// </summary>
-        public double DepreciateRate { get { return (double)(this.Residual / this.Origin); } }
+        public double DepreciateRate { get { return this.Origin == 0 ? 0 : (double)(this.DepreciateMonth / this.Origin); } }
 
         /// <summary>
         /// 月折旧额
