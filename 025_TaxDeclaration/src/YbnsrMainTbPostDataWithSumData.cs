@@ -326,15 +326,15 @@ namespace Tax.Declaration
         }
 
         /// <summary>
-        /// The returned dictionary is a new copy of MainData's entries, so callers can change it
-        /// without touching the main data. MainData must be set before this is called.
+        /// The returned dictionary holds this table's entries and a copy of MainData's, so callers can
+        /// change it without touching the main data. MainData must be set before this is called.
         /// </summary>
         public override Dictionary<string, object> ToDictionary()
         {
             Dictionary<string, object> dic = base.ToDictionary();
             Dictionary<string, object> dicToMerge = new Dictionary<string, object>();
-            // Dictionary.Add throws on a duplicate key. Keys are unique here only because they
-            // come from a single dictionary.
+            // Dictionary.Add throws on a duplicate key. Keys are unique here because the main
+            // data's cells (C9_3) and this table's (Cell9Row4) are named apart.
             this.MainData.ToDictionary().ToList().ForEach(m => dicToMerge.Add(m.Key, m.Value));
 
             // Every cell is folded left to right through add, and the conversion runs even though
@@ -342,7 +342,8 @@ namespace Tax.Declaration
             // a non-numeric string throws FormatException, so filing fails on it.
             string sum = add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(add(this.Cell8Row5, this.Cell8Row7), this.Cell9Row4), this.Cell9Row6), this.Cell10Row4), this.Cell10Row6), this.Cell11Row4), this.Cell11Row6), this.Cell12Row4), this.Cell12Row6), this.Cell13Row4), this.Cell13Row6), this.Cell14Row4), this.Cell15Row4), this.Cell16Row4), this.Cell17Row4), this.Cell18Row5), this.Cell18Row7), this.Cell19Row4), this.Cell19Row6), this.Cell21Row4), this.Cell21Row6), this.Cell22Row4), this.Cell23Row4), this.Cell25Row4), this.Cell25Row6), this.Cell26Row4), this.Cell26Row6), this.Cell27Row4), this.Cell20Row4), this.Cell28Row4), this.Cell28Row6), this.Cell29Row4), this.Cell30Row4), this.Cell30Row6), this.Cell31Row4), this.Cell31Row6), this.Cell32Row5), this.Cell32Row7), this.Cell33Row4), this.Cell34Row4), this.Cell34Row6), this.Cell37Row4), this.Cell37Row6), this.Cell38Row4), this.Cell38Row6), this.Cell39Row4), this.Cell39Row6), this.Cell42Row6), this.Cell43Row4), this.Cell44Row4), this.Cell45Row4);
 
-                return dicToMerge;
+            dicToMerge.ToList().ForEach(m => dic.Add(m.Key, m.Value));
+                return dic;
         }        
        
 

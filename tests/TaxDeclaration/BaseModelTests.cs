@@ -43,7 +43,8 @@ namespace Tests.TaxDeclaration
             main.SetVal("C24_3", "999"); // a computed cell can't be set
             Assert.Equal("7.00", main["C24_3"]);
             // A blank cell of the summed table counts as nothing.
-            Assert.Equal("7.00", new YbnsrMainTbPostDataWithSumData(new YbnsrMainTbHideData()) { MainData = main, Cell8Row5 = "" }.ToDictionary()["C24_3"]);
+            Dictionary<string, object> summed = new YbnsrMainTbPostDataWithSumData(new YbnsrMainTbHideData()) { MainData = main, Cell8Row5 = "", Cell9Row4 = "3" }.ToDictionary();
+            Assert.Equal(new object[] { "7.00", "3" }, new[] { summed["C24_3"], summed["Cell9Row4"] });
 
             // A page's drop-down: the selected option.
             string page = "<select name='Section1Item7'><option value='a'/><option value='b' selected/></select>";
