@@ -20,7 +20,8 @@ namespace Tests.ElriVo
         /// <summary>
         /// A click on a tab's "×" closes it and returns to the tab selected before; closing all
         /// keeps the fixed first tab. The first tab's side menu goes idle, the simple tree's rows
-        /// open and take a click, and the scroll bar brings the last row of its panel into view.
+        /// open and take a click, the scroll bar brings the last row of its panel into view, and the
+        /// arc style shows the title on its filled header.
         /// </summary>
         [Fact]
         public void Containers_TheCrossClosesATabAndTheMenuTreeAndScrollBarWork()
@@ -47,6 +48,7 @@ namespace Tests.ElriVo
             tabs.TabPages[0].Controls.AddRange(new Control[] { tree, scroll, menu });
             string afterClose = null;
             string[] afterCloseAll = null;
+            bool arcTitleShown = false;
             Ui.Run(tabs,
                 () =>
                 {
@@ -75,6 +77,14 @@ namespace Tests.ElriVo
                     tabs.Refresh();
                     tabs.CloseAllTab();
                     afterCloseAll = tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+                    // The arc style fills the header under its title.
+                    tabs.IsTabArc = true;
+                    Rectangle header = tabs.GetTabRect(0);
+                    using (Bitmap bitmap = new Bitmap(tabs.Width, tabs.Height))
+                    {
+                        tabs.DrawToBitmap(bitmap, new Rectangle(Point.Empty, tabs.Size));
+                        arcTitleShown = Enumerable.Range(header.X, header.Width).Any(x => Enumerable.Range(header.Y, header.Height).Any(y => bitmap.GetPixel(x, y).R < 100));
+                    }
                 });
 
             Assert.InRange(idlePaints, 0, 5);
@@ -82,6 +92,7 @@ namespace Tests.ElriVo
             Assert.True(lastRowInView);
             Assert.Equal("账簿", afterClose);
             Assert.Equal(new[] { "首页" }, afterCloseAll);
+            Assert.True(arcTitleShown);
         }
 
         /// <summary>
