@@ -304,8 +304,7 @@ namespace ElriVo.MimeVik.ScrollBar
                 // Presses below the thumb's top page down; presses at or above it page up.
                 if (e.Y > this.ScrollBar.Top)
                 {
-                    // The step is not clamped, so the thumb can overshoot the bottom or go above 0
-                    // when the remainder is less than one unit.
+                    // A step past the end is held inside the track by ScrollBarAndContent.
                     if (this.ScrollBar.Bottom != ScrollBar.Parent.Height)
                         this.ScrollBar.Top += this.TimerScrollUnitHeight;
                 }
