@@ -194,18 +194,19 @@ namespace Tests.ElriVo
 
         /// <summary>
         /// The header check box of the check box column selects every row, and a second click
-        /// clears them; GetCheckedId reads the selection.
+        /// clears them; GetCheckedId reads the selection. Reading IsShowCheckBox changes nothing;
+        /// set false, no header box selects and every column stays shown.
         /// </summary>
         [Fact]
         public void HeaderCheckBox_SelectsAllRowsAndClearsThem()
         {
-            BGDataGridView grid = new BGDataGridView { AllowUserToAddRows = false };
+            BGDataGridView grid = new BGDataGridView { AllowUserToAddRows = false, CheckBoxColumnIndex = 0 };
             grid.Columns.Add(new BGDataGridViewCheckBoxColumn { Name = "sel" });
             grid.Columns.Add("no", "凭证号");
             for (int i = 1; i <= 3; i++)
                 grid.Rows.Add(false, "记-00" + i);
             List<string> afterFirst = null, afterSecond = null;
-            bool stateAfterFirst = false;
+            bool stateAfterFirst = false, shownAfterFirst = false;
             Action clickHeaderBox = () =>
             {
                 Rectangle header = grid.GetCellDisplayRectangle(0, -1, false);
@@ -216,6 +217,7 @@ namespace Tests.ElriVo
                 () =>
                 {
                     afterFirst = grid.GetCheckedId<string>("sel", "no");
+                    shownAfterFirst = grid.IsShowCheckBox && grid.Columns[0].Visible;
                     stateAfterFirst = grid.HeaderCheckBoxState;
                     clickHeaderBox();
                 },
@@ -223,7 +225,28 @@ namespace Tests.ElriVo
 
             Assert.Equal(new[] { "记-001", "记-002", "记-003" }, afterFirst);
             Assert.True(stateAfterFirst);
+            Assert.True(shownAfterFirst);
             Assert.Empty(afterSecond);
+
+            // switched off: every column stays shown and the header box selects nothing
+            BGDataGridView off = new BGDataGridView { AllowUserToAddRows = false };
+            off.Columns.Add(new BGDataGridViewCheckBoxColumn { Name = "sel" });
+            off.Columns.Add("no", "凭证号");
+            off.Rows.Add(false, "记-001");
+            off.IsShowCheckBox = false;
+            List<string> offChecked = null;
+            bool offShown = false;
+            Ui.Run(off,
+                () =>
+                {
+                    offShown = off.Columns.Cast<DataGridViewColumn>().All(c => c.Visible) && !off.IsShowCheckBox;
+                    Rectangle header = off.GetCellDisplayRectangle(0, -1, false);
+                    Ui.Call(off, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0));
+                },
+                () => offChecked = off.GetCheckedId<string>("sel", "no"));
+
+            Assert.True(offShown);
+            Assert.Empty(offChecked);
         }
     }
 }

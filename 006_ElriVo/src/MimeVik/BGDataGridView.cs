@@ -53,6 +53,7 @@ namespace ElriVo.MimeVik
         #region 标头复选框添加全选功能
         DataGridViewCheckBoxHeaderCell headerCheckBox;
         bool enableFullSelect;
+        bool showCheckBox = true; //IsShowCheckBox设置的全选开关
         [Category("自定义-显示")]
         [Description("标头的全选勾选框状态")]
         public bool HeaderCheckBoxState
@@ -86,13 +87,13 @@ namespace ElriVo.MimeVik
         {
             get
             {
-                // When no index is set, the getter is true as soon as any column is a
-                // DataGridViewCheckBoxColumn.
-                return FindCheckColum(false);
+                // While switched on: true when an index is set, or, when no index is set, as soon
+                // as any column is a DataGridViewCheckBoxColumn.
+                return showCheckBox && FindCheckColum(false);
             }
             set
             {
-                FindCheckColum(true);
+                showCheckBox = value;
             }
         }
         private int _CheckBoxColumnIndex = -1; //自定义表头全选所在列
@@ -1429,7 +1430,7 @@ namespace ElriVo.MimeVik
             DataGridViewColumn column = CheckBoxColumnIndex >= 0 && CheckBoxColumnIndex < Columns.Count
                 ? Columns[CheckBoxColumnIndex]
                 : Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.CellTemplate is DataGridViewCheckBoxCell);
-            if (column == null || column.HeaderCell == headerCheckBox)
+            if (column == null || column.HeaderCell == headerCheckBox || !showCheckBox)
                 return;
             headerCheckBox.BeautifyCheckBox = this.BeautifyCheckBox;
             headerCheckBox.HeaderGridColor = this.HeaderGridColor;
@@ -1445,14 +1446,12 @@ namespace ElriVo.MimeVik
         /// <returns></returns>
         private bool FindCheckColum(bool isEnabled)
         {
-            this.headerCheckBox = new DataGridViewCheckBoxHeaderCell();
             if (CheckBoxColumnIndex == -1)
             {
                 for (int i = 0; i < this.Columns.Count; i++)
                 {
                     if (isEnabled)
                     {
-                        this.Columns[i].Visible = false;
                         this.enableFullSelect = false;
                     }
                     else
@@ -1467,7 +1466,6 @@ namespace ElriVo.MimeVik
             else
             {
                 this.enableFullSelect = true;
-                this.Columns[CheckBoxColumnIndex].Visible = false;
             }
             return this.enableFullSelect;
         }
