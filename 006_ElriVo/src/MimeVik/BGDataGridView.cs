@@ -747,6 +747,7 @@ namespace ElriVo.MimeVik
                         headerCheckBox.Size,
                         headerCheckBox.Size,
                         true);
+                    headerCheckBox.OnCheckBoxClicked -= HeaderCheckBox_OnCheckBoxClicked;
                     headerCheckBox.OnCheckBoxClicked += HeaderCheckBox_OnCheckBoxClicked;
                 }
             }
