@@ -130,7 +130,7 @@ namespace Tests.ElriVo
 
         /// <summary>
         /// Number formats: thousands, digits and a currency prefix; percent; zero shown only with
-        /// ShowZero.
+        /// ShowZero. A Chinese money column keeps the amount's digits in its text.
         /// </summary>
         [Fact]
         public void NumberFormat_AddsPrefixDigitsAndPercent_AndHidesZeroUnlessShowZero()
@@ -140,20 +140,25 @@ namespace Tests.ElriVo
             grid.Columns.Add("rate", "税率");
             grid.SetNumberFormat("amount", 2, "¥");
             grid.SetNumberFormat("rate", 1, null, true);
-            grid.Rows.Add(1234567.5m, 0.125m);
-            grid.Rows.Add(0m, 0m);
+            grid.Columns.Add("money", "金额");
+            grid.ChineseMoneyColumnNames = new[] { "money" };
+            grid.Rows.Add(1234567.5m, 0.125m, 1234.56m);
+            grid.Rows.Add(0m, 0m, 100000000m);
             object[] shown = null;
             Ui.Run(grid, () =>
             {
                 string first = grid.Rows[0].Cells[0].FormattedValue + " " + grid.Rows[0].Cells[1].FormattedValue;
                 string zero = grid.Rows[1].Cells[0].FormattedValue + "|";
                 grid.ShowZero = true;
-                shown = new object[] { first, zero, grid.Rows[1].Cells[0].FormattedValue };
+                shown = new object[] { first, zero, grid.Rows[1].Cells[0].FormattedValue, grid.Rows[0].Cells[2].FormattedValue, grid.Rows[1].Cells[2].FormattedValue };
             });
 
             Assert.Equal("¥1,234,567.50 12.5%", shown[0]);
             Assert.Equal("|", shown[1]);
             Assert.Equal("¥0.00", shown[2]);
+            // a Chinese money amount keeps each of its digits once, in order, among the unit marks
+            Assert.Equal("123456", new string(((string)shown[3]).Where(char.IsDigit).ToArray()));
+            Assert.StartsWith("100000000", new string(((string)shown[4]).Where(char.IsDigit).ToArray()));
         }
 
         /// <summary>

@@ -1009,6 +1009,9 @@ namespace ElriVo.MimeVik
                     // dotZoneNumber counts from the right end starting at 0, so 2 is always the
                     // position of the '.' produced by "f2".
                     int dotZoneNumber = spVluesAry.Length - 1 - i;
+                    // 3到9位的数字先写出，下面再把它换成该位的单位标记
+                    if (dotZoneNumber >= 3 && dotZoneNumber <= 9)
+                        tempValues.Append(spVluesAry[i]);
                     if (dotZoneNumber == 2)
                     {
                         #region 在小数点后第一位处理
@@ -1081,7 +1084,6 @@ namespace ElriVo.MimeVik
                                     tempValues.Append(spVluesAry[i]);
                                     tempValues.Append(",");
                                 }
-                                tempValues.Append(spVluesAry[i]);
                                 continue;
                             }
                             if (dotZoneNumber != 2)
@@ -1089,7 +1091,6 @@ namespace ElriVo.MimeVik
                                 tempValues.Append(spVluesAry[i]);
                                 tempValues.Append(",");
                             }
-                            tempValues.Append(spVluesAry[i]);
                             tempValues.Append(unitAry[index]);
                         }
                         #endregion
@@ -1140,6 +1141,7 @@ namespace ElriVo.MimeVik
                         #region 3
                         if (spVluesAry[i] != '0')
                         {
+                            isEmpty = false;
                             tempValues.Append(spVluesAry[i]);
                         }
                         #endregion
