@@ -96,6 +96,7 @@ namespace Tests.ElriVo
             Dictionary<Control, Control> front = new Dictionary<Control, Control>();
             bool textReopened = true, addedOpen = true;
             string textPicked = null, textTyped = null;
+            bool textShortOpen = false;
             int toolRows = 0;
             int[] searchRows = null;
             Func<Control, DataGridView> grid = list => Ui.Field<DataGridView>(list, "dataGridView");
@@ -122,6 +123,15 @@ namespace Tests.ElriVo
                 () => Ui.Click(text.InnerTextBox), Events,
                 () => Ui.Keys("ctrl+a", "a", "b"), Events,
                 () => textTyped = text.Text,
+                // a shorter source after the last item was picked: the list still opens on Down
+                () =>
+                {
+                    text.SelectedIndex = 2;
+                    text.DataSource = new[] { Pair("收入", "SR") };
+                    Ui.Field<ToolStripDropDown>(text, "dropDown").Close();
+                },
+                () => Ui.Keys("Down"), Events,
+                () => textShortOpen = Ui.Field<ToolStripDropDown>(text, "dropDown").Visible,
                 () => Ui.Click(ext.Controls["lbIcon"]), Events,
                 () => look(ext, 2),
                 () => Ui.Click(tool.InnerTextBox), Events,
@@ -144,6 +154,7 @@ namespace Tests.ElriVo
             Assert.False(textReopened);
             Assert.Equal("ZC/支出", textPicked);
             Assert.Equal("ab", textTyped);
+            Assert.True(textShortOpen);
             Assert.Same(grid(ext), front[ext]);
             Assert.Same(grid(tool), front[tool]);
             Assert.Equal(1, toolRows);

@@ -261,6 +261,9 @@ namespace ElriVo.MimeVik.DropDown
 
                 if (value != null)
                 {
+                    // The index follows the selected value into the new data (0 when it is not
+                    // there), so a shorter array leaves no index past its end.
+                    _SelectedIndex = Math.Max(0, Array.FindIndex(value, d => d.Value == this._SelectedValue));
                     foreach (KeyValuePair<string, string> item in value)
                     {
                         // The text follows the value already selected, so a value set before the
