@@ -97,6 +97,17 @@ namespace Tests.ElriVo
             bool textReopened = true, addedOpen = true;
             string textPicked = null, textTyped = null;
             bool textShortOpen = false;
+            Color addedEven = Color.Empty, addedHover = Color.Empty;
+            // the colour on the screen at a point of a control
+            Func<Control, Point, Color> pixel = (control, at) =>
+            {
+                using (Bitmap shot = new Bitmap(1, 1))
+                {
+                    using (Graphics g = Graphics.FromImage(shot))
+                        g.CopyFromScreen(control.PointToScreen(at), Point.Empty, new Size(1, 1));
+                    return shot.GetPixel(0, 0);
+                }
+            };
             int toolRows = 0;
             int[] searchRows = null;
             Func<Control, DataGridView> grid = list => Ui.Field<DataGridView>(list, "dataGridView");
@@ -145,7 +156,18 @@ namespace Tests.ElriVo
                 {
                     addedOpen = added.ContextMenuStrip.Visible;
                     added.SelectedValue = "SR";
+                    added.ItemBackColor = Color.FromArgb(200, 230, 255);
+                    added.ItemEnterBackColor = Color.FromArgb(0, 128, 0);
                 },
+                // rows SR (current), SR, ZC: a hovered row and an even row show the Item colours
+                () => Ui.Click(added), Events,
+                () => Ui.ControlAt(grid(added).PointToScreen(new Point(100, row(added, 1).Y))), Events,
+                () =>
+                {
+                    addedHover = pixel(grid(added), new Point(100, row(added, 1).Y));
+                    addedEven = pixel(grid(added), new Point(100, row(added, 2).Y));
+                },
+                () => Ui.Keys("Escape"), Events,
                 () => Ui.Click(search), Events,
                 () => Ui.Keys("2", "2"), Events,
                 () => searchRows = search.VisibleDataIndexValue.Select(p => p.Key).ToArray());
@@ -161,6 +183,8 @@ namespace Tests.ElriVo
             Assert.Same(grid(added), front[added]);
             Assert.False(addedOpen);
             Assert.Equal("ZC ZC SR ", addedArgs);
+            Assert.Equal(Color.FromArgb(0, 128, 0).ToArgb(), addedHover.ToArgb());
+            Assert.Equal(Color.FromArgb(200, 230, 255).ToArgb(), addedEven.ToArgb());
             Assert.Equal(new[] { 1 }, searchRows);
         }
 

@@ -418,12 +418,13 @@ namespace ElriVo.MimeVik.DropDown
             // Header cells and empty cells keep the grid's default painting.
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || this.dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == null) return;
 
-            // These colours are reapplied on every paint, so the Item colour properties set in
-            // OnClick do not win for painted cells.
-            e.CellStyle.BackColor = ((e.RowIndex % 2) == 0 ? Color.FromArgb(255, 252, 240) : Color.White);
-            e.CellStyle.ForeColor = Color.FromArgb(96, 96, 96);
-            e.CellStyle.SelectionBackColor = Color.FromArgb(240, 95, 95);
-            e.CellStyle.SelectionForeColor = Color.White;
+            // The Item colour properties are applied on every paint; a cell's own colours, set by
+            // the mouse enter and leave handlers, win over them.
+            DataGridViewCellStyle own = this.dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style;
+            e.CellStyle.BackColor = own.BackColor.IsEmpty ? ((e.RowIndex % 2) == 0 ? ItemBackColor : Color.White) : own.BackColor;
+            e.CellStyle.ForeColor = own.ForeColor.IsEmpty ? ItemForeColor : own.ForeColor;
+            e.CellStyle.SelectionBackColor = ItemEnterBackColor;
+            e.CellStyle.SelectionForeColor = ItemEnterForeColor;
 
             // 偶数行背景为黑色时，字体颜色为白色
             if (e.RowIndex != dataGridView.CurrentCellAddress.Y)
@@ -472,8 +473,8 @@ namespace ElriVo.MimeVik.DropDown
         /// <param name="e"></param>
         private void DataGridView_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
-            Color backColor = Color.FromArgb(240, 95, 95);
-            Color foreColor = Color.White;
+            Color backColor = ItemEnterBackColor;
+            Color foreColor = ItemEnterForeColor;
             // _SpecialBtnValues is filled by OnClick, so special hover colours apply only to rows
             // built on the last open.
             if (_SpecialBtnValues.Contains((string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value))
@@ -485,6 +486,7 @@ namespace ElriVo.MimeVik.DropDown
             }
             dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = backColor;
             dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = foreColor;
+            dataGridView.InvalidateCell(e.ColumnIndex, e.RowIndex);
         }
 
         /// <summary>
@@ -495,8 +497,8 @@ namespace ElriVo.MimeVik.DropDown
         private void DataGridView_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
         {
             // 偶数行背景为黑色时，字体颜色为白色
-            Color backColor = ((e.RowIndex % 2) == 0 ? Color.FromArgb(255, 252, 240) : Color.White);
-            Color foreColor = Color.FromArgb(96, 96, 96);
+            Color backColor = ((e.RowIndex % 2) == 0 ? ItemBackColor : Color.White);
+            Color foreColor = ItemForeColor;
             if (_SpecialBtnValues.Contains((string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value))
             {
                 backColor = _SpecialButtonStyles.Where(s => s.Value == (string)dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)?.Select(s => (Color?)s.BackColor).FirstOrDefault() ?? Color.FromArgb(255, 252, 240);
@@ -504,6 +506,7 @@ namespace ElriVo.MimeVik.DropDown
             }
             dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = backColor;
             dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.ForeColor = foreColor;
+            dataGridView.InvalidateCell(e.ColumnIndex, e.RowIndex);
         }
 
         /// <summary>
