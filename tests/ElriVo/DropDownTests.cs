@@ -97,6 +97,7 @@ namespace Tests.ElriVo
             bool textReopened = true, addedOpen = true;
             string textPicked = null, textTyped = null;
             bool textShortOpen = false;
+            string addedFound = null;
             Color addedEven = Color.Empty, addedHover = Color.Empty;
             // the colour on the screen at a point of a control
             Func<Control, Point, Color> pixel = (control, at) =>
@@ -111,6 +112,7 @@ namespace Tests.ElriVo
             int toolRows = 0;
             int[] searchRows = null;
             Func<Control, DataGridView> grid = list => Ui.Field<DataGridView>(list, "dataGridView");
+            Func<string> addedShown = () => string.Join(",", grid(added).Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow).Select(r => r.Cells[0].Value));
             Func<Control, int, Point> row = (list, index) =>
             {
                 Rectangle r = grid(list).GetRowDisplayRectangle(index, false);
@@ -167,6 +169,13 @@ namespace Tests.ElriVo
                     addedHover = pixel(grid(added), new Point(100, row(added, 1).Y));
                     addedEven = pixel(grid(added), new Point(100, row(added, 2).Y));
                 },
+                () => Ui.Click(Ui.Field<global::ElriVo.MimeVik.BGTextBox>(added, "tbSearchText").InnerTextBox, new Point(10, 3)), Events,
+                () => Ui.Keys("Z"), Events,
+                () => addedFound = addedShown(),
+                // reopened with the search text still there
+                () => Ui.Keys("Escape"), Events,
+                () => Ui.Click(added), Events,
+                () => addedFound += " " + addedShown(),
                 () => Ui.Keys("Escape"), Events,
                 () => Ui.Click(search), Events,
                 () => Ui.Keys("2", "2"), Events,
@@ -185,6 +194,7 @@ namespace Tests.ElriVo
             Assert.Equal("ZC ZC SR ", addedArgs);
             Assert.Equal(Color.FromArgb(0, 128, 0).ToArgb(), addedHover.ToArgb());
             Assert.Equal(Color.FromArgb(200, 230, 255).ToArgb(), addedEven.ToArgb());
+            Assert.Equal("ZC ZC", addedFound);
             Assert.Equal(new[] { 1 }, searchRows);
         }
 

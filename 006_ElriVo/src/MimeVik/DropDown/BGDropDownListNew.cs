@@ -331,7 +331,8 @@ namespace ElriVo.MimeVik.DropDown
             tbSearchText.Size = new Size(130, 20);
             tbSearchText.TabIndex = 0;
             tbSearchText.TextBorderShow = false;
-            // Typing only refreshes the menu; the grid rows are rebuilt on the next click.
+            // Typing hides the rows whose key lacks the text; the grid rows are rebuilt on the
+            // next click.
             tbSearchText.TextChanged += TbSearchText_TextChanged;
             #endregion
 
@@ -449,6 +450,10 @@ namespace ElriVo.MimeVik.DropDown
         }
         private void TbSearchText_TextChanged(object sender, EventArgs e)
         {
+            // 只显示Key包含搜索文字的行，与VisibleDataIndexValue一致
+            foreach (DataGridViewRow row in dataGridView.Rows)
+                if (!row.IsNewRow)
+                    row.Visible = Convert.ToString(row.Cells[0].Value).Contains(tbSearchText.Text);
             this.ContextMenuStrip.Refresh();
         }
 
@@ -597,6 +602,8 @@ namespace ElriVo.MimeVik.DropDown
                 }
             }
 
+            // 重新打开时按搜索框里的文字过滤
+            TbSearchText_TextChanged(this, EventArgs.Empty);
             dataGridView.Visible = true;
             dataGridView.Refresh();
             // 单击在控件下方打开下拉菜单
