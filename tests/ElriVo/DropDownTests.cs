@@ -95,7 +95,7 @@ namespace Tests.ElriVo
             };
             Dictionary<Control, Control> front = new Dictionary<Control, Control>();
             bool textReopened = true, addedOpen = true;
-            string textPicked = null, textTyped = null;
+            string textPicked = null, textTyped = null, addedUnknown = null;
             bool textShortOpen = false;
             string addedFound = null;
             Color addedEven = Color.Empty, addedHover = Color.Empty;
@@ -177,6 +177,11 @@ namespace Tests.ElriVo
                 () => Ui.Click(added), Events,
                 () => addedFound += " " + addedShown(),
                 () => Ui.Keys("Escape"), Events,
+                () =>
+                {
+                    added.SelectedValue = "XX";
+                    addedUnknown = added.SelectedIndex + "/" + added.Text;
+                },
                 () => Ui.Click(search), Events,
                 () => Ui.Keys("2", "2"), Events,
                 () => searchRows = search.VisibleDataIndexValue.Select(p => p.Key).ToArray());
@@ -191,10 +196,11 @@ namespace Tests.ElriVo
             Assert.Equal(1, toolRows);
             Assert.Same(grid(added), front[added]);
             Assert.False(addedOpen);
-            Assert.Equal("ZC ZC SR ", addedArgs);
+            Assert.Equal("ZC ZC SR XX ", addedArgs);
             Assert.Equal(Color.FromArgb(0, 128, 0).ToArgb(), addedHover.ToArgb());
             Assert.Equal(Color.FromArgb(200, 230, 255).ToArgb(), addedEven.ToArgb());
             Assert.Equal("ZC ZC", addedFound);
+            Assert.Equal("-1/", addedUnknown);
             Assert.Equal(new[] { 1 }, searchRows);
         }
 

@@ -160,10 +160,10 @@ namespace ElriVo.MimeVik.DropDown
                     _SelectedValue = DataSource.Select(p => p.Key).FirstOrDefault();
                 }
 
-                // When no key matches, FirstOrDefault yields 0, so an unknown value selects index
-                // 0 rather than -1; a null value picks the first key, and an empty DataSource
-                // leaves the value null with index 0.
-                _SelectedIndex = Enumerable.Select(_DataSource, (n, i) => new KeyValuePair<int, KeyValuePair<string, string>>(i, n)).Where(p => p.Value.Key == _SelectedValue).Select(p => p.Key).FirstOrDefault();
+                // When no key matches the index is -1, so an unknown value shows no text; a null
+                // value picks the first key, and an empty DataSource leaves the value null with
+                // index -1.
+                _SelectedIndex = Enumerable.Select(_DataSource, (n, i) => new KeyValuePair<int, KeyValuePair<string, string>>(i, n)).Where(p => p.Value.Key == _SelectedValue).Select(p => p.Key).DefaultIfEmpty(-1).First();
                 OnSelectedValueChanged?.Invoke(this, new BGDropDown.DropDownEventArgs { SelectedValue = SelectedValue, SelectedText = SelectedText });
                 this.Refresh();
             }
