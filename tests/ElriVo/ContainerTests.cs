@@ -20,8 +20,8 @@ namespace Tests.ElriVo
         /// <summary>
         /// A click on a tab's "×" closes it and returns to the tab selected before; closing all
         /// keeps the fixed first tab. The first tab's side menu goes idle, the simple tree's rows
-        /// open and take a click, the scroll bar brings the last row of its panel into view, and the
-        /// arc style shows the title on its filled header.
+        /// open, take a click and a double-click, the scroll bar brings the last row of its panel
+        /// into view, and the arc style shows the title on its filled header.
         /// </summary>
         [Fact]
         public void Containers_TheCrossClosesATabAndTheMenuTreeAndScrollBarWork()
@@ -58,6 +58,7 @@ namespace Tests.ElriVo
                 () => Ui.Click(bar, new Point(3, bar.Height - 2)),
                 () => Ui.Click(bar, new Point(3, bar.Height - 3)),
                 () => Ui.Click(tree, new Point(20, 45)),
+                () => Ui.Call(Ui.ControlAt(tree.PointToScreen(new Point(21, 45))), "OnDoubleClick", EventArgs.Empty), // rebuilds the rows
                 () =>
                 {
                     idlePaints = paints;

@@ -132,6 +132,10 @@ namespace ElriVo.Tree
         private void LayoutControl()
         {
             BGTreeSimpleItem[] data = this.Items;
+            // The rows of the last layout are disposed, not only removed: a removed child area was
+            // still painted, without a parent, and threw.
+            foreach (Control old in plMain.Controls.Cast<Control>().Where(c => c != searchBox).ToArray())
+                old.Dispose();
             plMain.Controls.Clear();
 
             int width = this.Size.Width;
