@@ -20,8 +20,9 @@ namespace Tests.ElriVo
         /// <summary>
         /// A click on a tab's "×" closes it and returns to the tab selected before; closing all
         /// keeps the fixed first tab. The first tab's side menu goes idle, the simple tree's rows
-        /// open, take a click and a double-click, the scroll bar brings the last row of its panel
-        /// into view, and the arc style shows the title on its filled header.
+        /// open, take a click that its search box shows and a double-click, the scroll bar brings
+        /// the last row of its panel into view, and the arc style shows the title on its filled
+        /// header.
         /// </summary>
         [Fact]
         public void Containers_TheCrossClosesATabAndTheMenuTreeAndScrollBarWork()
@@ -33,13 +34,14 @@ namespace Tests.ElriVo
             menu.Items.Add(new NavigationChildMenuItem { Text = "凭证" });
             int paints = 0, idlePaints = -1;
             menu.Items[0].Paint += (s, e) => paints++;
-            BGTreeViewSimple tree = new BGTreeViewSimple { Dock = DockStyle.Fill, ItemHeight = 30, Items = new[]
+            BGTreeViewSimple tree = new BGTreeViewSimple { Dock = DockStyle.Fill, ItemHeight = 30, ShowSearchBox = true, Items = new[]
             {
                 new BGTreeSimpleItem { Id = "1", Name = "资产", ChildList = new List<BGTreeSimpleItem> { new BGTreeSimpleItem { Id = "1001", Name = "库存现金" } } },
                 new BGTreeSimpleItem { Id = "2", Name = "负债" }
             } };
-            string clicked = null;
+            string clicked = null, inBox = null;
             tree.OnChildItemClick += (s, e) => clicked = e.Name;
+            int top = Ui.Field<Control>(tree, "searchBox").Height; // the rows sit under the search box
             BGScrollPanel scroll = new BGScrollPanel { Dock = DockStyle.Bottom, Height = 150 };
             for (int i = 0; i < 10; i++)
                 scroll.PlScrollArea.Controls.Add(new Label { Text = "行" + i, Bounds = new Rectangle(0, i * 30, 180, 30) });
@@ -53,15 +55,16 @@ namespace Tests.ElriVo
                 () =>
                 {
                     paints = 0;
-                    Ui.Click(tree, new Point(20, 15));
+                    Ui.Click(tree, new Point(20, top + 15));
                 },
                 () => Ui.Click(bar, new Point(3, bar.Height - 2)),
                 () => Ui.Click(bar, new Point(3, bar.Height - 3)),
-                () => Ui.Click(tree, new Point(20, 45)),
-                () => Ui.Call(Ui.ControlAt(tree.PointToScreen(new Point(21, 45))), "OnDoubleClick", EventArgs.Empty), // rebuilds the rows
+                () => Ui.Click(tree, new Point(20, top + 45)),
+                () => Ui.Call(Ui.ControlAt(tree.PointToScreen(new Point(21, top + 45))), "OnDoubleClick", EventArgs.Empty), // rebuilds the rows
                 () =>
                 {
                     idlePaints = paints;
+                    inBox = Ui.ControlAt(tree.PointToScreen(new Point(30, top / 2))).Text;
                     lastRowInView = Ui.ControlAt(lastRow.PointToScreen(new Point(20, 15))) == lastRow;
                     tabs.SelectedIndex = 2;
                 },
@@ -90,6 +93,7 @@ namespace Tests.ElriVo
 
             Assert.InRange(idlePaints, 0, 5);
             Assert.Equal("库存现金", clicked);
+            Assert.Equal("库存现金", inBox);
             Assert.True(lastRowInView);
             Assert.Equal("账簿", afterClose);
             Assert.Equal(new[] { "首页" }, afterCloseAll);

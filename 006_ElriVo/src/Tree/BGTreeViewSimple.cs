@@ -141,6 +141,14 @@ namespace ElriVo.Tree
             int width = this.Size.Width;
             int height = this.Size.Height;
 
+            // The search box heads the list, as wide as the rows.
+            if (ShowSearchBox)
+            {
+                searchBox.Margin = Padding.Empty;
+                searchBox.Width = width;
+                plMain.Controls.Add(searchBox);
+            }
+
             // With null or empty Items nothing is built, but the search box step still runs and
             // plMain is still added.
             if (data != null && data.Length > 0)
