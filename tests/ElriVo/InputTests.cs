@@ -15,8 +15,8 @@ namespace Tests.ElriVo
         /// <summary>
         /// BGTextBox: typing hides the placeholder and shows the clear icon, the icon clears the
         /// text, IsError draws the error border. BGSelectTextBox: its placeholder is in front, typing
-        /// stops at MaxLength and Enter moves on. BGDoubleMonthCalender: the right month is the one
-        /// after the left one, also after paging, and OK sits in a button row.
+        /// stops at MaxLength, one tooltip follows the text and Enter moves on. BGDoubleMonthCalender:
+        /// the right month is the one after the left one, also after paging, and OK sits in a button row.
         /// </summary>
         [Fact]
         public void InputControls_AsTheUserSeesAndTypesIntoThem()
@@ -31,7 +31,7 @@ namespace Tests.ElriVo
             Func<int[]> months = () => new[] { left.DisplayYear * 12 + left.DisplayMonth, right.DisplayYear * 12 + right.DisplayMonth };
             string changed = null;
             bool placeholderWhileTyped = true, iconWhileTyped = false, iconClicked = false, placeholderInFront = false, movedOn = false;
-            int errorBorder = 0;
+            int errorBorder = 0, tips = 0;
             int[] shown = null, paged = null;
             box.TextChanged += (s, e) => changed = box.Text;
             box.IconClick += (s, e) => iconClicked = true;
@@ -59,7 +59,12 @@ namespace Tests.ElriVo
                 },
                 () => Ui.Click(left, new Point(left.Width - 14, 14)),
                 () => { }, // the click arrives before the months are read
-                () => paged = months());
+                () =>
+                {
+                    paged = months();
+                    // every ToolTip on the inner box hooks its MouseEnter
+                    tips = ((System.ComponentModel.EventHandlerList)Ui.Call(search.InnerTextBox, "get_Events"))[typeof(Control).GetField("MouseEnterEvent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null)].GetInvocationList().Length;
+                });
 
             Assert.False(placeholderWhileTyped);
             Assert.True(iconWhileTyped);
@@ -70,6 +75,7 @@ namespace Tests.ElriVo
             Assert.True(placeholderInFront);
             Assert.Equal("abcd", search.Text);
             Assert.True(movedOn);
+            Assert.Equal(1, tips);
             Assert.Equal(new[] { shown[0], shown[0] + 1, shown[0] + 1, shown[0] + 2 }, new[] { shown[0], shown[1], paged[0], paged[1] });
             Assert.Equal(new Size(100, 36), Ui.Field<Control>(range, "btnOk").Size);
         }

@@ -29,6 +29,7 @@ namespace ElriVo.MimeVik
         private LeftRightAlignment _ImageAlignment;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Color _ImageBoxBackColor;
+        private ToolTip toolTip;
 
         /// <summary>
         /// 改变Text事件
@@ -296,6 +297,7 @@ namespace ElriVo.MimeVik
             this.lbPlaceHolderText.Click += LbPlaceHolderText_Click;
 
             tbText.TextChanged += TbText_TextChanged;
+            this.Disposed += (s, e) => { if (toolTip != null) toolTip.Dispose(); };
             // AutoSize is turned off so the inner box height can be set freely and the centring in
             // setTbLocation holds.
             tbText.AutoSize = false;
@@ -329,11 +331,14 @@ namespace ElriVo.MimeVik
             if (TextChanged != null)
                 TextChanged(this, EventArgs.Empty);
 
-            // A new ToolTip is created on every text change, so the full text can be read on
-            // hover.
-            ToolTip toolTip = new ToolTip();
-            toolTip.UseAnimation = false;
-            toolTip.UseFading = false;
+            // One ToolTip, made on the first text change, shows the full text on hover; a new one
+            // on every change piled up on the inner box.
+            if (toolTip == null)
+            {
+                toolTip = new ToolTip();
+                toolTip.UseAnimation = false;
+                toolTip.UseFading = false;
+            }
             toolTip.SetToolTip(tbText, tbText.Text);
         }
 
