@@ -95,7 +95,7 @@ namespace Tests.ElriVo
             };
             Dictionary<Control, Control> front = new Dictionary<Control, Control>();
             bool textReopened = true, addedOpen = true;
-            string textPicked = null, textTyped = null, addedUnknown = null;
+            string textPicked = null, textTyped = null, addedUnknown = null, toolSteps = "";
             bool textShortOpen = false;
             string addedFound = null;
             Color addedEven = Color.Empty, addedHover = Color.Empty;
@@ -151,6 +151,8 @@ namespace Tests.ElriVo
                 () => look(tool, 1),
                 () => Ui.Keys("2", "2"), Events,
                 () => toolRows = tool.VisibleDataIndexValue.Length,
+                // a hidden pick goes to the first row
+                () => { tool.SelectedIndex = 0; toolSteps = grid(tool).CurrentRow.Index + " "; },
                 () => Ui.Click(added), Events,
                 () => look(added, 0),
                 () => Ui.Click(grid(added), row(added, 2)), Events,
@@ -194,6 +196,7 @@ namespace Tests.ElriVo
             Assert.Same(grid(ext), front[ext]);
             Assert.Same(grid(tool), front[tool]);
             Assert.Equal(1, toolRows);
+            Assert.Equal("0 ", toolSteps);
             Assert.Same(grid(added), front[added]);
             Assert.False(addedOpen);
             Assert.Equal("ZC ZC SR XX ", addedArgs);

@@ -876,9 +876,9 @@ namespace ElriVo.MimeVik.DropDown
             selectedIndex = Array.IndexOf(DataSource, DataSource.First(ddl => ddl.Value == selectedValue));
             var isVisible = visibleRowIndexList.Contains(selectedIndex);
 
-            // When the selection is hidden, the grid cursor falls back to FirstOrDefault of the
-            // visible list.
-            var rowIndex = isVisible ? visibleRowIndexList.IndexOf(selectedIndex) : visibleRowIndexList.FirstOrDefault();
+            // When the selection is hidden, the grid cursor goes to the first row, where the
+            // selection is put back below.
+            var rowIndex = isVisible ? visibleRowIndexList.IndexOf(selectedIndex) : 0;
 
             var item = DataSource[selectedIndex];
 
