@@ -84,7 +84,7 @@ namespace Tests.ElriVo
                 text = new BGTextDropDownList { Location = new Point(20, 20), Size = new Size(240, 32), DataSource = kinds };
                 ext = new BGTextDropDownListExt { Location = new Point(300, 20), Size = new Size(240, 32), DataSource = kinds };
                 tool = new BGTextToolStripDropDownList { Location = new Point(580, 20), Size = new Size(240, 32),
-                    DataSource = new[] { Pair("1001 库存现金", "1001"), Pair("2202 应付账款", "2202") } };
+                    DataSource = new[] { Pair("1001 库存现金", "1001"), Pair("2202 应付账款", "2202"), Pair("1002 银行存款", "1002") } };
                 added = new BGDropDownListNew { Location = new Point(20, 300), Size = new Size(240, 32), DataSource = new[] { Pair("SR", "收入"), Pair("ZC", "支出") } };
                 BGDropDown.DropDownEventHander note = (s, e) => addedArgs += (e == null ? "null" : e.SelectedValue) + " ";
                 added.OnSelectedIndexChanged += note;
@@ -151,8 +151,12 @@ namespace Tests.ElriVo
                 () => look(tool, 1),
                 () => Ui.Keys("2", "2"), Events,
                 () => toolRows = tool.VisibleDataIndexValue.Length,
-                // a hidden pick goes to the first row
+                // a hidden pick goes to the first row; after "2" and a BackSpace the rows are 2202, 1002,
+                // 1001; the space under the last row is no row, pointed at or clicked
                 () => { tool.SelectedIndex = 0; toolSteps = grid(tool).CurrentRow.Index + " "; },
+                () => Ui.Keys("ctrl+a", "2", "BackSpace"), Events,
+                () => Ui.ControlAt(grid(tool).PointToScreen(new Point(row(tool, 2).X, grid(tool).GetRowDisplayRectangle(2, false).Bottom + 3))),
+                () => Ui.Click(grid(tool), new Point(row(tool, 2).X + 4, grid(tool).GetRowDisplayRectangle(2, false).Bottom + 3)), Events,
                 () => Ui.Click(added), Events,
                 () => look(added, 0),
                 () => Ui.Click(grid(added), row(added, 2)), Events,

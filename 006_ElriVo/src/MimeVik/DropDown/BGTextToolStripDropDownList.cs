@@ -612,9 +612,8 @@ namespace ElriVo.MimeVik.DropDown
                                 visibleRowIndexList.Add(Array.IndexOf(_DataSource, r));
                         }
 
-                        // The row count becomes the visible count plus one, except that a grid
-                        // with zero rows stays at zero.
-                        var newCount = dataGridView.RowCount == 0 ? 0 : visibleRowIndexList.Count + 1;
+                        // The grid gets one row per visible item, none when nothing matches.
+                        var newCount = visibleRowIndexList.Count;
 
                         if (dataGridView.RowCount != newCount)
                         {
@@ -625,7 +624,8 @@ namespace ElriVo.MimeVik.DropDown
                         }
                     }
 
-                    dataGridView.Rows[0].Selected = false;
+                    if (dataGridView.RowCount > 0)
+                        dataGridView.Rows[0].Selected = false;
                 }
 
 
