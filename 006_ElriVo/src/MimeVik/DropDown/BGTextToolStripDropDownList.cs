@@ -440,7 +440,7 @@ namespace ElriVo.MimeVik.DropDown
                 this.DataGridView_CellClick(this.dataGridView, null);
             }
 
-            var rowIndex = dataGridView.CurrentRow == null ? -1 : visibleRowIndexList.IndexOf(dataGridView.CurrentRow.Index);
+            var rowIndex = dataGridView.CurrentRow == null ? -1 : dataGridView.CurrentRow.Index;
 
             if (rowIndex >= 0)
                 rowIndex += step;
