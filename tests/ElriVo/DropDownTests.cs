@@ -152,9 +152,11 @@ namespace Tests.ElriVo
                 () => Ui.Keys("2", "2"), Events,
                 () => toolRows = tool.VisibleDataIndexValue.Length,
                 // a hidden pick goes to the first row; after "2" and a BackSpace the rows are 2202, 1002,
-                // 1001 and Down goes to the next; the space under the last row is no row, pointed at or clicked
+                // 1001 and Down walks them; the space under the last row is no row, pointed at or clicked
                 () => { tool.SelectedIndex = 0; toolSteps = grid(tool).CurrentRow.Index + " "; },
                 () => Ui.Keys("ctrl+a", "2", "BackSpace", "Down"), Events,
+                () => toolSteps += tool.Text + " ",
+                () => Ui.Keys("Down"), Events,
                 () => toolSteps += tool.Text,
                 () => Ui.ControlAt(grid(tool).PointToScreen(new Point(row(tool, 2).X, grid(tool).GetRowDisplayRectangle(2, false).Bottom + 3))),
                 () => Ui.Click(grid(tool), new Point(row(tool, 2).X + 4, grid(tool).GetRowDisplayRectangle(2, false).Bottom + 3)), Events,
@@ -201,7 +203,7 @@ namespace Tests.ElriVo
             Assert.Same(grid(ext), front[ext]);
             Assert.Same(grid(tool), front[tool]);
             Assert.Equal(1, toolRows);
-            Assert.Equal("0 1002 银行存款", toolSteps);
+            Assert.Equal("0 1002 银行存款 1001 库存现金", toolSteps);
             Assert.Same(grid(added), front[added]);
             Assert.False(addedOpen);
             Assert.Equal("ZC ZC SR XX ", addedArgs);

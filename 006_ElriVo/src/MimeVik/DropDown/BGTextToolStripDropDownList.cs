@@ -454,6 +454,8 @@ namespace ElriVo.MimeVik.DropDown
                 rowIndex = visibleRowIndexList.Count - 1;
 
             setSelectedValue(rowIndex);
+            // The grid cursor follows, so the next Up or Down steps on from this row.
+            dataGridView.CurrentCell = dataGridView.Rows[rowIndex].Cells[0];
             e.SuppressKeyPress = e.Handled = true;
         }
 
