@@ -160,6 +160,14 @@ namespace Tests.ElriVo
                 () => toolSteps += tool.Text,
                 () => Ui.ControlAt(grid(tool).PointToScreen(new Point(row(tool, 2).X, grid(tool).GetRowDisplayRectangle(2, false).Bottom + 3))),
                 () => Ui.Click(grid(tool), new Point(row(tool, 2).X + 4, grid(tool).GetRowDisplayRectangle(2, false).Bottom + 3)), Events,
+                // an empty, then no data source opens an empty list
+                () => Ui.Keys("Escape"), Events,
+                () => tool.DataSource = new KeyValuePair<string, string>[0],
+                () => Ui.Click(tool.InnerTextBox), Events,
+                () => tool.DataSource = null,
+                () => Ui.Keys("Escape", "9"), Events,
+                () => Ui.Click(tool.InnerTextBox, new Point(4, 4)), Events,
+                () => toolSteps += " " + grid(tool).RowCount,
                 () => Ui.Click(added), Events,
                 () => look(added, 0),
                 () => Ui.Click(grid(added), row(added, 2)), Events,
@@ -203,7 +211,7 @@ namespace Tests.ElriVo
             Assert.Same(grid(ext), front[ext]);
             Assert.Same(grid(tool), front[tool]);
             Assert.Equal(1, toolRows);
-            Assert.Equal("0 1002 银行存款 1001 库存现金", toolSteps);
+            Assert.Equal("0 1002 银行存款 1001 库存现金 0", toolSteps);
             Assert.Same(grid(added), front[added]);
             Assert.False(addedOpen);
             Assert.Equal("ZC ZC SR XX ", addedArgs);

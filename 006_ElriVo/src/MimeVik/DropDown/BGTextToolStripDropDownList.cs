@@ -71,10 +71,13 @@ namespace ElriVo.MimeVik.DropDown
             {
                 _DataSource = value;
 
-                // A null or empty source is stored, but the old visible list and grid rows are
-                // kept.
+                // A null or empty source is stored and leaves no visible items and no grid rows.
                 if (_DataSource == null || _DataSource.Length <= 0)
+                {
+                    visibleRowIndexList = new List<int>();
+                    dataGridView.RowCount = 0;
                     return;
+                }
 
                 visibleRowIndexList = new List<int>();
                 for (int i = 0; i < _DataSource.Length; i++)
@@ -564,9 +567,10 @@ namespace ElriVo.MimeVik.DropDown
                 }
                 else
                 {
-                    // Filtering runs only when the text differs from the last filtered text.
+                    // Filtering runs only when there is data and the text differs from the last
+                    // filtered text.
                     // Reopening with unchanged text keeps the current visible set.
-                    if (lastSearchText != Text)
+                    if (lastSearchText != Text && DataSource != null)
                     {
                         lastSearchText = Text;
                         // Only the first two or three space-separated words are used as keywords.
