@@ -153,7 +153,10 @@ namespace Tests.ElriVo
                 () => toolRows = tool.VisibleDataIndexValue.Length,
                 // a hidden pick goes to the first row; after "2" and a BackSpace the rows are 2202, 1002,
                 // 1001 and Down walks them; the space under the last row is no row, pointed at or clicked
+                () => Ui.Keys("Down"), Events,
                 () => { tool.SelectedIndex = 0; toolSteps = grid(tool).CurrentRow.Index + " "; },
+                () => Ui.Keys("Down"), Events,
+                () => toolSteps += tool.Text + " ",
                 () => Ui.Keys("ctrl+a", "2", "BackSpace", "Down"), Events,
                 () => toolSteps += tool.Text + " ",
                 () => Ui.Keys("Down"), Events,
@@ -211,7 +214,7 @@ namespace Tests.ElriVo
             Assert.Same(grid(ext), front[ext]);
             Assert.Same(grid(tool), front[tool]);
             Assert.Equal(1, toolRows);
-            Assert.Equal("0 1002 银行存款 1001 库存现金 0", toolSteps);
+            Assert.Equal("0 2202 应付账款 1002 银行存款 1001 库存现金 0", toolSteps);
             Assert.Same(grid(added), front[added]);
             Assert.False(addedOpen);
             Assert.Equal("ZC ZC SR XX ", addedArgs);

@@ -896,15 +896,19 @@ namespace ElriVo.MimeVik.DropDown
             this.dataGridView.CurrentCell = this.dataGridView.Rows[rowIndex].Cells[0];
             this.dataGridView.CurrentRow.Selected = true;
 
-            // A hidden selection is put back into the visible list at the front. If nothing was
-            // visible, it is added and the row count is reset to 0.
+            // A hidden selection is put back into the visible list at the front, with a grid row
+            // for it. If nothing was visible, it is added and the row count is reset to 0.
             if (!visibleRowIndexList.Contains(selectedIndex))
             {
                 if (visibleRowIndexList.Count == 0)
                 {
                     visibleRowIndexList.Add(selectedIndex);
                     dataGridView.RowCount = 0;
-                }else visibleRowIndexList.Insert(0, selectedIndex);
+                }else
+                {
+                    visibleRowIndexList.Insert(0, selectedIndex);
+                    dataGridView.RowCount = visibleRowIndexList.Count;
+                }
             }
         }
     }
