@@ -74,6 +74,7 @@ namespace Tests.ElriVo
             BGTextDropDownList text = null;
             BGTextDropDownListExt ext = null;
             BGTextToolStripDropDownList tool = null;
+            string toolPicked = "";
             BGDropDownListNew added = null;
             BGDropDownList search = null;
             string addedArgs = "";
@@ -85,6 +86,7 @@ namespace Tests.ElriVo
                 ext = new BGTextDropDownListExt { Location = new Point(300, 20), Size = new Size(240, 32), DataSource = kinds };
                 tool = new BGTextToolStripDropDownList { Location = new Point(580, 20), Size = new Size(240, 32),
                     DataSource = new[] { Pair("1001 库存现金", "1001"), Pair("2202 应付账款", "2202"), Pair("1002 银行存款", "1002") } };
+                tool.OnSelectedIndexChanged += (s, e) => toolPicked += e.SelectedValue + " ";
                 added = new BGDropDownListNew { Location = new Point(20, 300), Size = new Size(240, 32), DataSource = new[] { Pair("SR", "收入"), Pair("ZC", "支出") } };
                 BGDropDown.DropDownEventHander note = (s, e) => addedArgs += (e == null ? "null" : e.SelectedValue) + " ";
                 added.OnSelectedIndexChanged += note;
@@ -151,8 +153,9 @@ namespace Tests.ElriVo
                 () => look(tool, 1),
                 () => Ui.Keys("2", "2"), Events,
                 () => toolRows = tool.VisibleDataIndexValue.Length,
-                // a hidden pick goes to the first row; after "2" and a BackSpace the rows are 2202, 1002,
-                // 1001 and Down walks them; the space under the last row is no row, pointed at or clicked
+                // Down picks the one row found (a change from index 0, which the search hid); a hidden pick goes to the
+                // first row; after "2" and a BackSpace the rows are 2202, 1002, 1001 and Down walks them;
+                // the space under the last row is no row, pointed at or clicked
                 () => Ui.Keys("Down"), Events,
                 () => { tool.SelectedIndex = 0; toolSteps = grid(tool).CurrentRow.Index + " "; },
                 () => Ui.Keys("Down"), Events,
@@ -215,6 +218,7 @@ namespace Tests.ElriVo
             Assert.Same(grid(tool), front[tool]);
             Assert.Equal(1, toolRows);
             Assert.Equal("0 2202 应付账款 1002 银行存款 1001 库存现金 0", toolSteps);
+            Assert.Equal("2202 2202 1002 1001 ", toolPicked);
             Assert.Same(grid(added), front[added]);
             Assert.False(addedOpen);
             Assert.Equal("ZC ZC SR XX ", addedArgs);

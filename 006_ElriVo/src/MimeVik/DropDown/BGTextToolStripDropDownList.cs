@@ -798,8 +798,9 @@ namespace ElriVo.MimeVik.DropDown
         private void setSelectedValue(int rowIndex)
         {
             // This records, before the selection changes, whether the previous selection is among
-            // the visible rows.
+            // the visible rows, and its index.
             var previousWasVisible = visibleRowIndexList.Any(v => v == this.SelectedIndex);
+            var previousIndex = this.SelectedIndex;
 
             // The text comes from the grid cell's formatted value, not directly from DataSource.
             SelectedText = Text = dataGridView.Rows[rowIndex].Cells[0].FormattedValue.ToString();
@@ -808,7 +809,7 @@ namespace ElriVo.MimeVik.DropDown
             _SelectedValue = DataSource[_SelectedIndex].Value;
             dataGridView.ClearSelection();
 
-            if (previousWasVisible || _SelectedIndex != this.SelectedIndex)
+            if (previousWasVisible || _SelectedIndex != previousIndex)
                 OnSelectedIndexChanged?.Invoke(this, new BGDropDown.DropDownEventArgs { SelectedValue = SelectedValue, SelectedText = SelectedText });
 
         }
