@@ -166,8 +166,9 @@ namespace Tests.ElriVo
                 () => toolSteps += tool.Text,
                 () => Ui.ControlAt(grid(tool).PointToScreen(new Point(row(tool, 2).X, grid(tool).GetRowDisplayRectangle(2, false).Bottom + 3))),
                 () => Ui.Click(grid(tool), new Point(row(tool, 2).X + 4, grid(tool).GetRowDisplayRectangle(2, false).Bottom + 3)), Events,
-                // an empty, then no data source opens an empty list
+                // the same items in another order keep the pick; an empty, then no data source opens an empty list
                 () => Ui.Keys("Escape"), Events,
+                () => { tool.DataSource = new[] { Pair("1002 银行存款", "1002"), Pair("1001 库存现金", "1001") }; toolSteps += " " + tool.SelectedValue + "/" + tool.SelectedIndex; },
                 () => tool.DataSource = new KeyValuePair<string, string>[0],
                 () => Ui.Click(tool.InnerTextBox), Events,
                 () => tool.DataSource = null,
@@ -217,7 +218,7 @@ namespace Tests.ElriVo
             Assert.Same(grid(ext), front[ext]);
             Assert.Same(grid(tool), front[tool]);
             Assert.Equal(1, toolRows);
-            Assert.Equal("0 2202 应付账款 1002 银行存款 1001 库存现金 0", toolSteps);
+            Assert.Equal("0 2202 应付账款 1002 银行存款 1001 库存现金 1001/1 0", toolSteps);
             Assert.Equal("2202 2202 1002 1001 ", toolPicked);
             Assert.Same(grid(added), front[added]);
             Assert.False(addedOpen);

@@ -91,9 +91,9 @@ namespace ElriVo.MimeVik.DropDown
 
                 dataGridView.ClearSelection();
 
-                // An existing selection is reapplied against the new data.
+                // An existing selection is reapplied against the new data by its value.
                 if (_SelectedValue != null)
-                    showSelected(_SelectedValue, _SelectedIndex, false);
+                    showSelected(_SelectedValue, -1, false);
             }
         }
         private KeyValuePair<string, string>[] _DataSource;
