@@ -212,19 +212,19 @@ namespace Tests.ElriVo
                 grid.Rows.Add(false, "记-00" + i);
             List<string> afterFirst = null, afterSecond = null;
             bool stateAfterFirst = false, shownAfterFirst = false;
-            Action clickHeaderBox = () =>
+            Action<BGDataGridView> clickHeaderBox = clicked =>
             {
-                Rectangle header = grid.GetCellDisplayRectangle(0, -1, false);
-                Ui.Call(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0));
+                Rectangle header = clicked.GetCellDisplayRectangle(0, -1, false);
+                Ui.Call(clicked, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0));
             };
             Ui.Run(grid,
-                clickHeaderBox,
+                () => clickHeaderBox(grid),
                 () =>
                 {
                     afterFirst = grid.GetCheckedId<string>("sel", "no");
                     shownAfterFirst = grid.IsShowCheckBox && grid.Columns[0].Visible;
                     stateAfterFirst = grid.HeaderCheckBoxState;
-                    clickHeaderBox();
+                    clickHeaderBox(grid);
                 },
                 () => afterSecond = grid.GetCheckedId<string>("sel", "no"));
 
@@ -245,8 +245,7 @@ namespace Tests.ElriVo
                 () =>
                 {
                     offShown = off.Columns.Cast<DataGridViewColumn>().All(c => c.Visible) && !off.IsShowCheckBox;
-                    Rectangle header = off.GetCellDisplayRectangle(0, -1, false);
-                    Ui.Call(off, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0));
+                    clickHeaderBox(off);
                 },
                 () => offChecked = off.GetCheckedId<string>("sel", "no"));
 

@@ -89,7 +89,7 @@ namespace ElriVo.MimeVik
             {
                 // While switched on: true when an index is set, or, when no index is set, as soon
                 // as any column is a DataGridViewCheckBoxColumn.
-                return showCheckBox && FindCheckColum(false);
+                return showCheckBox && FindCheckColum();
             }
             set
             {
@@ -1445,25 +1445,17 @@ namespace ElriVo.MimeVik
         /// <summary>
         /// 寻找列表中的支持全选的Check类型列
         /// </summary>
-        /// <param name="isEnabled">控制是否使能</param>
         /// <returns></returns>
-        private bool FindCheckColum(bool isEnabled)
+        private bool FindCheckColum()
         {
             if (CheckBoxColumnIndex == -1)
             {
                 for (int i = 0; i < this.Columns.Count; i++)
                 {
-                    if (isEnabled)
-                    {
+                    if (this.Columns[i] is DataGridViewCheckBoxColumn)
+                        return this.enableFullSelect = true;
+                    if (!this.enableFullSelect)
                         this.enableFullSelect = false;
-                    }
-                    else
-                    {
-                        if (this.Columns[i] is DataGridViewCheckBoxColumn)
-                            return this.enableFullSelect = true;
-                        if (!this.enableFullSelect)
-                            this.enableFullSelect = false;
-                    }
                 }
             }
             else
