@@ -23,7 +23,9 @@ namespace Tests.ElriVo
         /// A grid of every column family: a new row takes each column's cell, a drop-down cell is
         /// edited through its own editor, and an operation button raises ActionButtonClick. On the
         /// screen a merged header's band spans its columns with its text centred and the sub-headers
-        /// under it, and each box of the totals strip stands under its column.
+        /// under it, and each box of the totals strip stands under its column. A cell's list fills
+        /// the row from a double-clicked pick, and Enter moves on without adding a row where none
+        /// is due.
         /// </summary>
         [Fact]
         public void Grid_EditsADropDownCellAndRaisesTheOperationButtonClick()
@@ -105,6 +107,56 @@ namespace Tests.ElriVo
             Assert.Contains(subText, x => x < firstWidth);
             Assert.Contains(subText, x => x >= firstWidth);
             Assert.Equal(columnEdges, boxEdges);
+
+            // A pick double-clicked in a cell's list, typed into an empty cell, fills the mapped
+            // cell. Enter across goes from the last column of a row that is not the last to the
+            // next row and adds none; Enter on the last row of a bound grid stays there.
+            BGDataGridView across = new BGDataGridView { AllowUserToAddRows = false, EnterDirect = true, Dock = DockStyle.Left, Width = 400 };
+            across.Columns.Add("no", "凭证号");
+            across.Columns.Add("amount", "金额");
+            across.Columns.Add("memo", "摘要");
+            across.Rows.Add("记-001", 1m, "a");
+            across.Rows.Add(null, null, "b");
+            ListView list = across.AddListView("no");
+            list.Columns.Add("凭证号", 100);
+            across.ListViewMap("no", "amt", "amount");
+            across.SetListViewDatatType("no", typeof(INumber));
+            ListViewItem pick = new ListViewItem("记-002");
+            pick.SubItems.Add(new ListViewItem.ListViewSubItem(pick, "12.5") { Name = "amt" });
+            list.Items.Add(pick);
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("no");
+            table.Columns.Add("memo");
+            table.Rows.Add("记-001", "a");
+            BGDataGridView bound = new BGDataGridView { AllowUserToAddRows = false, Dock = DockStyle.Right, Width = 300, DataSource = table };
+            Panel twoGrids = new Panel();
+            twoGrids.Controls.AddRange(new Control[] { across, bound });
+            Func<BGDataGridView, int, int, Point> cellMiddle = (clicked, column, row) =>
+            {
+                Rectangle cell = clicked.GetCellDisplayRectangle(column, row, false);
+                return new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+            };
+            object picked = null;
+            string afterEnter = "";
+            Action nothing = () => { };
+            Ui.Run(twoGrids,
+                () => Ui.Click(across, cellMiddle(across, 0, 1)), nothing,
+                () => Ui.Keys("A"), nothing,
+                () =>
+                {
+                    Rectangle item = list.Items[0].Bounds;
+                    Ui.Call(list, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, item.X + 5, item.Y + item.Height / 2, 0));
+                    picked = across.Rows[1].Cells["amount"].Value;
+                },
+                () => Ui.Click(across, cellMiddle(across, 2, 0)), nothing,
+                () => Ui.Keys("Return"), nothing,
+                () => afterEnter = across.RowCount + " " + across.CurrentCell.RowIndex + "," + across.CurrentCell.ColumnIndex,
+                () => Ui.Click(bound, cellMiddle(bound, 1, 0)), nothing, // not the current cell, which a click would edit
+                () => Ui.Keys("Return"), nothing,
+                () => afterEnter += " " + bound.RowCount + " " + bound.CurrentCell.RowIndex);
+
+            Assert.Equal(12.5m, picked);
+            Assert.Equal("2 1,0 1 0", afterEnter);
         }
 
         /// <summary>
@@ -163,7 +215,8 @@ namespace Tests.ElriVo
 
         /// <summary>
         /// A number column takes digits and one decimal point; letters and a second point are
-        /// refused, and the grid raises CellKeyPress for each key.
+        /// refused, and the grid raises EditingControlShowing for its text editor and CellKeyPress
+        /// for each key.
         /// </summary>
         [Fact]
         public void NumberColumn_AcceptsOnlyDigitsAndOnePoint()
@@ -172,8 +225,9 @@ namespace Tests.ElriVo
             grid.Columns.Add("amount", "金额");
             grid.SetNumberFormat("amount");
             grid.Rows.Add(1.5m);
-            int keyPresses = 0;
+            int keyPresses = 0, editorsShown = 0;
             grid.CellKeyPress += (s, e) => keyPresses++;
+            grid.EditingControlShowing += (s, e) => editorsShown++;
             var refused = new Dictionary<char, bool>();
             Ui.Run(grid, () =>
             {
@@ -195,6 +249,7 @@ namespace Tests.ElriVo
             Assert.True(refused['.']);
             Assert.False(refused['\b']);
             Assert.Equal(4, keyPresses);
+            Assert.Equal(1, editorsShown);
         }
 
         /// <summary>
@@ -208,9 +263,11 @@ namespace Tests.ElriVo
             BGDataGridView grid = new BGDataGridView { AllowUserToAddRows = false, CheckBoxColumnIndex = 0 };
             grid.Columns.Add(new BGDataGridViewCheckBoxColumn { Name = "sel" });
             grid.Columns.Add("no", "凭证号");
+            grid.Columns.Add("id", "Id");
             for (int i = 1; i <= 3; i++)
-                grid.Rows.Add(false, "记-00" + i);
+                grid.Rows.Add(false, "记-00" + i, (long)i);
             List<string> afterFirst = null, afterSecond = null;
+            List<int> idsAfterFirst = null;
             bool stateAfterFirst = false, shownAfterFirst = false;
             Action<BGDataGridView> clickHeaderBox = clicked =>
             {
@@ -222,6 +279,7 @@ namespace Tests.ElriVo
                 () =>
                 {
                     afterFirst = grid.GetCheckedId<string>("sel", "no");
+                    idsAfterFirst = grid.GetCheckedId<int>("sel", "id"); // long Ids read as int
                     shownAfterFirst = grid.IsShowCheckBox && grid.Columns[0].Visible;
                     stateAfterFirst = grid.HeaderCheckBoxState;
                     clickHeaderBox(grid);
@@ -229,6 +287,7 @@ namespace Tests.ElriVo
                 () => afterSecond = grid.GetCheckedId<string>("sel", "no"));
 
             Assert.Equal(new[] { "记-001", "记-002", "记-003" }, afterFirst);
+            Assert.Equal(new[] { 1, 2, 3 }, idsAfterFirst);
             Assert.True(stateAfterFirst);
             Assert.True(shownAfterFirst);
             Assert.Empty(afterSecond);

@@ -279,11 +279,11 @@ namespace ElriVo.MimeVik
             {
                 try
                 {
-                    // Rows with a null checkbox value are skipped. A value that does not parse as
-                    // bool, or an Id whose boxed type is not exactly T (for example long when T is
-                    // int), is also skipped silently by the catch.
+                    // Rows with a null checkbox value are skipped. The Id is converted to T (for
+                    // example long to int); a value that does not parse as bool, or an Id that
+                    // does not convert, is skipped silently by the catch.
                     if (row.Cells[checkBoxColumn.Name].Value != null && bool.Parse(row.Cells[checkBoxColumn.Name].Value.ToString()))
-                        checkedId.Add((T)row.Cells[Id.Name].Value);
+                        checkedId.Add((T)Convert.ChangeType(row.Cells[Id.Name].Value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T)));
                 }
                 catch { continue; }
             }
@@ -479,7 +479,7 @@ namespace ElriVo.MimeVik
                                 // upper-cased property name, so only mappings given in upper case
                                 // can match here.
                                 if (c.Value.DataGridViewColumn == p.Name.ToUpper() && Columns[c.Value.ListViewColumn] != null)
-                                    item.Value.Columns.Add(item.Value.Columns.Add(Columns[c.Value.ListViewColumn].HeaderText, 100, HorizontalAlignment.Left));
+                                    item.Value.Columns.Add(Columns[c.Value.ListViewColumn].HeaderText, 100, HorizontalAlignment.Left);
                             });
                         }
                     }
@@ -516,7 +516,7 @@ namespace ElriVo.MimeVik
                                 continue;
                             maps.ForEach(c => {
                                 if (c.Value.DataGridViewColumn == p.Name.ToUpper() && Columns[c.Value.ListViewColumn] != null)
-                                    item.Value.Columns.Add(item.Value.Columns.Add(Columns[c.Value.ListViewColumn].HeaderText, 100, HorizontalAlignment.Left));
+                                    item.Value.Columns.Add(Columns[c.Value.ListViewColumn].HeaderText, 100, HorizontalAlignment.Left);
                             });
                         }
                     }
@@ -737,11 +737,10 @@ namespace ElriVo.MimeVik
                     !(string.IsNullOrEmpty(dataGrid.Name))
                     && dataGrid.Name == "_____________")
                 {
-                    Rectangle rect = Rectangle.Empty;
-                    this.GetCellDisplayRectangle(0, -1, true);
+                    Rectangle rect = this.GetCellDisplayRectangle(0, -1, true);
                     rect.Size = headerCheckBox.CellSize;
-                    rect.X = 1 + (rect.Width - 14) / 2;
-                    rect.Y = 1 + (rect.Height - 14) / 2;
+                    rect.X += 1 + (rect.Width - 14) / 2;
+                    rect.Y += 1 + (rect.Height - 14) / 2;
                     headerCheckBox.Location = rect.Location;
                     headerCheckBox.Paint(e.Graphics,
                         headerCheckBox.Size,
@@ -1288,9 +1287,12 @@ namespace ElriVo.MimeVik
                                             #region 垂直
                                             // On the last row a new row is added first, so that
                                             // RowIndex + 1 below always exists. Without the Add,
-                                            // the index would be out of range.
+                                            // the index would be out of range. A grid bound to a
+                                            // DataSource takes no row added here, so it stays.
                                             if (this.CurrentCell.RowIndex == this.Rows.Count - 1)
                                             {
+                                                if (this.DataSource != null)
+                                                    return true;
                                                 this.Rows.Add();
                                                 // Marks the cell dirty so the grid treats the newly
                                                 // added row as edited input.
@@ -1330,11 +1332,17 @@ namespace ElriVo.MimeVik
                                             #region 水平
                                             // In horizontal mode Enter on the last column wraps to
                                             // column 0 of the next row, adding that row when the
-                                            // current one is last.
+                                            // current one is last. A grid bound to a DataSource
+                                            // takes no row added here, so it stays on its last row.
                                             if (this.CurrentCell.ColumnIndex == this.Columns.Count - 1)
                                             {
-                                                this.Rows.Add();
-                                                this.NotifyCurrentCellDirty(true);
+                                                if (this.CurrentCell.RowIndex == this.Rows.Count - 1)
+                                                {
+                                                    if (this.DataSource != null)
+                                                        return true;
+                                                    this.Rows.Add();
+                                                    this.NotifyCurrentCellDirty(true);
+                                                }
                                                 this.RefreshEdit();
                                                 this.CurrentCell = this.Rows[this.CurrentCell.RowIndex + 1].Cells[0];
                                                 SendKeys.Send("{home}");
@@ -1408,7 +1416,7 @@ namespace ElriVo.MimeVik
                 tb.KeyPress += new KeyPressEventHandler(Dgv_TextKeyPress);
                 tb.KeyUp += new KeyEventHandler(Dgv_TextKeyUp);
                 tb.LostFocus += new EventHandler(Dgv_TextLeave);
-
+                base.OnEditingControlShowing(e);
             }
             else
             {
@@ -1721,9 +1729,10 @@ namespace ElriVo.MimeVik
                     }
                 }
 
-                object dataSource = this.CurrentCell.Value;
+                // The cell's text as it stands in the editor, typed but not yet committed.
+                object dataSource = this.CurrentCell.EditedFormattedValue;
 
-                // If the current cell is still empty, the edit is cancelled and nothing is copied
+                // If the current cell has no value, the edit is cancelled and nothing is copied
                 // from the list.
                 if (dataSource == null)
                 {
