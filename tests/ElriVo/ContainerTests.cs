@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using ElriVo.MimeVik;
 using ElriVo.MimeVik.Page;
 using ElriVo.MimeVik.ScrollContainer;
 using ElriVo.MimeVik.TabCtrl;
@@ -20,9 +21,9 @@ namespace Tests.ElriVo
         /// <summary>
         /// A click on a tab's "×" closes it and returns to the tab selected before; closing all
         /// keeps the fixed first tab. The first tab's side menu goes idle, the simple tree's rows
-        /// open, take a click that its search box shows and a double-click, the scroll bar brings
-        /// the last row of its panel into view, and the arc style shows the title on its filled
-        /// header.
+        /// open in OrderNo order, take a click that its search box shows and a double-click, the
+        /// scroll bar brings the last row of its panel into view, a title border outlines the edge
+        /// it names, and the arc style shows the title on its filled header.
         /// </summary>
         [Fact]
         public void Containers_TheCrossClosesATabAndTheMenuTreeAndScrollBarWork()
@@ -36,7 +37,8 @@ namespace Tests.ElriVo
             menu.Items[0].Paint += (s, e) => paints++;
             BGTreeViewSimple tree = new BGTreeViewSimple { Dock = DockStyle.Fill, ItemHeight = 30, ShowSearchBox = true, Items = new[]
             {
-                new BGTreeSimpleItem { Id = "1", Name = "资产", ChildList = new List<BGTreeSimpleItem> { new BGTreeSimpleItem { Id = "1001", Name = "库存现金" } } },
+                new BGTreeSimpleItem { Id = "1", Name = "资产", ChildList = new List<BGTreeSimpleItem> { new BGTreeSimpleItem { Id = "1002", Name = "银行存款" },
+                    new BGTreeSimpleItem { Id = "1001", Name = "库存现金", OrderNo = 1 } } }, // the higher OrderNo is the first row
                 new BGTreeSimpleItem { Id = "2", Name = "负债" }
             } };
             string clicked = null, inBox = null;
@@ -51,6 +53,7 @@ namespace Tests.ElriVo
             string afterClose = null;
             string[] afterCloseAll = null;
             bool arcTitleShown = false;
+            string edgesOutlined = "";
             Ui.Run(tabs,
                 () =>
                 {
@@ -81,9 +84,22 @@ namespace Tests.ElriVo
                     tabs.Refresh();
                     tabs.CloseAllTab();
                     afterCloseAll = tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+                    // a title border on one edge outlines that edge
+                    Rectangle header = tabs.GetTabRect(0);
+                    tabs.ShowTitleBorder = true;
+                    tabs.TitleBorderColor = Color.Red;
+                    foreach (LinePosition edge in new[] { LinePosition.Bottom, LinePosition.Top })
+                    {
+                        tabs.TitleBorderLinePosition = new[] { edge };
+                        using (Bitmap bitmap = new Bitmap(tabs.Width, tabs.Height))
+                        {
+                            tabs.DrawToBitmap(bitmap, new Rectangle(Point.Empty, tabs.Size));
+                            edgesOutlined += edge + ":" + (bitmap.GetPixel(header.Right - 6, edge == LinePosition.Top ? header.Y + 3 : header.Bottom - 1).ToArgb() == Color.Red.ToArgb()) + " ";
+                        }
+                    }
+                    tabs.ShowTitleBorder = false;
                     // The arc style fills the header under its title.
                     tabs.IsTabArc = true;
-                    Rectangle header = tabs.GetTabRect(0);
                     using (Bitmap bitmap = new Bitmap(tabs.Width, tabs.Height))
                     {
                         tabs.DrawToBitmap(bitmap, new Rectangle(Point.Empty, tabs.Size));
@@ -98,6 +114,7 @@ namespace Tests.ElriVo
             Assert.Equal("账簿", afterClose);
             Assert.Equal(new[] { "首页" }, afterCloseAll);
             Assert.True(arcTitleShown);
+            Assert.Equal("Bottom:True Top:True ", edgesOutlined);
         }
 
         /// <summary>

@@ -100,7 +100,7 @@ namespace Tests.ElriVo
             string textPicked = null, textTyped = null, addedUnknown = null, toolSteps = "";
             bool textShortOpen = false;
             string addedFound = null;
-            Color addedEven = Color.Empty, addedHover = Color.Empty;
+            Color addedEven = Color.Empty, addedHover = Color.Empty, addedBottom = Color.Empty;
             // the colour on the screen at a point of a control
             Func<Control, Point, Color> pixel = (control, at) =>
             {
@@ -205,6 +205,7 @@ namespace Tests.ElriVo
                 {
                     added.SelectedValue = "XX";
                     addedUnknown = added.SelectedIndex + "/" + added.Text;
+                    addedBottom = pixel(added, new Point(added.Width / 2, added.Height - 2)); // the rounded border's bottom edge
                 },
                 () => Ui.Click(search), Events,
                 () => Ui.Keys("2", "2"), Events,
@@ -227,6 +228,7 @@ namespace Tests.ElriVo
             Assert.Equal(Color.FromArgb(200, 230, 255).ToArgb(), addedEven.ToArgb());
             Assert.Equal("ZC ZC", addedFound);
             Assert.Equal("-1/", addedUnknown);
+            Assert.Equal(added.BorderColor.ToArgb(), addedBottom.ToArgb());
             Assert.Equal(new[] { 1 }, searchRows);
         }
 

@@ -275,9 +275,9 @@ namespace ElriVo.Tree
                     #region childs
                     if (parentItem.ChildList != null && parentItem.ChildList.Count > 0)
                     {
-                        var sortedChild = from c in parentItem.ChildList
+                        var sortedChild = (from c in parentItem.ChildList
                                           orderby Convert.ToInt32(c.OrderNo == null ? 0 : c.OrderNo) descending
-                                          select c;
+                                          select c).ToList();
 
                         foreach (var childItem in sortedChild)
                         {
@@ -286,7 +286,7 @@ namespace ElriVo.Tree
                                 childContainer = new DoubleClickSensor()
                                 {
                                     Name = childPrefix + childItem.Id,
-                                    Location = new Point(0, parentItem.ChildList.IndexOf(childItem) * itemHeight),
+                                    Location = new Point(0, sortedChild.IndexOf(childItem) * itemHeight),
                                     Width = width,
                                     Height = itemHeight,
                                     BackColor = childItem.Id == (string)searchBox.Tag ? SelectedBackColor : Color.White,

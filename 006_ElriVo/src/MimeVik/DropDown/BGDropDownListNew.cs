@@ -742,7 +742,7 @@ namespace ElriVo.MimeVik.DropDown
                 // 矩形左上角为0,0,右上角为100,100，那么坐标就是0,0为顶点，然后...并不是以100,100为顶点，而是以整个矩形的大小为顶点
                 // 和椭圆左上角的相似程度
                 g.DrawArc(p, new Rectangle(rect.Right - diameter - 1, rect.Bottom - diameter - 1, diameter, diameter), 0f, 90f);
-                g.DrawLine(p, rect.Right - 1, rect.Bottom - radius - 1, rect.Right - 1 - radius, rect.Bottom - 1);
+                g.DrawLine(p, rect.Right - 1 - radius, rect.Bottom - 1, rect.Left + radius, rect.Bottom - 1);
 
                 // 左下角直角
                 g.DrawArc(p, new Rectangle(rect.Left, rect.Bottom - diameter - 1, diameter, diameter), 90, 90f);
