@@ -1729,10 +1729,10 @@ namespace ElriVo.MimeVik
                     }
                 }
 
-                // The cell's text as it stands in the editor, typed but not yet committed.
-                object dataSource = this.CurrentCell.EditedFormattedValue;
+                // While the cell is edited, its text as typed, not yet committed.
+                object dataSource = this.CurrentCell.IsInEditMode ? this.CurrentCell.EditedFormattedValue : this.CurrentCell.Value;
 
-                // If the current cell has no value, the edit is cancelled and nothing is copied
+                // If the current cell is still empty, the edit is cancelled and nothing is copied
                 // from the list.
                 if (dataSource == null)
                 {
